@@ -187,3 +187,19 @@ namespace Android.Widget
 		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+namespace Android.OS
+{
+	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
+	public partial interface IInterface : IJavaObject { }
+
+	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
+	public partial interface IBinder : IJavaObject { }
+
+	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
+	public partial class Binder : Java.Lang.Object, IBinder
+	{
+		public Binder () { }
+		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

@@ -589,7 +589,7 @@ namespace Org.Meltedex.Api
 		static IntPtr n_ReadCallMediaQuality_IZ (IntPtr jnienv, IntPtr native__this, int p0, bool p1)
 		{
 			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Org.Meltedex.Api.SipCallMediaState __ret = __this.ReadCallMediaQuality (p0, p1);
+			global::Org.Meltedex.Api.RalvotraPhoneMediaQuality __ret = __this.ReadCallMediaQuality (p0, p1);
 			// The media state object goes back as a fresh local reference, following the same
 			// ownership rule as the other object returns.
 			return JNIEnv.ToLocalJniHandle (__ret);

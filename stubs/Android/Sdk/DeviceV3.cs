@@ -1,0 +1,95 @@
+// Stand-in for the Java side of the door controller's SDK, com/beldaza/r29/sdk/DeviceV3: one device
+// with three relays and three inputs, and an ID-card reader on which the host (or a test) puts cards.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using JniStandIn;
+
+namespace JavaSide.Beldaza
+{
+	[JavaClass ("com/beldaza/r29/sdk/DeviceV3")]
+	public class DeviceV3
+	{
+		const int IdCardFd = 3;
+
+		public static readonly DeviceV3 Device = new DeviceV3 ();
+
+		readonly int [] relays = new int [3];
+		readonly int [] inputs = new int [3];
+		readonly BlockingCollection<long> cards = new BlockingCollection<long> ();
+		readonly List<string> switched = new List<string> ();
+
+		[JavaMember ("getInstance", "()Lcom/beldaza/r29/sdk/DeviceV3;")]
+		static DeviceV3 GetInstance () => Device;
+
+		[JavaMember ("setRelay", "(II)V")]
+		void SetRelay (int relay, int level)
+		{
+			lock (relays) {
+				relays [relay] = level;
+				switched.Add ($"relay {relay} {(level != 0 ? "on" : "off")}");
+			}
+		}
+
+		[JavaMember ("getInput", "(I)I")]
+		int GetInput (int input)
+		{
+			lock (inputs)
+				return inputs [input];
+		}
+
+		[JavaMember ("openIDCard", "()I")]
+		int OpenIDCard () => IdCardFd;
+
+		[JavaMember ("setWiegand26", "(I)I")]
+		int SetWiegand26 (int fd) => fd == IdCardFd ? 0 : -1;
+
+		[JavaMember ("setWiegandRecv", "(I)I")]
+		int SetWiegandRecv (int fd) => fd == IdCardFd ? 0 : -1;
+
+		/// <summary>
+		/// Waits up to <paramref name="timeoutMs"/> for a card on the reader and writes its number into
+		/// <paramref name="buffer"/>, one byte a slot, least significant first. Returns the bytes written,
+		/// 0 when no card came, -1 for a reader that was not opened.
+		/// </summary>
+		[JavaMember ("readIDCard", "(I[SII)I")]
+		int ReadIDCard (int fd, short [] buffer, int length, int timeoutMs)
+		{
+			if (fd != IdCardFd)
+				return -1;
+			if (!cards.TryTake (out var number, Math.Max (0, timeoutMs)))
+				return 0;
+			int n = Math.Min (4, Math.Min (length, buffer.Length));
+			for (int i = 0; i < n; i++)
+				buffer [i] = (short) ((number >> (8 * i)) & 0xff);
+			return n;
+		}
+
+		// ---- the host's side ----
+
+		/// <summary>Puts a card with this number on the reader.</summary>
+		public void PutCard (long number) => cards.Add (number);
+
+		public int Relay (int relay)
+		{
+			lock (relays)
+				return relays [relay];
+		}
+
+		public void SetInput (int input, int level)
+		{
+			lock (inputs)
+				inputs [input] = level;
+		}
+
+		/// <summary>The relay switches since the last call, oldest first.</summary>
+		public List<string> TakeSwitched ()
+		{
+			lock (relays) {
+				var r = new List<string> (switched);
+				switched.Clear ();
+				return r;
+			}
+		}
+	}
+}
