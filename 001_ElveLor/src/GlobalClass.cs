@@ -29,7 +29,6 @@ using SQLite;
 using Com.Beldaza.R29.Sdk;
 
 using ElveLor.Database;
-using ElveLor.Http;
 using ElveLor.JSON;
 
 using NodaTime;
@@ -495,7 +494,7 @@ catch { }
                 req.ContentType = "application/x-www-form-urlencoded";
                 byte[] buffer = Encoding.UTF8.GetBytes(data.ToString());
                 req.ContentLength = buffer.Length;
-                using (Stream stream = req.GetRequestStream())
+                using (System.IO.Stream stream = req.GetRequestStream())
                     stream.Write(buffer, 0, buffer.Length);
 
                 using (var resp = req.GetResponse() as HttpWebResponse)

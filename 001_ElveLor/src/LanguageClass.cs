@@ -741,6 +741,20 @@ namespace ElveLor
         }
 
         /// <summary>
+        /// Names for the phrases that the scanner screen asks for; each value is the phrase's index.
+        /// </summary>
+        public enum lTextCodes
+        {
+            ITC_Virtual_Access_Scanner = 0,
+            Enter_backup_code = 25
+        }
+
+        public static String GetLanguageText(lTextCodes code)
+        {
+            return GetLanguageText((int)code);
+        }
+
+        /// <summary>
         /// Returns the phrase at the given index in the current language, with the placeholders
         /// replaced. An index below 0 or above the last entry makes the list indexer throw
         /// ArgumentOutOfRangeException.

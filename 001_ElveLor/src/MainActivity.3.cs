@@ -9,7 +9,6 @@ using System;
 using Org.Meltedex.Sdk;
 using DT.Samples.Agora.Shared;
 using System.Collections.Generic;
-using R29Binding;
 using Android.Util;
 using SQLite;
 using System.Timers;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -27,6 +28,7 @@ using Android.Graphics;
 
 namespace ElveLor
 {
+    [Activity(Label = "ElveLor", MainLauncher = true)]
     public partial class MainActivity : AppCompatActivity, IOnInitializeListener, IEventListener, IOnRegistrationListener, IOnIncomingCallListener
     {
         /// <summary>
@@ -545,8 +547,1280 @@ namespace ElveLor
             ThreadPool.QueueUserWorkItem(o => GetEntryDataT());
         }
 
+        // The database is opened here and shared: GlobalClass and the sync in GetEntryDataT use it.
+        public SQLiteAsyncConnection conn;
 
+        private System.Timers.Timer tmrButtons;
+        private System.Timers.Timer tmrStartCamera;
+        private System.Timers.Timer tmrScreenSaver;
+        private System.Timers.Timer tmrGetEntryData;
+        private System.Timers.Timer tmrTestConnection;
+        private System.Timers.Timer tmrActivePlayers;
+        // Public because RFID_Service restarts them when a card wakes the screen.
+        public System.Timers.Timer tmrActive;
+        public System.Timers.Timer tmrActiveLanguage;
 
+        private Camera2BasicFragment cameraFrag;
+        private View screen_overlay;
 
+        // Slots 1 to 6 are used; slot 0 stays empty (see SetupButtons).
+        private string[] button_type = new string[7];
+        private string[] button_residents = new string[7];
+        private string[] button_apartments = new string[7];
+        private string[] button_staff_stations = new string[7];
+        private string[] button_caption = new string[7];
+        private string[] button_icon = new string[7];
+        private string[] button_call = new string[7];
+        private string[] button_background = new string[7];
+        private string[] button_foreground = new string[7];
+
+        private string wentOfflineAt = "";
+        private string apiDataLastReceived = "";
+        private bool gettingEntryData = false;
+        private Amazon.Rekognition.AmazonRekognitionClient rekognitionClient;
+        private DateTime lastPingReceived = DateTime.Now;
+        private int facial_icon_resourceId = 0;
+
+        // The open connection to the stream server; SendStream writes to it and its reader notes
+        // each message from the server in lastPingReceived.
+        private System.Net.Sockets.TcpClient streamClient;
+
+        /// <summary>
+        /// Named only by the using alias at the top of MainActivity.2.cs; nothing uses a member of it.
+        /// </summary>
+        public class RESTART
+        {
+        }
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+
+            Window.AddFlags(WindowManagerFlags.KeepScreenOn);
+            SetContentView(Resource.Layout.activity_main);
+
+            // The server setting: without these variables the coded addresses stay.
+            string api = System.Environment.GetEnvironmentVariable("ELVELOR_API");
+            if (!string.IsNullOrEmpty(api))
+            {
+                GlobalClass.atUrl = api;
+                GlobalClass.apiUrl = api + "api/";
+            }
+            string stream = System.Environment.GetEnvironmentVariable("ELVELOR_STREAM");
+            if (!string.IsNullOrEmpty(stream))
+            {
+                string[] host_port = stream.Split(':');
+                GlobalClass.server_address = host_port[0];
+                GlobalClass.server_port = Convert.ToInt32(host_port[1]);
+                GlobalClass.multicastAddress = host_port[0];
+            }
+
+            GlobalClass.dataDir = FilesDir.AbsolutePath;
+            GlobalClass.cacheDir = CacheDir.AbsolutePath;
+            GlobalClass.current_language = "en";
+            GlobalClass.SetMainActivity(this);
+            GlobalClass.WriteLine("MainActivity.OnCreate");
+
+            // The panel password is kept in the file that GlobalClass.SetPanelPassword writes.
+            try
+            {
+                string conPath = System.IO.Path.Combine(GlobalClass.publicDirPath, GlobalClass.conFile);
+                if (System.IO.File.Exists(conPath))
+                    GlobalClass.pwd = System.IO.File.ReadAllText(conPath);
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("MainActivity.OnCreate 1 - Error: " + e.Message);
+            }
+
+            CreateTables();
+
+            ChangeLogo("N");
+
+            GlobalClass.ralvotraPhone = new RalvotraPhone(this);
+            GlobalClass.ralvotraPhone.SetInitializeListener(this);
+            GlobalClass.ralvotraPhone.SetRegistrationStateListener(this);
+            GlobalClass.ralvotraPhone.SetIncomingCallListener(this);
+            GlobalClass.ralvotraPhone.Initialize();
+
+            SetupTimers();
+
+            FindViewById<Button>(Resource.Id.cmdButton1).Click += (sender, e) => { ButtonPressed(1); };
+            FindViewById<Button>(Resource.Id.cmdButton2).Click += (sender, e) => { ButtonPressed(2); };
+            FindViewById<Button>(Resource.Id.cmdButton3).Click += (sender, e) => { ButtonPressed(3); };
+            FindViewById<Button>(Resource.Id.cmdButton4).Click += (sender, e) => { ButtonPressed(4); };
+            FindViewById<Button>(Resource.Id.cmdButton5).Click += (sender, e) => { ButtonPressed(5); };
+            FindViewById<Button>(Resource.Id.cmdButton6).Click += (sender, e) => { ButtonPressed(6); };
+            FindViewById<Button>(Resource.Id.cmd_access_code).Click += (sender, e) => { ButtonPressed(-1); };
+            FindViewById<Button>(Resource.Id.cmd_scan_virtual_key).Click += (sender, e) => { ButtonPressed(-2); };
+            FindViewById<Button>(Resource.Id.cmd_facial).Click += (sender, e) => { ButtonPressed(-3); };
+
+            screen_overlay = FindViewById<View>(Resource.Id.screen_overlay);
+
+            // The maintenance screen opens after a long press on the camera picture and a manager's
+            // password (see AskAdminPassword).
+            FindViewById<FrameLayout>(Resource.Id.camera_container).LongClick += (sender, e) => { AskAdminPassword(); };
+
+            // Loading the settings ends in SetupButtons, which builds the welcome screen.
+            SetInstallationSettings();
+
+            // The first connection test runs off the UI thread; the entry data is checked after it.
+            ThreadPool.QueueUserWorkItem(o =>
+            {
+                TestConnectionT();
+                GetEntryData_Check();
+            });
+
+            StartService(new Intent(this, typeof(RFID_Service)));
+
+            cameraFrag = Camera2BasicFragment.NewInstance();
+            FragmentManager.BeginTransaction().Replace(Resource.Id.camera_container, cameraFrag).Commit();
+        }
+
+        /// <summary>
+        /// Back on the welcome screen: the camera is started again (tmrStartCamera) and the relays
+        /// that pin_access or scanner handed over in GlobalClass.processRelays are released.
+        /// </summary>
+        protected override void OnResume()
+        {
+            base.OnResume();
+
+            GlobalClass.onWelcomeScreen = true;
+            tmrStartCamera.Enabled = true;
+            ResetScreenSaver();
+
+            if (GlobalClass.processRelays != "")
+            {
+                int apartment_id = (GlobalClass.scannerOn ? GlobalClass.logQRCode_apartment_id : GlobalClass.logAccessCode_apartment_id);
+                ProcessRelays(GlobalClass.processRelays, apartment_id, true, false);
+                GlobalClass.processRelays = "";
+            }
+            GlobalClass.scannerOn = false;
+        }
+
+        private void CreateTables()
+        {
+            conn = new SQLiteAsyncConnection(System.IO.Path.Combine(GlobalClass.dataDir, GlobalClass.dbName));
+
+            try
+            {
+                var db = conn.GetConnection();
+                using (db.Lock())
+                {
+                    db.CreateTable<Database.active_addons>();
+                    db.CreateTable<Database.schedule_days>();
+                    db.CreateTable<Database.contacts>();
+                    db.CreateTable<Database.managers>();
+                    db.CreateTable<Database.monitors>();
+                    db.CreateTable<Database.release_externals>();
+                    db.CreateTable<Database.resident_schedule_items>();
+                    db.CreateTable<Database.schedule_items>();
+                    db.CreateTable<Database.staff_stations>();
+                    db.CreateTable<Database.apartments>();
+                    db.CreateTable<Database.translations>();
+                    db.CreateTable<Database.device_info>();
+                    db.CreateTable<Database.Installation>();
+                    db.CreateTable<Database.qr_access_codes>();
+                    db.CreateTable<Database.residents>();
+
+                    // GetEntryDataT only updates the Installation row, so one must exist. It starts
+                    // with the app's own defaults.
+                    if (db.Table<Database.Installation>().Count() == 0)
+                    {
+                        db.Insert(new Database.Installation
+                        {
+                            resident_access_enabled = GlobalClass.resident_access_enabled,
+                            visitor_qr_codes = GlobalClass.visitor_qr_codes,
+                            serviceActive = GlobalClass.serviceActive,
+                            installation_timezone = "",
+                            service_start = "",
+                            service_stop = "",
+                            grace_period_end = ""
+                        });
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("MainActivity.CreateTables - Error: " + e.Message);
+            }
+        }
+
+        private void SetupTimers()
+        {
+            tmrButtons = new System.Timers.Timer();
+            tmrButtons.Elapsed += new ElapsedEventHandler(ButtonsTimer);
+            tmrButtons.Interval = 30000;
+
+            tmrStartCamera = new System.Timers.Timer();
+            tmrStartCamera.Elapsed += new ElapsedEventHandler(StartCameraTimer);
+            tmrStartCamera.Interval = 1000;
+
+            tmrScreenSaver = new System.Timers.Timer();
+            tmrScreenSaver.Elapsed += new ElapsedEventHandler(ScreenSaverTimer);
+            tmrScreenSaver.Interval = 60000;
+
+            tmrGetEntryData = new System.Timers.Timer();
+            tmrGetEntryData.Elapsed += new ElapsedEventHandler(GetEntryDataTimer);
+            tmrGetEntryData.Interval = 60000;
+
+            tmrTestConnection = new System.Timers.Timer();
+            tmrTestConnection.Elapsed += new ElapsedEventHandler(TestConnectionTimer);
+            tmrTestConnection.Interval = 60000;
+
+            tmrActive = new System.Timers.Timer();
+            tmrActive.Elapsed += new ElapsedEventHandler(ActiveTimer);
+            tmrActive.Interval = 30000;
+
+            tmrActiveLanguage = new System.Timers.Timer();
+            tmrActiveLanguage.Elapsed += new ElapsedEventHandler(ActiveLanguageTimer);
+            tmrActiveLanguage.Interval = 60000;
+
+            tmrActivePlayers = new System.Timers.Timer();
+            tmrActivePlayers.Elapsed += new ElapsedEventHandler(ActivePlayersTimer);
+            tmrActivePlayers.Interval = 10000;
+
+            tmrStartCamera.Enabled = true;
+            tmrTestConnection.Enabled = true;
+            tmrActive.Enabled = true;
+            tmrActiveLanguage.Enabled = true;
+        }
+
+        private void ButtonsTimer(object source, ElapsedEventArgs e)
+        {
+            // The press's timeout has run out: the button texts return to the current language.
+            tmrButtons.Enabled = false;
+            RunOnUiThread(() => { SetupButtons(true); });
+        }
+
+        private void StartCameraTimer(object source, ElapsedEventArgs e)
+        {
+            tmrStartCamera.Enabled = false;
+            RunOnUiThread(() => { StartCamera(); });
+        }
+
+        private void ScreenSaverTimer(object source, ElapsedEventArgs e)
+        {
+            tmrScreenSaver.Enabled = false;
+            RunOnUiThread(() =>
+            {
+                if (!GlobalClass.onWelcomeScreen || GlobalClass.screensaver == "") return;
+
+                screen_overlay.Visibility = ViewStates.Visible;
+                if (GlobalClass.screensaver_hide_video)
+                    FindViewById<FrameLayout>(Resource.Id.camera_container).Visibility = ViewStates.Gone;
+            });
+        }
+
+        private void GetEntryDataTimer(object source, ElapsedEventArgs e)
+        {
+            GetEntryData();
+        }
+
+        private void TestConnectionTimer(object source, ElapsedEventArgs e)
+        {
+            TestConnection(false);
+        }
+
+        private void ActiveTimer(object source, ElapsedEventArgs e)
+        {
+            tmrActive.Enabled = false;
+            GlobalClass.screenActive = false;
+        }
+
+        private void ActiveLanguageTimer(object source, ElapsedEventArgs e)
+        {
+            tmrActiveLanguage.Enabled = false;
+            string language = (GlobalClass.default_language != "" ? GlobalClass.default_language : "en");
+            if (GlobalClass.current_language != language)
+            {
+                GlobalClass.current_language = language;
+                RunOnUiThread(() => { SetupButtons(true); });
+            }
+        }
+
+        private void ActivePlayersTimer(object source, ElapsedEventArgs e)
+        {
+            tmrActivePlayers.Enabled = false;
+            ClearActivePlayersFromMemory();
+        }
+
+        private void StartActivePlayerTimer()
+        {
+            tmrActivePlayers.Enabled = false;
+            tmrActivePlayers.Enabled = true;
+        }
+
+        private void StopActivePlayerTimer()
+        {
+            tmrActivePlayers.Enabled = false;
+        }
+
+        private void ClearActivePlayersFromMemory()
+        {
+            var players = new List<MediaPlayer>(GlobalClass.activePlayers);
+            GlobalClass.activePlayers.Clear();
+            foreach (var player in players)
+            {
+                try
+                {
+                    player.Stop();
+                    player.Release();
+                }
+                catch (Exception e)
+                {
+                    GlobalClass.WriteLine("ClearActivePlayersFromMemory - Error: " + e.Message);
+                }
+            }
+        }
+
+        private void PlaySound(int resourceId)
+        {
+            StopActivePlayerTimer();
+            var player = MediaPlayer.Create(this, resourceId);
+            GlobalClass.activePlayers.Add(player);
+            player.Completion += (d, e) =>
+            {
+                StartActivePlayerTimer();
+            };
+            player.Start();
+        }
+
+        private void ScreenActive()
+        {
+            GlobalClass.screenActive = true;
+            tmrActive.Enabled = false;
+            tmrActive.Enabled = true;
+            tmrActiveLanguage.Enabled = false;
+            tmrActiveLanguage.Enabled = true;
+            ResetScreenSaver();
+        }
+
+        public void ResetScreenSaver()
+        {
+            RunOnUiThread(() =>
+            {
+                if (screen_overlay.Visibility == ViewStates.Visible)
+                {
+                    screen_overlay.Visibility = ViewStates.Gone;
+                    FindViewById<FrameLayout>(Resource.Id.camera_container).Visibility = ViewStates.Visible;
+                }
+            });
+
+            tmrScreenSaver.Enabled = false;
+            if (GlobalClass.screensaver != "" && GlobalClass.screensaver_delay > 0)
+            {
+                tmrScreenSaver.Interval = GlobalClass.screensaver_delay * 1000;
+                tmrScreenSaver.Enabled = true;
+            }
+        }
+
+        private void HangUpPhone()
+        {
+            // A callId of -1 means no phone call is active.
+            if (GlobalClass.ralvotraPhone_callId >= 0)
+            {
+                try
+                {
+                    if (GlobalClass.ralvotraPhone != null)
+                        GlobalClass.ralvotraPhone.HangUp(GlobalClass.ralvotraPhone_callId);
+                }
+                catch (Exception e)
+                {
+                    GlobalClass.WriteLine("HangUpPhone - Error: " + e.Message);
+                }
+                GlobalClass.ralvotraPhone_callId = -1;
+            }
+        }
+
+        /// <summary>
+        /// Registers the panel's SIP account once: sip_accId stays -1 until OnRegistered reports
+        /// the account, and GetEntryDataT sets it back to -1 when the password changes.
+        /// </summary>
+        private void RegisterSIP()
+        {
+            if (GlobalClass.ralvotraPhone == null || !GlobalClass.sip_enabled || GlobalClass.sipUser == "" || GlobalClass.sip_accId >= 0)
+                return;
+
+            try
+            {
+                GlobalClass.ralvotraPhone.Register();
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("RegisterSIP - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// The panel is online while its connection to the stream server is open. A button press
+        /// (force) tests at once; the timer tests only when the server has sent nothing for a whole
+        /// interval.
+        /// </summary>
+        private void TestConnection(bool force)
+        {
+            if (!force && GlobalClass.online && (DateTime.Now.Add(GlobalClass.timeOffset) - lastPingReceived).TotalMilliseconds < tmrTestConnection.Interval)
+                return;
+
+            ThreadPool.QueueUserWorkItem(o => TestConnectionT());
+        }
+
+        private void TestConnectionT()
+        {
+            bool wasOnline = GlobalClass.online;
+            GlobalClass.online = OpenStream();
+
+            if (wasOnline && !GlobalClass.online)
+            {
+                GlobalClass.WriteLine("TestConnection - offline");
+                wentOfflineAt = DateTime.Now.ToString();
+                ChangeLogo("I");
+            }
+            else if (!wasOnline && GlobalClass.online && wentOfflineAt != "")
+            {
+                GlobalClass.WriteLine("TestConnection - back online");
+                GetEntryData_Check();
+            }
+        }
+
+        private bool OpenStream()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (streamClient != null && streamClient.Connected)
+                        return true;
+
+                    if (streamClient != null)
+                        streamClient.Close();
+                    streamClient = new System.Net.Sockets.TcpClient();
+                    if (!streamClient.ConnectAsync(GlobalClass.server_address, GlobalClass.server_port).Wait(5000))
+                    {
+                        streamClient.Close();
+                        streamClient = null;
+                        return false;
+                    }
+
+                    lastPingReceived = DateTime.Now.Add(GlobalClass.timeOffset);
+                    var client = streamClient;
+                    new System.Threading.Thread(() => ReadStream(client)) { IsBackground = true }.Start();
+                    return true;
+                }
+                catch (Exception e)
+                {
+                    GlobalClass.WriteLine("OpenStream - Error: " + e.Message);
+                    streamClient = null;
+                    return false;
+                }
+            }
+        }
+
+        private void ReadStream(System.Net.Sockets.TcpClient client)
+        {
+            byte[] buffer = new byte[4096];
+            try
+            {
+                var networkStream = client.GetStream();
+                while (networkStream.Read(buffer, 0, buffer.Length) > 0)
+                {
+                    lastPingReceived = DateTime.Now.Add(GlobalClass.timeOffset);
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("ReadStream - Error: " + e.Message);
+            }
+            client.Close();
+        }
+
+        /// <summary>
+        /// A message is the command and its data, split by GlobalClass.sepChar and closed by
+        /// GlobalClass.termStr.
+        /// </summary>
+        private static byte[] StreamMessage(string command, string data)
+        {
+            return System.Text.Encoding.UTF8.GetBytes(command + GlobalClass.sepChar + data + GlobalClass.termStr);
+        }
+
+        public async Task SendStream(string command, string data)
+        {
+            await Task.Run(() =>
+            {
+                try
+                {
+                    if (OpenStream())
+                    {
+                        byte[] message = StreamMessage(command, data);
+                        streamClient.GetStream().Write(message, 0, message.Length);
+                    }
+                }
+                catch (Exception e)
+                {
+                    GlobalClass.WriteLine("SendStream - Error: " + e.Message);
+                }
+            });
+        }
+
+        public void SendUDPMessage(string command, string data)
+        {
+            try
+            {
+                using (var udp = new System.Net.Sockets.UdpClient())
+                {
+                    byte[] message = StreamMessage(command, data);
+                    udp.Send(message, message.Length, GlobalClass.multicastAddress, GlobalClass.multicastDataPort);
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SendUDPMessage - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// Sends a relay board its "RELA" command, framed as call_box does for ATRC: board,
+        /// position, duration, door number, 0 and a random tag.
+        /// </summary>
+        private void SendRelayBoard(int board, int position, double duration)
+        {
+            string[] arrData = new string[] { board.ToString(), position.ToString(), duration.ToString(), GlobalClass.atrc_door_number.ToString(), "0", GlobalClass.RandomString(10) };
+            string data = string.Join(GlobalClass.sepChar, arrData);
+            SendUDPMessage("RELA", data);
+            GlobalClass.SendStream("RELA", data);
+        }
+
+        public async Task SendElevatorCall(int apartment_id)
+        {
+            try
+            {
+                var rows = await conn.QueryAsync<Database.apartments>("Select * From apartments Where id = ?", apartment_id);
+                if (rows.Count > 0 && rows[0].elevator_board > 0 && rows[0].elevator_position > 0)
+                {
+                    GlobalClass.WriteLine("SendElevatorCall - apartment_id = " + apartment_id);
+                    SendRelayBoard(rows[0].elevator_board, rows[0].elevator_position, GlobalClass.atrc_elevator_duration);
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SendElevatorCall - Error: " + e.Message);
+            }
+        }
+
+        public async Task SendExternalRelays(int releaseNum)
+        {
+            try
+            {
+                var rows = await conn.QueryAsync<Database.release_externals>("Select * From release_externals Where releaseNum = ?", releaseNum);
+                foreach (var r in rows)
+                {
+                    if (r.delay > 0)
+                        await Task.Delay(r.delay * 1000);
+                    SendRelayBoard(r.board, r.position, r.duration);
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SendExternalRelays - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// Opens the releases named in relays ("1", "2", "3" in any form; only the digits count), as
+        /// call_box.ProcessRelays does: each enabled relay of the release goes on after its delay
+        /// for its duration, then the elevator and external relays follow. Unless skipModal, the
+        /// lowest release is shown by the open screens through GlobalClass.door_modal_displayed for
+        /// 5 seconds.
+        /// </summary>
+        public async void ProcessRelays(string relays, int apartment_id, bool skipModal, bool skipElevator)
+        {
+            GlobalClass.WriteLine("MainActivity.ProcessRelays - relays = " + relays);
+
+            try
+            {
+                var rows = await conn.QueryAsync<Database.device_info>("Select * From device_info");
+                if (rows.Count == 0) return;
+                var d = rows[0];
+
+                int release_num = 0;
+                if (d.release1_enabled && relays.Contains("1"))
+                {
+                    release_num = 1;
+                    PulseRelay(1, d.release1_relay1_enabled, d.release1_relay1_delay, d.release1_relay1_duration);
+                    PulseRelay(2, d.release1_relay2_enabled, d.release1_relay2_delay, d.release1_relay2_duration);
+                    PulseRelay(3, d.release1_relay3_enabled, d.release1_relay3_delay, d.release1_relay3_duration);
+                    if (d.release1_trigger_elevator && !skipElevator) await SendElevatorCall(apartment_id);
+                    await SendExternalRelays(1);
+                }
+                if (d.release2_enabled && relays.Contains("2"))
+                {
+                    if (release_num == 0) release_num = 2;
+                    PulseRelay(1, d.release2_relay1_enabled, d.release2_relay1_delay, d.release2_relay1_duration);
+                    PulseRelay(2, d.release2_relay2_enabled, d.release2_relay2_delay, d.release2_relay2_duration);
+                    PulseRelay(3, d.release2_relay3_enabled, d.release2_relay3_delay, d.release2_relay3_duration);
+                    if (d.release2_trigger_elevator && !skipElevator) await SendElevatorCall(apartment_id);
+                    await SendExternalRelays(2);
+                }
+                if (d.release3_enabled && relays.Contains("3"))
+                {
+                    if (release_num == 0) release_num = 3;
+                    PulseRelay(1, d.release3_relay1_enabled, d.release3_relay1_delay, d.release3_relay1_duration);
+                    PulseRelay(2, d.release3_relay2_enabled, d.release3_relay2_delay, d.release3_relay2_duration);
+                    PulseRelay(3, d.release3_relay3_enabled, d.release3_relay3_delay, d.release3_relay3_duration);
+                    if (d.release3_trigger_elevator && !skipElevator) await SendElevatorCall(apartment_id);
+                    await SendExternalRelays(3);
+                }
+
+                if (!skipModal && release_num > 0)
+                {
+                    GlobalClass.door_modal_displayed = release_num;
+                    await Task.Delay(5000);
+                    GlobalClass.door_modal_displayed = 0;
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("MainActivity.ProcessRelays - Error: " + e.Message);
+            }
+        }
+
+        private async void PulseRelay(int relay, bool enabled, int delay, int duration)
+        {
+            if (!enabled || duration <= 0) return;
+
+            if (delay > 0) await Task.Delay(delay * 1000);
+            GlobalClass.SetRelay(relay, true);
+            await Task.Delay(duration * 1000);
+            GlobalClass.SetRelay(relay, false);
+        }
+
+        private async Task<string> ApartmentMonitorIds(int apartment_id)
+        {
+            var rows = await conn.QueryAsync<Database.monitors>("Select * From monitors Where apartment_id = ?", apartment_id);
+            var ids = new List<string>();
+            foreach (var m in rows) ids.Add(m.id.ToString());
+            return string.Join(",", ids);
+        }
+
+        /// <summary>
+        /// Monitors belong to apartments, so a resident's monitors are those of the resident's
+        /// apartment.
+        /// </summary>
+        private async Task<string> ResidentMonitorIds(int resident_id)
+        {
+            var rows = await conn.QueryAsync<Database.monitors>("Select monitors.* From monitors Join residents On residents.apartment_id = monitors.apartment_id Where residents.id = ?", resident_id);
+            var ids = new List<string>();
+            foreach (var m in rows) ids.Add(m.id.ToString());
+            return string.Join(",", ids);
+        }
+
+        /// <summary>
+        /// Copies the stored Installation and device_info rows into GlobalClass, then rebuilds the
+        /// welcome screen with them.
+        /// </summary>
+        private async void SetInstallationSettings()
+        {
+            try
+            {
+                var installations = await conn.QueryAsync<Database.Installation>("Select * From Installation");
+                if (installations.Count > 0)
+                {
+                    var i = installations[0];
+                    GlobalClass.installation_id = i.id;
+                    GlobalClass.installation_title = i.title ?? "";
+                    GlobalClass.installation_hash = i.hash ?? "";
+                    GlobalClass.commercial = i.commercial;
+                    GlobalClass.resident_access_enabled = i.resident_access_enabled;
+                    GlobalClass.resident_qr_codes = i.resident_qr_codes;
+                    GlobalClass.visitor_qr_codes = i.visitor_qr_codes;
+                    GlobalClass.serviceActive = i.serviceActive;
+                    GlobalClass.demo_plan = i.demo_plan;
+                    GlobalClass.super_plan = i.super_plan;
+                    GlobalClass.timeOffset = TimeSpan.FromSeconds(i.timeOffset_TotalSeconds);
+                    GlobalClass.installation_timezone = i.installation_timezone ?? "";
+                    GlobalClass.schedule_multi_enabled = i.schedule_multi_enabled;
+                    GlobalClass.allcall_forced = i.allcall_forced;
+                    GlobalClass.proxy_enabled = i.proxy_enabled;
+                    GlobalClass.facial_recognition_access = i.facial_recognition_access;
+                    GlobalClass.SetTimeZoneDifference(GlobalClass.cloud_database_timezone, GlobalClass.installation_timezone);
+                }
+
+                var rows = await conn.QueryAsync<Database.device_info>("Select * From device_info");
+                if (rows.Count > 0)
+                {
+                    var d = rows[0];
+                    GlobalClass.panel_id = d.id;
+                    GlobalClass.panelName = d.title ?? "";
+                    GlobalClass.formatted_name_full = d.formatted_name_full ?? "";
+                    GlobalClass.model = d.model ?? "";
+                    GlobalClass.latest_software_version = d.latest_software_version ?? "";
+                    GlobalClass.playVoicePrompts = d.voice_prompts;
+                    GlobalClass.voice_prompts_volume = d.voice_prompts_volume;
+                    GlobalClass.default_language = d.default_language ?? "";
+                    if (GlobalClass.default_language != "") GlobalClass.current_language = GlobalClass.default_language;
+                    GlobalClass.directory_listing_format = d.directory_listing_format ?? "";
+                    GlobalClass.directory_column_width = d.directory_column_width ?? "";
+                    GlobalClass.show_directory_button = d.show_directory_button;
+                    GlobalClass.proximity_enabled = d.proximity_enabled;
+                    GlobalClass.sip_enabled = d.sip_enabled;
+                    GlobalClass.sipUser = d.sip_user ?? "";
+                    GlobalClass.sip_microphone_sensitivity = d.sip_microphone_sensitivity;
+                    GlobalClass.button_directory_background = d.button_directory_background ?? "";
+                    GlobalClass.button_directory_foreground = d.button_directory_foreground ?? "";
+                    GlobalClass.release1_availability = d.release1_availability ?? "";
+                    GlobalClass.release2_availability = d.release2_availability ?? "";
+                    GlobalClass.release3_availability = d.release3_availability ?? "";
+                    GlobalClass.release1_caption = d.release1_caption ?? "";
+                    GlobalClass.release2_caption = d.release2_caption ?? "";
+                    GlobalClass.release3_caption = d.release3_caption ?? "";
+                    GlobalClass.release1_voice_prompt = d.release1_voice_prompt ?? "";
+                    GlobalClass.release2_voice_prompt = d.release2_voice_prompt ?? "";
+                    GlobalClass.release3_voice_prompt = d.release3_voice_prompt ?? "";
+                    GlobalClass.release1_dtmf = d.release1_dtmf ?? "";
+                    GlobalClass.release2_dtmf = d.release2_dtmf ?? "";
+                    GlobalClass.release3_dtmf = d.release3_dtmf ?? "";
+                    GlobalClass.talk_volume = d.talk_volume;
+                    if (int.TryParse(d.ambient_light_idle, out int light)) GlobalClass.ambient_light_idle = light;
+                    if (int.TryParse(d.ambient_light_active, out light)) GlobalClass.ambient_light_active = light;
+                    GlobalClass.led_type = d.led_type ?? "";
+                    GlobalClass.atrc_enabled = d.atrc_enabled;
+                    GlobalClass.atrc_callup_duration = d.atrc_callup_duration;
+                    GlobalClass.atrc_door_number = d.atrc_door_number;
+                    GlobalClass.atrc_elevator_duration = d.atrc_elevator_duration;
+                    GlobalClass.screensaver = d.screensaver ?? "";
+                    GlobalClass.screensaver_delay = d.screensaver_delay;
+                    GlobalClass.screensaver_hide_video = d.screensaver_hide_video;
+                    GlobalClass.visitor_camera_url = d.visitor_camera_url ?? "";
+                    GlobalClass.visitor_camera_url2 = d.visitor_camera_url2 ?? "";
+                    GlobalClass.camera_exposure = d.camera_exposure;
+                    GlobalClass.resident_access_enabled_panel = d.resident_access_enabled;
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SetInstallationSettings - Error: " + e.Message);
+            }
+
+            SetupButtons(false);
+            ResetScreenSaver();
+        }
+
+        /// <summary>
+        /// Sets the shared logo state: N running, U updating, E error, I no connection, S sync. The
+        /// other screens draw it from GlobalClass.currentLogo on their logo timers.
+        /// </summary>
+        private void ChangeLogo(string type)
+        {
+            GlobalClass.currentLogo = type;
+        }
+
+        internal static string GetVersion()
+        {
+            String version = "";
+            try
+            {
+                version = Android.App.Application.Context.PackageManager.GetPackageInfo(Android.App.Application.Context.PackageName, 0).VersionName;
+            }
+            catch { }
+            return version;
+        }
+
+        internal static string GetOSVersion()
+        {
+            String version = "";
+            try
+            {
+                version = Android.OS.Build.VERSION.Release;
+            }
+            catch { }
+            return version;
+        }
+
+        internal static string GetFirmwareVersion()
+        {
+            String version = "";
+            try
+            {
+                var hardwareVersion = "/app/version.conf";
+                if (new Java.IO.File(hardwareVersion).Exists())
+                {
+                    StreamReader sr = new StreamReader(hardwareVersion);
+                    version = sr.ReadToEnd();
+                    sr.Close();
+                    version = version.Replace("\n", " ");
+                    if (version.IndexOf("Romversion=") == 0)
+                    {
+                        version = version.Substring(11);
+                    }
+
+                    version = version.Trim();
+                }
+            }
+            catch (Exception ex)
+            {
+                GlobalClass.WriteLine("GetFirmwareVersion - Error: " + ex.Message);
+            }
+            return version;
+        }
+
+        /// <summary>
+        /// Runs SQL written by the caller and waits for it, so that statements and the inserts that
+        /// follow them keep their order.
+        /// </summary>
+        private void SQLExecute(string sql, SQLiteAsyncConnection c)
+        {
+            try
+            {
+                c.ExecuteAsync(sql).Wait();
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SQLExecute - Error: " + e.Message + " - sql = " + sql);
+            }
+        }
+
+        private async Task InsertUpdateData<T>(T data, SQLiteAsyncConnection c)
+        {
+            try
+            {
+                await c.InsertOrReplaceAsync(data);
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("InsertUpdateData - Error: " + e.Message);
+            }
+        }
+
+        private async Task InsertDataAll<T>(List<T> data, SQLiteAsyncConnection c)
+        {
+            try
+            {
+                await c.InsertAllAsync(data);
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("InsertDataAll - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// Replaces the release_externals rows with the list that device_info sends, each item
+        /// carrying releaseNum, board, position, delay and duration.
+        /// </summary>
+        private void StoreReleaseExternals(JSON.device_info d, SQLiteAsyncConnection c)
+        {
+            SQLExecute("Delete From release_externals", c);
+
+            try
+            {
+                if (d.release_externals == null) return;
+                var list = JsonConvert.DeserializeObject<List<Database.release_externals>>(d.release_externals.ToString());
+                c.InsertAllAsync(list).Wait();
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("StoreReleaseExternals - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// The server's local time gives the offset that every panel clock reading adds
+        /// (GlobalClass.timeOffset); it is kept in the Installation row.
+        /// </summary>
+        private void SetTimeDifference(string date, SQLiteAsyncConnection c)
+        {
+            try
+            {
+                TimeSpan offset = Convert.ToDateTime(date) - DateTime.Now;
+                GlobalClass.timeOffset = TimeSpan.FromSeconds((int)offset.TotalSeconds);
+                c.ExecuteAsync("Update Installation Set timeOffset_TotalSeconds = ?", (int)offset.TotalSeconds).Wait();
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SetTimeDifference - Error: " + e.Message);
+            }
+        }
+
+        private void DoReboot()
+        {
+            GlobalClass.WriteLine("DoReboot");
+            GlobalClass.LogEvent("panel_reboot", "Panel Reboot", 0, 0, 0, GlobalClass.tempLogPhoto);
+            Thread.Sleep(4000);
+            RunOnUiThread(() =>
+            {
+                GlobalClass.RunProcess("reboot");
+            });
+        }
+
+        /// <summary>
+        /// No file shows how the server hashes the SIP password, so nothing is decrypted: the empty
+        /// result leaves the password as it is.
+        /// </summary>
+        private string DecryptHashToPassword(string hash)
+        {
+            return "";
+        }
+
+        /// <summary>
+        /// No file shows the scheme of this hash, so no panel password is derived from it.
+        /// </summary>
+        private void SetPanelPasswordFromHash(string hash)
+        {
+            GlobalClass.WriteLine("SetPanelPasswordFromHash - not applied");
+        }
+
+        /// <summary>
+        /// Access codes are typed on a digit keypad, so letters become their phone-key digits
+        /// ("ABC" is "222").
+        /// </summary>
+        private string ConvertLettersToNumbers(string code)
+        {
+            string keys = "22233344455566677778889999";
+            var sb = new System.Text.StringBuilder();
+            foreach (char ch in code.ToUpper())
+            {
+                if (ch >= 'A' && ch <= 'Z')
+                    sb.Append(keys[ch - 'A']);
+                else
+                    sb.Append(ch);
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Proximity codes are stored as ten digits, the form GlobalClass.ConvertRfidDataToString
+        /// gives a card read.
+        /// </summary>
+        private string MakeCode10Digits(string code)
+        {
+            code = code.Trim();
+            while (code.Length < 10) code = "0" + code;
+            return code;
+        }
+
+        /// <summary>
+        /// Downloads a newer panel application; GlobalClass.DownloadFile starts the update when it
+        /// is done on a first external connection.
+        /// </summary>
+        private async void CheckVersion()
+        {
+            try
+            {
+                var rows = await conn.QueryAsync<Database.device_info>("Select * From device_info");
+                if (rows.Count == 0 || rows[0].apk_url == null || rows[0].apk_url == "") return;
+
+                if (System.Version.TryParse(GlobalClass.latest_software_version, out System.Version latest) &&
+                    System.Version.TryParse(GetVersion(), out System.Version current) && latest > current)
+                {
+                    string[] apkArray = rows[0].apk_url.Split('/');
+                    string apk_filename = apkArray[apkArray.Length - 1];
+                    if (!System.IO.File.Exists(System.IO.Path.Combine(GlobalClass.sdCardPath, apk_filename)))
+                    {
+                        GlobalClass.WriteLine("CheckVersion - downloading " + apk_filename);
+                        GlobalClass.DownloadFile(rows[0].apk_url, apk_filename);
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("CheckVersion - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// Fetches the calling and connected animations chosen in device_info into the files that
+        /// call_box.LoadAnimation reads.
+        /// </summary>
+        private void DownloadAnimationJson()
+        {
+            int calling_id = GlobalClass.animation_calling_id;
+            int connected_id = GlobalClass.animation_connected_id;
+            ThreadPool.QueueUserWorkItem(o =>
+            {
+                DownloadAnimation(calling_id, "animation_calling.json");
+                DownloadAnimation(connected_id, "animation_connected.json");
+            });
+        }
+
+        private void DownloadAnimation(int id, string filename)
+        {
+            string path = System.IO.Path.Combine(GlobalClass.sdCardPath, filename);
+            try
+            {
+                if (id <= 0)
+                {
+                    GlobalClass.KillFile(path);
+                    return;
+                }
+                if (!GlobalClass.online) return;
+
+                using (var client = new System.Net.WebClient())
+                {
+                    client.DownloadFile(GlobalClass.atUrl + "animations/" + id + ".json", path);
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("DownloadAnimation - Error: " + e.Message);
+            }
+        }
+
+        private void SetupButton(Button button, int index)
+        {
+            button.Visibility = ViewStates.Visible;
+            button.Text = button_caption[index];
+
+            int iconId = (button_icon[index] != "" ? Resources.GetIdentifier(button_icon[index], "drawable", PackageName) : 0);
+            button.SetCompoundDrawablesWithIntrinsicBounds(0, iconId, 0, 0);
+
+            try
+            {
+                if (button_background[index] != "")
+                    button.SetBackgroundColor(Color.ParseColor(button_background[index]));
+                if (button_foreground[index] != "")
+                    button.SetTextColor(Color.ParseColor(button_foreground[index]));
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SetupButton - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// While a face check runs, the facial button shows its progress bar instead of its icon.
+        /// </summary>
+        private void SetAccessButtonIcon(bool checking)
+        {
+            RunOnUiThread(() =>
+            {
+                FindViewById<ProgressBar>(Resource.Id.progressBarFacial).Visibility = (checking ? ViewStates.Visible : ViewStates.Gone);
+                FindViewById<Button>(Resource.Id.cmd_facial).SetCompoundDrawablesWithIntrinsicBounds((checking ? 0 : facial_icon_resourceId), 0, 0, 0);
+            });
+        }
+
+        /// <summary>
+        /// Asks Rekognition whether the visitor photo shows a face and logs the answer. fromMotion
+        /// marks a check started by the motion sensor, showProgress a check whose progress the
+        /// facial button shows, retried a second try after a photo without a face.
+        /// </summary>
+        private async void CheckImageForFace(bool fromMotion, bool showProgress, bool retried)
+        {
+            bool faceFound = false;
+            try
+            {
+                Bitmap photo = GlobalClass.tempLogPhoto;
+                if (rekognitionClient != null && photo != null)
+                {
+                    var jpeg = new MemoryStream();
+                    photo.Compress(Bitmap.CompressFormat.Jpeg, 90, jpeg);
+                    var request = new Amazon.Rekognition.Model.DetectFacesRequest { Image = new Amazon.Rekognition.Model.Image { Bytes = jpeg } };
+                    var response = await rekognitionClient.DetectFacesAsync(request);
+                    faceFound = response.FaceDetails.Count > 0;
+                }
+                GlobalClass.WriteLine("CheckImageForFace - fromMotion = " + fromMotion + ", faceFound = " + faceFound);
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("CheckImageForFace - Error: " + e.Message);
+            }
+
+            if (!faceFound && !retried && cameraFrag != null && cameraFrag.cameraActive && cameraFrag.cameraVisible)
+            {
+                await Task.Delay(1000);
+                GlobalClass.tempLogPhoto = cameraFrag.cameraDisplay.Bitmap;
+                CheckImageForFace(fromMotion, showProgress, true);
+                return;
+            }
+
+            if (faceFound || !fromMotion)
+                GlobalClass.LogEvent("panel_facial_check", (faceFound ? "Face Detected" : "No Face Detected"), 0, 0, 0, GlobalClass.tempLogPhoto);
+
+            if (showProgress)
+                SetAccessButtonIcon(false);
+        }
+
+        public void StartVersionUpdate(string version, string path)
+        {
+            GlobalClass.WriteLine("StartVersionUpdate - version = " + version);
+            GlobalClass.LogEvent("panel_update_started", "Panel Version Update Started (" + GetVersion() + "-" + version + ")", 0, 0, 0, GlobalClass.tempLogPhoto);
+
+            RunOnUiThread(() =>
+            {
+                Intent intent = new Intent(Intent.ActionView);
+                intent.SetDataAndType(Android.Net.Uri.FromFile(new Java.IO.File(path)), "application/vnd.android.package-archive");
+                intent.SetFlags(ActivityFlags.NewTask);
+                StartActivity(intent);
+            });
+        }
+
+        /// <summary>
+        /// Switches the IR light for the camera by the light sensor: on when the reading is above
+        /// the threshold for the screen's state (ambient_light_active or _idle). True when it was
+        /// switched on, so the caller gives the camera time to adjust.
+        /// </summary>
+        public bool CheckIRSensor()
+        {
+            try
+            {
+                int threshold = (GlobalClass.screenActive ? GlobalClass.ambient_light_active : GlobalClass.ambient_light_idle);
+                bool dark = Com.Beldaza.R29.Sdk.DeviceV3.Instance.IRSensorLDR > threshold;
+                Com.Beldaza.R29.Sdk.DeviceV3.Instance.SetIRSensorLed(dark ? 1 : 0);
+                return dark;
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("CheckIRSensor - Error: " + e.Message);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// A card read on the panel's own reader: a resident with that proximity code, door release
+        /// enabled and a valid schedule opens the apartment's default release.
+        /// </summary>
+        public async Task<bool> CheckProximityCode(string code)
+        {
+            try
+            {
+                string sql = "Select * From residents Where door_release_enabled = 1 And (proximity_code = ? Or proximity_code2 = ? Or proximity_code3 = ?)";
+                var residents = await conn.QueryAsync<Database.residents>(sql, code, code, code);
+
+                foreach (var r in residents)
+                {
+                    if (await GlobalClass.IsResidentScheduleValid(r.id))
+                    {
+                        var apartments = await conn.QueryAsync<Database.apartments>("Select * From apartments Where id = ?", r.apartment_id);
+                        int release_num = (apartments.Count > 0 ? apartments[0].access_default : 0);
+
+                        GlobalClass.WriteLine("CheckProximityCode - resident_id = " + r.id);
+                        RunOnUiThread(() => { PlaySound(Resource.Raw.pin_accepted); });
+                        ProcessRelays(release_num.ToString(), r.apartment_id, true, false);
+                        GlobalClass.LogEvent("panel_proximity_access", "Proximity Card Access", r.id, r.apartment_id, r.email_id, GlobalClass.tempLogPhoto);
+                        return true;
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("CheckProximityCode - Error: " + e.Message);
+            }
+
+            RunOnUiThread(() => { PlaySound(Resource.Raw.scan_denied); });
+            GlobalClass.LogEvent("panel_proximity_denied", "Proximity Card Denied", 0, 0, 0, GlobalClass.tempLogPhoto);
+            return false;
+        }
+
+        public void PlayWiegandTone()
+        {
+            RunOnUiThread(() => { PlaySound(Resource.Raw.beep); });
+        }
+
+        public void LogWiegandSend()
+        {
+            ThreadPool.QueueUserWorkItem(o => GlobalClass.LogEvent("panel_wiegand_sent", "Wiegand Card Sent", 0, 0, 0, GlobalClass.tempLogPhoto));
+        }
+
+        /// <summary>
+        /// Passes a card read on to the Wiegand output, then returns the port to receiving.
+        /// </summary>
+        public void SendWiegand(int fd, short num1, short num2, short num3, short num4)
+        {
+            try
+            {
+                Com.Beldaza.R29.Sdk.DeviceV3.Instance.SetWiegandSend(fd);
+                Com.Beldaza.R29.Sdk.DeviceV3.Instance.SendWiegandCard(fd, new short[] { num1, num2, num3, num4 });
+                Com.Beldaza.R29.Sdk.DeviceV3.Instance.SetWiegandRecv(fd);
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("SendWiegand - Error: " + e.Message);
+            }
+        }
+
+        /// <summary>
+        /// The maintenance screen is for managers with hardware permission: the typed password is
+        /// checked against their hash2 (BCrypt).
+        /// </summary>
+        private void AskAdminPassword()
+        {
+            Android.App.AlertDialog.Builder alert = new Android.App.AlertDialog.Builder(this);
+            alert.SetTitle("Admin password");
+
+            EditText txt = new EditText(this);
+            txt.InputType = Android.Text.InputTypes.ClassText | Android.Text.InputTypes.TextVariationPassword;
+            alert.SetView(txt);
+
+            alert.SetPositiveButton("Ok", async (senderAlert, args) =>
+            {
+                try
+                {
+                    var managers = await conn.QueryAsync<Database.managers>("Select * From managers Where permissions_hardware > ?", 0);
+                    foreach (var m in managers)
+                    {
+                        if (m.hash2 != null && m.hash2 != "" && BCrypt.Net.BCrypt.Verify(txt.Text, m.hash2))
+                        {
+                            GlobalClass.onWelcomeScreen = false;
+                            tmrStartCamera.Enabled = false;
+                            tmrScreenSaver.Stop();
+                            StartActivity(typeof(info));
+                            return;
+                        }
+                    }
+                }
+                catch (Exception e)
+                {
+                    GlobalClass.WriteLine("AskAdminPassword - Error: " + e.Message);
+                }
+            });
+
+            alert.SetNegativeButton("Cancel", (senderAlert, args) =>
+            {
+                alert.Dispose();
+            });
+
+            alert.Show();
+        }
+
+        #region PHONE_LISTENERS
+        public void OnInitialized()
+        {
+            GlobalClass.WriteLine("SIP phone initialized");
+            RegisterSIP();
+        }
+
+        /// <summary>
+        /// The welcome screen has nothing to answer a call with, so a call to the panel is hung up.
+        /// </summary>
+        public void OnIncomingCall(int callId, string remoteContact)
+        {
+            GlobalClass.WriteLine("SIP incoming call from " + remoteContact + " - hung up");
+            try
+            {
+                GlobalClass.ralvotraPhone.HangUp(callId);
+            }
+            catch (Exception e)
+            {
+                GlobalClass.WriteLine("OnIncomingCall - Error: " + e.Message);
+            }
+        }
+
+        public void OnRegistered(long accId)
+        {
+            GlobalClass.WriteLine("SIP registered - accId = " + accId);
+            GlobalClass.sip_accId = accId;
+        }
+
+        public void OnRegistrationFailed(long accId, int code, string reason)
+        {
+            GlobalClass.WriteLine("SIP registration failed - " + code + " " + reason);
+            GlobalClass.sip_accId = -1;
+        }
+
+        public void OnUnRegistered(long accId)
+        {
+            GlobalClass.WriteLine("SIP unregistered - accId = " + accId);
+            GlobalClass.sip_accId = -1;
+        }
+        #endregion
     }
 }

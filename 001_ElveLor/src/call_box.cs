@@ -28,7 +28,6 @@ using Android.Views;
 using Android.Net;
 using DT.Xamarin.Agora.Video;
 using static DT.Xamarin.Agora.RtcEngineConfig;
-using ElveLor.PermissionsHelpers;
 using DT.Xamarin.Agora;
 using DT.Samples.Agora.Shared;
 using Android;
@@ -1601,7 +1600,7 @@ namespace ElveLor
 				(to == GlobalClass.release3_dtmf && (GlobalClass.release3_availability == "calls" || GlobalClass.release3_availability == "always"))) {	
 				if (await GlobalClass.IsResidentScheduleValid(resident_id)) {
 					if (resident_id > 0) {
-						residents v = await GetResident(resident_id);
+						Database.residents v = await GetResident(resident_id);
 						// GetResident returns an empty record when none is found.
 						// door_release_enabled is then whatever value that record holds.
 						if (v.door_release_enabled == 0) {
@@ -1714,7 +1713,7 @@ namespace ElveLor
 				SQLiteAsyncConnection db = new SQLiteAsyncConnection(Path.Combine(GlobalClass.dataDir, GlobalClass.dbName), true);
 				
 				var db_command = "Select * From device_info";
-				List<device_info> infoList = await db.QueryAsync<device_info>(db_command);
+				List<Database.device_info> infoList = await db.QueryAsync<Database.device_info>(db_command);
 				
 				if (infoList.Count > 0) {
 					// Only the first device_info row is used. With no rows, no relay switches.
@@ -2105,12 +2104,12 @@ namespace ElveLor
 				// The resident's extension takes precedence. The apartment's extension is used
 				// only when there is no resident id.
 				if (resident_id > 0) {
-					residents resident = await GetResident(resident_id);
+					Database.residents resident = await GetResident(resident_id);
 					if (resident.phone_ext != null && resident.phone_ext.Trim() != "") { 
 						ext = resident.phone_ext;
 					}
 				} else if (apartment_id > 0) {
-					apartments apartment = await GetApartment(apartment_id);
+					Database.apartments apartment = await GetApartment(apartment_id);
 					if (apartment.phone_ext != null && apartment.phone_ext.Trim() != "") { 
 						ext = apartment.phone_ext;
 					}
@@ -2463,9 +2462,9 @@ namespace ElveLor
 				SQLiteAsyncConnection db = new SQLiteAsyncConnection(Path.Combine(GlobalClass.dataDir, GlobalClass.dbName), true);
 				
 				var db_command = "Select * From monitors Where apartment_id = " + id.ToString();
-				List<monitors> monitorList = await db.QueryAsync<monitors>(db_command);
+				List<Database.monitors> monitorList = await db.QueryAsync<Database.monitors>(db_command);
 				
-				foreach (monitors monitor in monitorList) {	
+				foreach (Database.monitors monitor in monitorList) {	
 					agora_monitors.Add(monitor.id);
 				}
 				
@@ -2503,9 +2502,9 @@ namespace ElveLor
 				if (db_command != "") {
 					SQLiteAsyncConnection db = new SQLiteAsyncConnection(Path.Combine(GlobalClass.dataDir, GlobalClass.dbName), true);
 					
-					List<staff_stations> stationList = await db.QueryAsync<staff_stations>(db_command, db_args.ToArray());
+					List<Database.staff_stations> stationList = await db.QueryAsync<Database.staff_stations>(db_command, db_args.ToArray());
 				
-					foreach (staff_stations station in stationList) {	
+					foreach (Database.staff_stations station in stationList) {	
 						agora_staff_stations.Add(station.id);
 					}
 				}
@@ -2517,15 +2516,15 @@ namespace ElveLor
 			return value;
 		}
 		
-		private async Task<residents> GetResident(int id)
+		private async Task<Database.residents> GetResident(int id)
 		{
-			residents resident = new residents();
+			Database.residents resident = new Database.residents();
 			
 			try {
 				SQLiteAsyncConnection db = new SQLiteAsyncConnection(Path.Combine(GlobalClass.dataDir, GlobalClass.dbName), true);
 				
 				var db_command = "Select * From residents Where id = " + id.ToString();
-				List<residents> residentList = await db.QueryAsync<residents>(db_command);
+				List<Database.residents> residentList = await db.QueryAsync<Database.residents>(db_command);
 				
 				if (residentList.Count > 0) {
 					resident = residentList[0];
@@ -2538,15 +2537,15 @@ namespace ElveLor
 			return resident;
 		}
 		
-		private async Task<apartments> GetApartment(int id)
+		private async Task<Database.apartments> GetApartment(int id)
 		{
-			apartments apartment = new apartments();
+			Database.apartments apartment = new Database.apartments();
 			
 			try {
 				SQLiteAsyncConnection db = new SQLiteAsyncConnection(Path.Combine(GlobalClass.dataDir, GlobalClass.dbName), true);
 				
 				var db_command = "Select * From apartments Where id = " + id.ToString();
-				List<apartments> apartmentList = await db.QueryAsync<apartments>(db_command);
+				List<Database.apartments> apartmentList = await db.QueryAsync<Database.apartments>(db_command);
 				
 				if (apartmentList.Count > 0) {
 					apartment = apartmentList[0];

@@ -6,7 +6,6 @@ using AndroidX.AppCompat.App;
 using Android.Views;
 using Android.Widget;
 using ElveLor.Database;
-using Plugin.Settings;
 using SQLite;
 using System;
 using System.Collections.Generic;

@@ -100,7 +100,7 @@ namespace Org.Meltedex.Jni {
 					// object. TransferLocalRef makes the peer the owner of the local reference, so
 					// it is not deleted here.
 					SetHandle (
-							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", null),
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V", (JValue []) null),
 							global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					// This uses Handle, so it must come after SetHandle. It runs the "()V"
 					// constructor on the object allocated just above.

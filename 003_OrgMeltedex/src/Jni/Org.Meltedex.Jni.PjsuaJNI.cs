@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni
 {
 	public partial class PjsuaJNI
 	{
+		static IntPtr id_pjmedia_rtcp_stat_peer_sdes_set_JLorg_meltedex_jni_pjmedia_rtcp_stat_J;
 		/// <summary>
 		/// Signature (J, object, J)V means a long, a Java object and a long go in and nothing comes
 		/// back. The RegisterAttribute strings must stay identical to the lookup strings below.

@@ -436,37 +436,5 @@ namespace Org.Meltedex.Jni {
 			// The only argument is a primitive, so no KeepAlive follows.
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_codec_opus_enable_fec_Z, __args);
 		}
-
-		/// <summary>
-		/// Each field caches one static method ID and stays zero until its wrapper first runs. The
-		/// IDs are never released, because they remain valid while the Java class is loaded. Each
-		/// field name encodes its method's signature, so a field must be renamed together with its
-		/// signature.
-		/// </summary>
-		static IntPtr id_call_recording_start_ILorg_meltedex_jni_pj_str_t_I;
-		static IntPtr id_call_recording_status_I;
-		static IntPtr id_call_recording_stop_I;
-		static IntPtr id_call_reinvite2_ILorg_meltedex_jni_pjsua_call_setting_Lorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_reinvite_IJLorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_remote_has_cap_IILorg_meltedex_jni_pj_str_t_Lorg_meltedex_jni_pj_str_t_;
-		static IntPtr id_call_secure_info_I;
-		static IntPtr id_call_send_im_ILorg_meltedex_jni_pj_str_t_Lorg_meltedex_jni_pj_str_t_Lorg_meltedex_jni_pjsua_msg_data_arrayB;
-		static IntPtr id_call_send_request_ILorg_meltedex_jni_pj_str_t_Lorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_send_typing_ind_IILorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_set_hold_ILorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_set_user_data_IarrayB;
-		static IntPtr id_call_set_vid_strm_ILorg_meltedex_jni_pjsua_call_vid_strm_op_Lorg_meltedex_jni_pjsua_call_vid_strm_op_param_;
-		static IntPtr id_call_setting_default_Lorg_meltedex_jni_pjsua_call_setting_;
-		static IntPtr id_call_update2_ILorg_meltedex_jni_pjsua_call_setting_Lorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_update_IJLorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_vid_stream_is_running_IILorg_meltedex_jni_pjmedia_dir_;
-		static IntPtr id_call_vid_strm_op_param_default_Lorg_meltedex_jni_pjsua_call_vid_strm_op_param_;
-		static IntPtr id_call_xfer_ILorg_meltedex_jni_pj_str_t_Lorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_call_xfer_replaces_IIJLorg_meltedex_jni_pjsua_msg_data_;
-		static IntPtr id_cancel_stun_resolution_arrayBI;
-		static IntPtr id_cancel_timer_Lorg_meltedex_jni_SWIGTYPE_p_pj_timer_entry_;
-		static IntPtr id_codec_get_param_Lorg_meltedex_jni_pj_str_t_Lorg_meltedex_jni_SWIGTYPE_p_pjmedia_codec_param_;
-		static IntPtr id_codec_h264_set_profile_JJJJJJJ;
-		static IntPtr id_codec_opus_enable_fec_Z;
 	}
 }

@@ -6,6 +6,7 @@ namespace Org.Meltedex.Jni {
 	
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 		
+		static IntPtr id_new_pj_stun_resolve_result;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pj_stun_resolve_result' and count(parameter)=0]"
 		[Register ("new_pj_stun_resolve_result", "()J", "")]
 		public static unsafe long New_pj_stun_resolve_result ()
@@ -27,6 +28,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pj_time_val;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pj_time_val' and count(parameter)=0]"
 		[Register ("new_pj_time_val", "()J", "")]
 		public static unsafe long New_pj_time_val ()
@@ -42,6 +44,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_jb_state;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_jb_state' and count(parameter)=0]"
 		[Register ("new_pjmedia_jb_state", "()J", "")]
 		public static unsafe long New_pjmedia_jb_state ()
@@ -58,6 +61,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_port_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_port_info' and count(parameter)=0]"
 		[Register ("new_pjmedia_port_info", "()J", "")]
 		public static unsafe long New_pjmedia_port_info ()
@@ -72,6 +76,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_rect_size;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_rect_size' and count(parameter)=0]"
 		[Register ("new_pjmedia_rect_size", "()J", "")]
 		public static unsafe long New_pjmedia_rect_size ()
@@ -86,6 +91,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_rtcp_stat;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_rtcp_stat' and count(parameter)=0]"
 		[Register ("new_pjmedia_rtcp_stat", "()J", "")]
 		public static unsafe long New_pjmedia_rtcp_stat ()
@@ -99,6 +105,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_rtcp_stream_stat;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_rtcp_stream_stat' and count(parameter)=0]"
 		[Register ("new_pjmedia_rtcp_stream_stat", "()J", "")]
 		public static unsafe long New_pjmedia_rtcp_stream_stat ()
@@ -113,6 +120,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_snd_dev_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_snd_dev_info' and count(parameter)=0]"
 		[Register ("new_pjmedia_snd_dev_info", "()J", "")]
 		public static unsafe long New_pjmedia_snd_dev_info ()
@@ -127,6 +135,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_tone_desc;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_tone_desc' and count(parameter)=0]"
 		[Register ("new_pjmedia_tone_desc", "()J", "")]
 		public static unsafe long New_pjmedia_tone_desc ()
@@ -141,6 +150,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjmedia_tone_digit;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjmedia_tone_digit' and count(parameter)=0]"
 		[Register ("new_pjmedia_tone_digit", "()J", "")]
 		public static unsafe long New_pjmedia_tone_digit ()
@@ -154,6 +164,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjrpid_element;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjrpid_element' and count(parameter)=0]"
 		[Register ("new_pjrpid_element", "()J", "")]
 		public static unsafe long New_pjrpid_element ()
@@ -167,6 +178,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsip_cred_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsip_cred_info' and count(parameter)=0]"
 		[Register ("new_pjsip_cred_info", "()J", "")]
 		public static unsafe long New_pjsip_cred_info ()
@@ -181,6 +193,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsip_event;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsip_event' and count(parameter)=0]"
 		[Register ("new_pjsip_event", "()J", "")]
 		public static unsafe long New_pjsip_event ()
@@ -194,6 +207,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsip_timer_setting;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsip_timer_setting' and count(parameter)=0]"
 		[Register ("new_pjsip_timer_setting", "()J", "")]
 		public static unsafe long New_pjsip_timer_setting ()
@@ -207,6 +221,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsip_tls_setting;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsip_tls_setting' and count(parameter)=0]"
 		[Register ("new_pjsip_tls_setting", "()J", "")]
 		public static unsafe long New_pjsip_tls_setting ()
@@ -220,6 +235,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_acc_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_acc_config' and count(parameter)=0]"
 		[Register ("new_pjsua_acc_config", "()J", "")]
 		public static unsafe long New_pjsua_acc_config ()
@@ -233,6 +249,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_acc_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_acc_info' and count(parameter)=0]"
 		[Register ("new_pjsua_acc_info", "()J", "")]
 		public static unsafe long New_pjsua_acc_info ()
@@ -246,6 +263,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_buddy_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_buddy_config' and count(parameter)=0]"
 		[Register ("new_pjsua_buddy_config", "()J", "")]
 		public static unsafe long New_pjsua_buddy_config ()
@@ -259,6 +277,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_buddy_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_buddy_info' and count(parameter)=0]"
 		[Register ("new_pjsua_buddy_info", "()J", "")]
 		public static unsafe long New_pjsua_buddy_info ()
@@ -272,6 +291,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_call_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_call_info' and count(parameter)=0]"
 		[Register ("new_pjsua_call_info", "()J", "")]
 		public static unsafe long New_pjsua_call_info ()
@@ -285,6 +305,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_call_media_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_call_media_info' and count(parameter)=0]"
 		[Register ("new_pjsua_call_media_info", "()J", "")]
 		public static unsafe long New_pjsua_call_media_info ()
@@ -298,6 +319,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_call_setting;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_call_setting' and count(parameter)=0]"
 		[Register ("new_pjsua_call_setting", "()J", "")]
 		public static unsafe long New_pjsua_call_setting ()
@@ -311,6 +333,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_call_vid_strm_op_param;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_call_vid_strm_op_param' and count(parameter)=0]"
 		[Register ("new_pjsua_call_vid_strm_op_param", "()J", "")]
 		public static unsafe long New_pjsua_call_vid_strm_op_param ()
@@ -324,6 +347,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_callback;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_callback' and count(parameter)=0]"
 		[Register ("new_pjsua_callback", "()J", "")]
 		public static unsafe long New_pjsua_callback ()
@@ -338,6 +362,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_codec_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_codec_info' and count(parameter)=0]"
 		[Register ("new_pjsua_codec_info", "()J", "")]
 		public static unsafe long New_pjsua_codec_info ()
@@ -351,6 +376,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_conf_port_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_conf_port_info' and count(parameter)=0]"
 		[Register ("new_pjsua_conf_port_info", "()J", "")]
 		public static unsafe long New_pjsua_conf_port_info ()
@@ -364,6 +390,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_config' and count(parameter)=0]"
 		[Register ("new_pjsua_config", "()J", "")]
 		public static unsafe long New_pjsua_config ()
@@ -377,6 +404,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_ice_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_ice_config' and count(parameter)=0]"
 		[Register ("new_pjsua_ice_config", "()J", "")]
 		public static unsafe long New_pjsua_ice_config ()
@@ -390,6 +418,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_logging_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_logging_config' and count(parameter)=0]"
 		[Register ("new_pjsua_logging_config", "()J", "")]
 		public static unsafe long New_pjsua_logging_config ()
@@ -403,6 +432,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_med_tp_state_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_med_tp_state_info' and count(parameter)=0]"
 		[Register ("new_pjsua_med_tp_state_info", "()J", "")]
 		public static unsafe long New_pjsua_med_tp_state_info ()
@@ -416,6 +446,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_media_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_media_config' and count(parameter)=0]"
 		[Register ("new_pjsua_media_config", "()J", "")]
 		public static unsafe long New_pjsua_media_config ()
@@ -429,6 +460,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_media_transport;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_media_transport' and count(parameter)=0]"
 		[Register ("new_pjsua_media_transport", "()J", "")]
 		public static unsafe long New_pjsua_media_transport ()
@@ -442,6 +474,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_msg_data;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_msg_data' and count(parameter)=0]"
 		[Register ("new_pjsua_msg_data", "()J", "")]
 		public static unsafe long New_pjsua_msg_data ()
@@ -455,6 +488,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_mwi_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_mwi_info' and count(parameter)=0]"
 		[Register ("new_pjsua_mwi_info", "()J", "")]
 		public static unsafe long New_pjsua_mwi_info ()
@@ -468,6 +502,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_reg_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_reg_info' and count(parameter)=0]"
 		[Register ("new_pjsua_reg_info", "()J", "")]
 		public static unsafe long New_pjsua_reg_info ()
@@ -481,6 +516,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_stream_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_stream_info' and count(parameter)=0]"
 		[Register ("new_pjsua_stream_info", "()J", "")]
 		public static unsafe long New_pjsua_stream_info ()
@@ -494,6 +530,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_stream_stat;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_stream_stat' and count(parameter)=0]"
 		[Register ("new_pjsua_stream_stat", "()J", "")]
 		public static unsafe long New_pjsua_stream_stat ()
@@ -507,6 +544,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_transport_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_transport_config' and count(parameter)=0]"
 		[Register ("new_pjsua_transport_config", "()J", "")]
 		public static unsafe long New_pjsua_transport_config ()
@@ -520,6 +558,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_transport_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_transport_info' and count(parameter)=0]"
 		[Register ("new_pjsua_transport_info", "()J", "")]
 		public static unsafe long New_pjsua_transport_info ()
@@ -533,6 +572,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_turn_config;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_turn_config' and count(parameter)=0]"
 		[Register ("new_pjsua_turn_config", "()J", "")]
 		public static unsafe long New_pjsua_turn_config ()
@@ -546,6 +586,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_vid_preview_param;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_vid_preview_param' and count(parameter)=0]"
 		[Register ("new_pjsua_vid_preview_param", "()J", "")]
 		public static unsafe long New_pjsua_vid_preview_param ()
@@ -559,6 +600,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_pjsua_vid_win_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_pjsua_vid_win_info' and count(parameter)=0]"
 		[Register ("new_pjsua_vid_win_info", "()J", "")]
 		public static unsafe long New_pjsua_vid_win_info ()
@@ -572,6 +614,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_new_zrtp_state_info;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='new_zrtp_state_info' and count(parameter)=0]"
 		[Register ("new_zrtp_state_info", "()J", "")]
 		public static unsafe long New_zrtp_state_info ()
@@ -585,6 +628,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_perror_Ljava_lang_String_Ljava_lang_String_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='perror' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int']]"
 		[Register ("perror", "(Ljava/lang/String;Ljava/lang/String;I)V", "")]
 		public static unsafe void Perror (string p0, string p1, int p2)
@@ -624,6 +668,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_pj_math_stat_get_avg_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_math_stat_get_avg' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("pj_math_stat_get_avg", "(J)J", "")]
 		public static unsafe long Pj_math_stat_get_avg (long p0)
@@ -644,6 +689,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_pj_math_stat_get_max_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_math_stat_get_max' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("pj_math_stat_get_max", "(J)J", "")]
 		public static unsafe long Pj_math_stat_get_max (long p0)
@@ -659,6 +705,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_pj_math_stat_get_min_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_math_stat_get_min' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("pj_math_stat_get_min", "(J)J", "")]
 		public static unsafe long Pj_math_stat_get_min (long p0)
@@ -674,6 +721,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_pj_pool_release_JLorg_meltedex_jni_pj_pool_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_pool_release' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t']]"
 		[Register ("pj_pool_release", "(JLorg/meltedex/jni/pj_pool_t;)V", "")]
 		public static unsafe void Pj_pool_release (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1)
@@ -700,6 +748,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pj_pool_t_block_list_get_JLorg_meltedex_jni_pj_pool_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_pool_t_block_list_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t']]"
 		[Register ("pj_pool_t_block_list_get", "(JLorg/meltedex/jni/pj_pool_t;)J", "")]
 		public static unsafe long Pj_pool_t_block_list_get (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1)
@@ -723,6 +772,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_pj_pool_t_block_list_set_JLorg_meltedex_jni_pj_pool_t_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_pool_t_block_list_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t'] and parameter[3][@type='long']]"
 		[Register ("pj_pool_t_block_list_set", "(JLorg/meltedex/jni/pj_pool_t;J)V", "")]
 		public static unsafe void Pj_pool_t_block_list_set (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, long p2)
@@ -743,6 +793,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pj_pool_t_callback_get_JLorg_meltedex_jni_pj_pool_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_pool_t_callback_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t']]"
 		[Register ("pj_pool_t_callback_get", "(JLorg/meltedex/jni/pj_pool_t;)J", "")]
 		public static unsafe long Pj_pool_t_callback_get (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1)
@@ -764,6 +815,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_pj_pool_t_callback_set_JLorg_meltedex_jni_pj_pool_t_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pj_pool_t_callback_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t'] and parameter[3][@type='long']]"
 		[Register ("pj_pool_t_callback_set", "(JLorg/meltedex/jni/pj_pool_t;J)V", "")]
 		public static unsafe void Pj_pool_t_callback_set (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, long p2)

@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni {
 
 public partial class PjsuaJNI : Java.Lang.Object {
 
+static IntPtr id_pjmedia_jb_state_burst_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Registers the Java static method pjmedia_jb_state_burst_get with JNI signature (long,
 /// pjmedia_jb_state) returning long, so the managed name maps to that binding. Every method below
@@ -35,6 +36,7 @@ public static unsafe long Pjmedia_jb_state_burst_get(long jarg1, Pjmedia_jb_stat
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_burst_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Setter counterpart, with signature (long, pjmedia_jb_state, long) returning void. The new value
 /// is always widened to a Java long, whatever width the native field has.
@@ -55,6 +57,7 @@ public static unsafe void Pjmedia_jb_state_burst_set(long jarg1, Pjmedia_jb_stat
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_dev_delay_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the device delay figure of the jitter buffer state, which arrives as a long.
 /// </summary>
@@ -70,6 +73,7 @@ public static unsafe long Pjmedia_jb_state_dev_delay_get(long jarg1, Pjmedia_jb_
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_dev_delay_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the device delay figure; the same pattern as the burst setter.
 /// </summary>
@@ -85,6 +89,7 @@ public static unsafe void Pjmedia_jb_state_dev_delay_set(long jarg1, Pjmedia_jb_
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_discard_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the count of discarded frames.
 /// </summary>
@@ -100,6 +105,7 @@ public static unsafe long Pjmedia_jb_state_discard_get(long jarg1, Pjmedia_jb_st
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_discard_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the discarded frame count, which overwrites the value held by the Java side.
 /// </summary>
@@ -115,6 +121,7 @@ public static unsafe void Pjmedia_jb_state_discard_set(long jarg1, Pjmedia_jb_st
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_empty_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the count of empty frames.
 /// </summary>
@@ -130,6 +137,7 @@ public static unsafe long Pjmedia_jb_state_empty_get(long jarg1, Pjmedia_jb_stat
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_empty_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the empty frame count.
 /// </summary>
@@ -145,6 +153,7 @@ public static unsafe void Pjmedia_jb_state_empty_set(long jarg1, Pjmedia_jb_stat
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_frame_size_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the frame size figure.
 /// </summary>
@@ -160,6 +169,7 @@ public static unsafe long Pjmedia_jb_state_frame_size_get(long jarg1, Pjmedia_jb
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_frame_size_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the frame size figure.
 /// </summary>
@@ -175,6 +185,7 @@ public static unsafe void Pjmedia_jb_state_frame_size_set(long jarg1, Pjmedia_jb
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_lost_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the lost frame count.
 /// </summary>
@@ -190,6 +201,7 @@ public static unsafe long Pjmedia_jb_state_lost_get(long jarg1, Pjmedia_jb_state
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_lost_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the lost frame count.
 /// </summary>
@@ -205,6 +217,7 @@ public static unsafe void Pjmedia_jb_state_lost_set(long jarg1, Pjmedia_jb_state
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_max_delay_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the maximum delay figure.
 /// </summary>
@@ -220,6 +233,7 @@ public static unsafe long Pjmedia_jb_state_max_delay_get(long jarg1, Pjmedia_jb_
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_max_delay_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the maximum delay figure. Nothing here enforces any ordering against the minimum delay.
 /// </summary>
@@ -235,6 +249,7 @@ public static unsafe void Pjmedia_jb_state_max_delay_set(long jarg1, Pjmedia_jb_
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_max_prefetch_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the maximum prefetch limit.
 /// </summary>
@@ -250,6 +265,7 @@ public static unsafe long Pjmedia_jb_state_max_prefetch_get(long jarg1, Pjmedia_
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_max_prefetch_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the maximum prefetch limit. Nothing here checks it against the minimum prefetch or the
 /// current prefetch.
@@ -266,6 +282,7 @@ public static unsafe void Pjmedia_jb_state_max_prefetch_set(long jarg1, Pjmedia_
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_min_delay_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the minimum delay figure.
 /// </summary>
@@ -281,6 +298,7 @@ public static unsafe long Pjmedia_jb_state_min_delay_get(long jarg1, Pjmedia_jb_
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_min_delay_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the minimum delay figure.
 /// </summary>
@@ -296,6 +314,7 @@ public static unsafe void Pjmedia_jb_state_min_delay_set(long jarg1, Pjmedia_jb_
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_min_prefetch_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the minimum prefetch limit.
 /// </summary>
@@ -311,6 +330,7 @@ public static unsafe long Pjmedia_jb_state_min_prefetch_get(long jarg1, Pjmedia_
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_min_prefetch_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the minimum prefetch limit.
 /// </summary>
@@ -326,6 +346,7 @@ public static unsafe void Pjmedia_jb_state_min_prefetch_set(long jarg1, Pjmedia_
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_prefetch_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the current prefetch figure.
 /// </summary>
@@ -341,6 +362,7 @@ public static unsafe long Pjmedia_jb_state_prefetch_get(long jarg1, Pjmedia_jb_s
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_prefetch_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the current prefetch figure.
 /// </summary>
@@ -356,6 +378,7 @@ public static unsafe void Pjmedia_jb_state_prefetch_set(long jarg1, Pjmedia_jb_s
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_jb_state_size_get_JLorg_meltedex_jni_pjmedia_jb_state_;
 /// <summary>
 /// Reads the buffer size figure.
 /// </summary>
@@ -371,6 +394,7 @@ public static unsafe long Pjmedia_jb_state_size_get(long jarg1, Pjmedia_jb_state
   return result;
 }
 
+static IntPtr id_pjmedia_jb_state_size_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
 /// <summary>
 /// Writes the buffer size figure.
 /// </summary>
@@ -386,6 +410,7 @@ public static unsafe void Pjmedia_jb_state_size_set(long jarg1, Pjmedia_jb_state
   GC.KeepAlive(jarg2);
 }
 
+static IntPtr id_pjmedia_port_get_clock_src_get_JLorg_meltedex_jni_pjmedia_port_;
 /// <summary>
 /// Reads the clock source of a media port rather than a jitter buffer state. The second parameter
 /// is therefore a pjmedia_port wrapper, and the JNI signature names that class. If either side

@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Org.Meltedex.Jni {
 	public partial class PjsuaJNI {
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_loss_get_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_;
 		/// <summary>
 		/// Reads the loss counter of the stream statistics record addressed by the native handle
 		/// p0; p1 is the Java peer of the same record. The Java side returns it as a 64-bit long,
@@ -31,6 +32,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_loss_period_get_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_;
 		/// <summary>
 		/// Reads the loss period of the statistics record; the value crosses JNI as a long, and the
 		/// signature string must stay identical to the Register attribute or the lookup fails at
@@ -49,6 +51,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_loss_period_set_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_J;
 		/// <summary>
 		/// Writes p2 as the loss period of the record at p0. No range check is made here; whatever
 		/// the Java side does with values out of the native field's range happens there.
@@ -68,6 +71,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_loss_set_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_J;
 		/// <summary>
 		/// Writes p2 as the loss counter of the record at p0; the setters return nothing, so a
 		/// failure shows only as a Java exception raised through JNIEnv.
@@ -85,6 +89,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_pkt_get_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_;
 		/// <summary>
 		/// Reads the packet counter of the statistics record.
 		/// </summary>
@@ -101,6 +106,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_pkt_set_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_J;
 		/// <summary>
 		/// Writes p2 as the packet counter of the record.
 		/// </summary>
@@ -117,6 +123,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_reorder_get_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_;
 		/// <summary>
 		/// Reads the reorder counter of the statistics record.
 		/// </summary>
@@ -133,6 +140,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_reorder_set_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_J;
 		/// <summary>
 		/// Writes p2 as the reorder counter of the record.
 		/// </summary>
@@ -149,6 +157,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_update_cnt_get_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_;
 		/// <summary>
 		/// Reads the update count of the statistics record.
 		/// </summary>
@@ -165,6 +174,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_update_cnt_set_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_J;
 		/// <summary>
 		/// Writes p2 as the update count of the record.
 		/// </summary>
@@ -181,6 +191,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_update_get_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_;
 		/// <summary>
 		/// Reads the update field; it comes back as a long handle, not a time object, so the caller
 		/// wraps it if needed.
@@ -198,6 +209,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_rtcp_stream_stat_update_set_JLorg_meltedex_jni_pjmedia_rtcp_stream_stat_JLorg_meltedex_jni_pj_time_val_;
 		/// <summary>
 		/// Writes the update time. p3 is a time value wrapper that is passed as an object in
 		/// addition to the handle p2, so both wrappers must outlive the call.
@@ -221,6 +233,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_default_samples_per_sec_get_JLorg_meltedex_jni_pjmedia_snd_dev_info_;
 		/// <summary>
 		/// Reads the default sample rate of the sound device record; it crosses JNI as a long.
 		/// </summary>
@@ -237,6 +250,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_default_samples_per_sec_set_JLorg_meltedex_jni_pjmedia_snd_dev_info_J;
 		/// <summary>
 		/// Writes p2 as the default sample rate of the device record.
 		/// </summary>
@@ -253,6 +267,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_input_count_get_JLorg_meltedex_jni_pjmedia_snd_dev_info_;
 		/// <summary>
 		/// Reads the number of input channels of the device record.
 		/// </summary>
@@ -269,6 +284,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_input_count_set_JLorg_meltedex_jni_pjmedia_snd_dev_info_J;
 		/// <summary>
 		/// Writes p2 as the input channel count.
 		/// </summary>
@@ -285,6 +301,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_name_get_JLorg_meltedex_jni_pjmedia_snd_dev_info_;
 		/// <summary>
 		/// Reads the device name; a null Java string yields null here rather than an empty string.
 		/// </summary>
@@ -304,6 +321,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_name_set_JLorg_meltedex_jni_pjmedia_snd_dev_info_Ljava_lang_String_;
 		/// <summary>
 		/// Writes the device name; p2 is converted to a new Java string for the duration of the
 		/// call only.
@@ -331,6 +349,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_output_count_get_JLorg_meltedex_jni_pjmedia_snd_dev_info_;
 		/// <summary>
 		/// Reads the number of output channels of the device record.
 		/// </summary>
@@ -347,6 +366,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_snd_dev_info_output_count_set_JLorg_meltedex_jni_pjmedia_snd_dev_info_J;
 		/// <summary>
 		/// Writes p2 as the output channel count.
 		/// </summary>
@@ -363,6 +383,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_desc_flags_get_JLorg_meltedex_jni_pjmedia_tone_desc_;
 		/// <summary>
 		/// Reads the tone flags; the signature returns a Java short, so the value is signed 16-bit
 		/// and bits above that width cannot be carried.
@@ -382,6 +403,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjmedia_tone_desc_flags_set_JLorg_meltedex_jni_pjmedia_tone_desc_S;
 		/// <summary>
 		/// Writes the tone flags as a signed 16-bit short; a flag set in the top bit appears
 		/// negative on the managed side.

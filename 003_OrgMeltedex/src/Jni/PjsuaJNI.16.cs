@@ -3,6 +3,7 @@ using Android.Runtime;
 
 namespace Org.Meltedex.Jni {
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_pjmedia_tone_desc_freq1_get_JLorg_meltedex_jni_pjmedia_tone_desc_;
 		/// <summary>
 		/// Each wrapper in this class follows one pattern: look up the static Java method ID once,
 		/// pack the arguments into a stack-allocated JValue array, call through JNI, then keep the
@@ -32,6 +33,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_desc_freq1_set_JLorg_meltedex_jni_pjmedia_tone_desc_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_freq1_set", "(JLorg/meltedex/jni/pjmedia_tone_desc;S)V", "")]
 		public unsafe static void Pjmedia_tone_desc_freq1_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1, short p2)
 		{
@@ -47,6 +49,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_desc_freq2_get_JLorg_meltedex_jni_pjmedia_tone_desc_;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_freq2_get", "(JLorg/meltedex/jni/pjmedia_tone_desc;)S", "")]
 		public unsafe static short Pjmedia_tone_desc_freq2_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1)
 		{
@@ -60,6 +63,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_desc_freq2_set_JLorg_meltedex_jni_pjmedia_tone_desc_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_freq2_set", "(JLorg/meltedex/jni/pjmedia_tone_desc;S)V", "")]
 		public unsafe static void Pjmedia_tone_desc_freq2_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1, short p2)
 		{
@@ -73,6 +77,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_desc_off_msec_get_JLorg_meltedex_jni_pjmedia_tone_desc_;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_off_msec_get", "(JLorg/meltedex/jni/pjmedia_tone_desc;)S", "")]
 		public unsafe static short Pjmedia_tone_desc_off_msec_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1)
 		{
@@ -86,6 +91,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_desc_off_msec_set_JLorg_meltedex_jni_pjmedia_tone_desc_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_off_msec_set", "(JLorg/meltedex/jni/pjmedia_tone_desc;S)V", "")]
 		public unsafe static void Pjmedia_tone_desc_off_msec_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1, short p2)
 		{
@@ -99,6 +105,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_desc_on_msec_get_JLorg_meltedex_jni_pjmedia_tone_desc_;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_on_msec_get", "(JLorg/meltedex/jni/pjmedia_tone_desc;)S", "")]
 		public unsafe static short Pjmedia_tone_desc_on_msec_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1)
 		{
@@ -112,6 +119,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_desc_on_msec_set_JLorg_meltedex_jni_pjmedia_tone_desc_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_on_msec_set", "(JLorg/meltedex/jni/pjmedia_tone_desc;S)V", "")]
 		public unsafe static void Pjmedia_tone_desc_on_msec_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1, short p2)
 		{
@@ -125,6 +133,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_desc_volume_get_JLorg_meltedex_jni_pjmedia_tone_desc_;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_volume_get", "(JLorg/meltedex/jni/pjmedia_tone_desc;)S", "")]
 		public unsafe static short Pjmedia_tone_desc_volume_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1)
 		{
@@ -138,6 +147,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_desc_volume_set_JLorg_meltedex_jni_pjmedia_tone_desc_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_desc_volume_set", "(JLorg/meltedex/jni/pjmedia_tone_desc;S)V", "")]
 		public unsafe static void Pjmedia_tone_desc_volume_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_desc p1, short p2)
 		{
@@ -151,6 +161,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_digit_digit_get_JLorg_meltedex_jni_pjmedia_tone_digit_;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_digit_get", "(JLorg/meltedex/jni/pjmedia_tone_digit;)C", "")]
 		public unsafe static char Pjmedia_tone_digit_digit_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1)
 		{
@@ -164,6 +175,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_digit_digit_set_JLorg_meltedex_jni_pjmedia_tone_digit_C;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_digit_set", "(JLorg/meltedex/jni/pjmedia_tone_digit;C)V", "")]
 		public unsafe static void Pjmedia_tone_digit_digit_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1, char p2)
 		{
@@ -177,6 +189,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_digit_off_msec_get_JLorg_meltedex_jni_pjmedia_tone_digit_;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_off_msec_get", "(JLorg/meltedex/jni/pjmedia_tone_digit;)S", "")]
 		public unsafe static short Pjmedia_tone_digit_off_msec_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1)
 		{
@@ -190,6 +203,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_digit_off_msec_set_JLorg_meltedex_jni_pjmedia_tone_digit_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_off_msec_set", "(JLorg/meltedex/jni/pjmedia_tone_digit;S)V", "")]
 		public unsafe static void Pjmedia_tone_digit_off_msec_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1, short p2)
 		{
@@ -203,6 +217,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_digit_on_msec_get_JLorg_meltedex_jni_pjmedia_tone_digit_;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_on_msec_get", "(JLorg/meltedex/jni/pjmedia_tone_digit;)S", "")]
 		public unsafe static short Pjmedia_tone_digit_on_msec_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1)
 		{
@@ -216,6 +231,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_digit_on_msec_set_JLorg_meltedex_jni_pjmedia_tone_digit_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_on_msec_set", "(JLorg/meltedex/jni/pjmedia_tone_digit;S)V", "")]
 		public unsafe static void Pjmedia_tone_digit_on_msec_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1, short p2)
 		{
@@ -229,6 +245,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tone_digit_volume_get_JLorg_meltedex_jni_pjmedia_tone_digit_;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_volume_get", "(JLorg/meltedex/jni/pjmedia_tone_digit;)S", "")]
 		public unsafe static short Pjmedia_tone_digit_volume_get (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1)
 		{
@@ -242,6 +259,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tone_digit_volume_set_JLorg_meltedex_jni_pjmedia_tone_digit_S;
 		[global::Android.Runtime.Register ("pjmedia_tone_digit_volume_set", "(JLorg/meltedex/jni/pjmedia_tone_digit;S)V", "")]
 		public unsafe static void Pjmedia_tone_digit_volume_set (long p0, global::Org.Meltedex.Jni.Pjmedia_tone_digit p1, short p2)
 		{
@@ -255,6 +273,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjmedia_tonegen_create2_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pj_str_t_JJJJJLorg_meltedex_jni_pjmedia_port_;
 		[global::Android.Runtime.Register ("pjmedia_tonegen_create2", "(JLorg/meltedex/jni/pj_pool_t;JLorg/meltedex/jni/pj_str_t;JJJJJLorg/meltedex/jni/pjmedia_port;)I", "")]
 		public unsafe static int Pjmedia_tonegen_create2 (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3, long p4, long p5, long p6, long p7, long p8, global::Org.Meltedex.Jni.Pjmedia_port p9)
 		{
@@ -283,6 +302,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tonegen_play_JLorg_meltedex_jni_pjmedia_port_JarrayJJ;
 		[global::Android.Runtime.Register ("pjmedia_tonegen_play", "(JLorg/meltedex/jni/pjmedia_port;J[JJ)I", "")]
 		public unsafe static int Pjmedia_tonegen_play (long p0, global::Org.Meltedex.Jni.Pjmedia_port p1, long p2, long[] p3, long p4)
 		{
@@ -324,6 +344,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tonegen_play_digits_JLorg_meltedex_jni_pjmedia_port_JarrayJJ;
 		[global::Android.Runtime.Register ("pjmedia_tonegen_play_digits", "(JLorg/meltedex/jni/pjmedia_port;J[JJ)I", "")]
 		public unsafe static int Pjmedia_tonegen_play_digits (long p0, global::Org.Meltedex.Jni.Pjmedia_port p1, long p2, long[] p3, long p4)
 		{
@@ -353,6 +374,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjmedia_tonegen_rewind_JLorg_meltedex_jni_pjmedia_port_;
 		[global::Android.Runtime.Register ("pjmedia_tonegen_rewind", "(JLorg/meltedex/jni/pjmedia_port;)I", "")]
 		public unsafe static int Pjmedia_tonegen_rewind (long p0, global::Org.Meltedex.Jni.Pjmedia_port p1)
 		{
@@ -366,6 +388,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjrpid_element_activity_get_JLorg_meltedex_jni_pjrpid_element_;
 		[global::Android.Runtime.Register ("pjrpid_element_activity_get", "(JLorg/meltedex/jni/pjrpid_element;)I", "")]
 		public unsafe static int Pjrpid_element_activity_get (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1)
 		{

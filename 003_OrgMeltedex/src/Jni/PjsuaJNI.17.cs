@@ -6,6 +6,7 @@ namespace Org.Meltedex.Jni {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']"
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_pjrpid_element_activity_set_JLorg_meltedex_jni_pjrpid_element_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjrpid_element_activity_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjrpid_element'] and parameter[3][@type='int']]"
 		[Register ("pjrpid_element_activity_set", "(JLorg/meltedex/jni/pjrpid_element;I)V", "")]
 		public static unsafe void Pjrpid_element_activity_set (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1, int p2)
@@ -33,6 +34,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjrpid_element_id_get_JLorg_meltedex_jni_pjrpid_element_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjrpid_element_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjrpid_element']]"
 		[Register ("pjrpid_element_id_get", "(JLorg/meltedex/jni/pjrpid_element;)J", "")]
 		public static unsafe long Pjrpid_element_id_get (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1)
@@ -50,6 +52,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjrpid_element_id_set_JLorg_meltedex_jni_pjrpid_element_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjrpid_element_id_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjrpid_element'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjrpid_element_id_set", "(JLorg/meltedex/jni/pjrpid_element;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjrpid_element_id_set (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -73,6 +76,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjrpid_element_note_get_JLorg_meltedex_jni_pjrpid_element_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjrpid_element_note_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjrpid_element']]"
 		[Register ("pjrpid_element_note_get", "(JLorg/meltedex/jni/pjrpid_element;)J", "")]
 		public static unsafe long Pjrpid_element_note_get (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1)
@@ -88,6 +92,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjrpid_element_note_set_JLorg_meltedex_jni_pjrpid_element_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjrpid_element_note_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjrpid_element'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjrpid_element_note_set", "(JLorg/meltedex/jni/pjrpid_element;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjrpid_element_note_set (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -105,6 +110,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjrpid_element_type_get_JLorg_meltedex_jni_pjrpid_element_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjrpid_element_type_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjrpid_element']]"
 		[Register ("pjrpid_element_type_get", "(JLorg/meltedex/jni/pjrpid_element;)J", "")]
 		public static unsafe long Pjrpid_element_type_get (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1)
@@ -120,6 +126,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjrpid_element_type_set_JLorg_meltedex_jni_pjrpid_element_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjrpid_element_type_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjrpid_element'] and parameter[3][@type='long']]"
 		[Register ("pjrpid_element_type_set", "(JLorg/meltedex/jni/pjrpid_element;J)V", "")]
 		public static unsafe void Pjrpid_element_type_set (long p0, global::Org.Meltedex.Jni.Pjrpid_element p1, long p2)
@@ -136,6 +143,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsip_cred_info_data_get_JLorg_meltedex_jni_pjsip_cred_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_data_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info']]"
 		[Register ("pjsip_cred_info_data_get", "(JLorg/meltedex/jni/pjsip_cred_info;)J", "")]
 		public static unsafe long Pjsip_cred_info_data_get (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1)
@@ -152,6 +160,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_cred_info_data_set_JLorg_meltedex_jni_pjsip_cred_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_data_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsip_cred_info_data_set", "(JLorg/meltedex/jni/pjsip_cred_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsip_cred_info_data_set (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -171,6 +180,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsip_cred_info_data_type_get_JLorg_meltedex_jni_pjsip_cred_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_data_type_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info']]"
 		[Register ("pjsip_cred_info_data_type_get", "(JLorg/meltedex/jni/pjsip_cred_info;)I", "")]
 		public static unsafe int Pjsip_cred_info_data_type_get (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1)
@@ -187,6 +197,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_cred_info_data_type_set_JLorg_meltedex_jni_pjsip_cred_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_data_type_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info'] and parameter[3][@type='int']]"
 		[Register ("pjsip_cred_info_data_type_set", "(JLorg/meltedex/jni/pjsip_cred_info;I)V", "")]
 		public static unsafe void Pjsip_cred_info_data_type_set (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1, int p2)
@@ -203,6 +214,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsip_cred_info_realm_get_JLorg_meltedex_jni_pjsip_cred_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_realm_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info']]"
 		[Register ("pjsip_cred_info_realm_get", "(JLorg/meltedex/jni/pjsip_cred_info;)J", "")]
 		public static unsafe long Pjsip_cred_info_realm_get (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1)
@@ -219,6 +231,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_cred_info_realm_set_JLorg_meltedex_jni_pjsip_cred_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_realm_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsip_cred_info_realm_set", "(JLorg/meltedex/jni/pjsip_cred_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsip_cred_info_realm_set (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -237,6 +250,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsip_cred_info_scheme_get_JLorg_meltedex_jni_pjsip_cred_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_scheme_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info']]"
 		[Register ("pjsip_cred_info_scheme_get", "(JLorg/meltedex/jni/pjsip_cred_info;)J", "")]
 		public static unsafe long Pjsip_cred_info_scheme_get (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1)
@@ -252,6 +266,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_cred_info_scheme_set_JLorg_meltedex_jni_pjsip_cred_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_scheme_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsip_cred_info_scheme_set", "(JLorg/meltedex/jni/pjsip_cred_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsip_cred_info_scheme_set (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -269,6 +284,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsip_cred_info_username_get_JLorg_meltedex_jni_pjsip_cred_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_username_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info']]"
 		[Register ("pjsip_cred_info_username_get", "(JLorg/meltedex/jni/pjsip_cred_info;)J", "")]
 		public static unsafe long Pjsip_cred_info_username_get (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1)
@@ -285,6 +301,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_cred_info_username_set_JLorg_meltedex_jni_pjsip_cred_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_cred_info_username_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_cred_info'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsip_cred_info_username_set", "(JLorg/meltedex/jni/pjsip_cred_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsip_cred_info_username_set (long p0, global::Org.Meltedex.Jni.Pjsip_cred_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -303,6 +320,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsip_event_type_get_JLorg_meltedex_jni_pjsip_event_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_event_type_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_event']]"
 		[Register ("pjsip_event_type_get", "(JLorg/meltedex/jni/pjsip_event;)I", "")]
 		public static unsafe int Pjsip_event_type_get (long p0, global::Org.Meltedex.Jni.Pjsip_event p1)
@@ -317,6 +335,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_event_type_set_JLorg_meltedex_jni_pjsip_event_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_event_type_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_event'] and parameter[3][@type='int']]"
 		[Register ("pjsip_event_type_set", "(JLorg/meltedex/jni/pjsip_event;I)V", "")]
 		public static unsafe void Pjsip_event_type_set (long p0, global::Org.Meltedex.Jni.Pjsip_event p1, int p2)
@@ -332,6 +351,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsip_info_method_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_info_method_get' and count(parameter)=0]"
 		[Register ("pjsip_info_method_get", "()J", "")]
 		public static unsafe long Pjsip_info_method_get ()
@@ -347,6 +367,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static IntPtr id_pjsip_message_method_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_message_method_get' and count(parameter)=0]"
 		[Register ("pjsip_message_method_get", "()J", "")]
 		public static unsafe long Pjsip_message_method_get ()
@@ -361,6 +382,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static IntPtr id_pjsip_timer_setting_min_se_get_JLorg_meltedex_jni_pjsip_timer_setting_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_timer_setting_min_se_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_timer_setting']]"
 		[Register ("pjsip_timer_setting_min_se_get", "(JLorg/meltedex/jni/pjsip_timer_setting;)J", "")]
 		public static unsafe long Pjsip_timer_setting_min_se_get (long p0, global::Org.Meltedex.Jni.Pjsip_timer_setting p1)
@@ -377,6 +399,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_timer_setting_min_se_set_JLorg_meltedex_jni_pjsip_timer_setting_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_timer_setting_min_se_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_timer_setting'] and parameter[3][@type='long']]"
 		[Register ("pjsip_timer_setting_min_se_set", "(JLorg/meltedex/jni/pjsip_timer_setting;J)V", "")]
 		public static unsafe void Pjsip_timer_setting_min_se_set (long p0, global::Org.Meltedex.Jni.Pjsip_timer_setting p1, long p2)
@@ -393,6 +416,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsip_timer_setting_sess_expires_get_JLorg_meltedex_jni_pjsip_timer_setting_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_timer_setting_sess_expires_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_timer_setting']]"
 		[Register ("pjsip_timer_setting_sess_expires_get", "(JLorg/meltedex/jni/pjsip_timer_setting;)J", "")]
 		public static unsafe long Pjsip_timer_setting_sess_expires_get (long p0, global::Org.Meltedex.Jni.Pjsip_timer_setting p1)
@@ -408,6 +432,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsip_timer_setting_sess_expires_set_JLorg_meltedex_jni_pjsip_timer_setting_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsip_timer_setting_sess_expires_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsip_timer_setting'] and parameter[3][@type='long']]"
 		[Register ("pjsip_timer_setting_sess_expires_set", "(JLorg/meltedex/jni/pjsip_timer_setting;J)V", "")]
 		public static unsafe void Pjsip_timer_setting_sess_expires_set (long p0, global::Org.Meltedex.Jni.Pjsip_timer_setting p1, long p2)

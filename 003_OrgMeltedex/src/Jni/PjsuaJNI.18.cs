@@ -8,6 +8,7 @@ namespace Org.Meltedex.Jni {
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 		
+		static IntPtr id_pjsua_acc_config_cred_info_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_cred_info_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_cred_info_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public unsafe static long Pjsua_acc_config_cred_info_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -41,6 +42,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_cred_info_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pjsip_cred_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_cred_info_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsip_cred_info']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_cred_info_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pjsip_cred_info;)V", "")]
 		public unsafe static void Pjsua_acc_config_cred_info_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2, global::Org.Meltedex.Jni.Pjsip_cred_info p3)
@@ -66,6 +68,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_drop_calls_on_reg_fail_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_drop_calls_on_reg_fail_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_drop_calls_on_reg_fail_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public unsafe static int Pjsua_acc_config_drop_calls_on_reg_fail_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -84,6 +87,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_drop_calls_on_reg_fail_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_drop_calls_on_reg_fail_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_drop_calls_on_reg_fail_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public unsafe static void Pjsua_acc_config_drop_calls_on_reg_fail_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, int p2)
@@ -104,6 +108,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_force_contact_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_force_contact_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_force_contact_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public unsafe static long Pjsua_acc_config_force_contact_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -120,6 +125,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_force_contact_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_force_contact_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_force_contact_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_acc_config_force_contact_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -141,6 +147,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_ice_cfg_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ice_cfg_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ice_cfg_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public unsafe static long Pjsua_acc_config_ice_cfg_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -158,6 +165,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_ice_cfg_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pjsua_ice_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ice_cfg_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsua_ice_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ice_cfg_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pjsua_ice_config;)V", "")]
 		public unsafe static void Pjsua_acc_config_ice_cfg_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2, global::Org.Meltedex.Jni.Pjsua_ice_config p3)
@@ -178,6 +186,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_ice_cfg_use_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ice_cfg_use_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ice_cfg_use_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public unsafe static int Pjsua_acc_config_ice_cfg_use_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -194,6 +203,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_ice_cfg_use_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ice_cfg_use_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ice_cfg_use_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public unsafe static void Pjsua_acc_config_ice_cfg_use_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, int p2)
@@ -210,6 +220,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_id_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_id_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public unsafe static long Pjsua_acc_config_id_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -226,6 +237,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_id_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_id_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_id_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_acc_config_id_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -246,6 +258,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_ipv6_media_use_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ipv6_media_use_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ipv6_media_use_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public unsafe static int Pjsua_acc_config_ipv6_media_use_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -263,6 +276,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_ipv6_media_use_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ipv6_media_use_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ipv6_media_use_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public unsafe static void Pjsua_acc_config_ipv6_media_use_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, int p2)
@@ -279,6 +293,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_ka_data_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ka_data_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ka_data_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public unsafe static long Pjsua_acc_config_ka_data_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -295,6 +310,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_ka_data_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ka_data_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ka_data_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_acc_config_ka_data_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -314,6 +330,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_ka_interval_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ka_interval_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ka_interval_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public unsafe static long Pjsua_acc_config_ka_interval_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -331,6 +348,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_ka_interval_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_ka_interval_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_ka_interval_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public unsafe static void Pjsua_acc_config_ka_interval_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -349,6 +367,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_lock_codec_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_lock_codec_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_lock_codec_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public unsafe static long Pjsua_acc_config_lock_codec_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -365,6 +384,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_lock_codec_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_lock_codec_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_lock_codec_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public unsafe static void Pjsua_acc_config_lock_codec_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -381,6 +401,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_media_stun_use_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_media_stun_use_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_media_stun_use_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public unsafe static int Pjsua_acc_config_media_stun_use_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -397,6 +418,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 		
+		static IntPtr id_pjsua_acc_config_media_stun_use_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_media_stun_use_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_media_stun_use_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public unsafe static void Pjsua_acc_config_media_stun_use_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, int p2)
@@ -413,6 +435,7 @@ namespace Org.Meltedex.Jni {
 			global::System.GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_mwi_enabled_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_mwi_enabled_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[global::Android.Runtime.Register ("pjsua_acc_config_mwi_enabled_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public unsafe static int Pjsua_acc_config_mwi_enabled_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)

@@ -8,6 +8,7 @@ namespace Org.Meltedex.Jni
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 
 
+		static IntPtr id_pjsua_acc_config_mwi_enabled_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_mwi_enabled_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register ("pjsua_acc_config_mwi_enabled_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_mwi_enabled_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, int p2)
@@ -34,6 +35,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_mwi_expires_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_mwi_expires_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_mwi_expires_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_mwi_expires_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -52,6 +54,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_mwi_expires_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_mwi_expires_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register ("pjsua_acc_config_mwi_expires_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_mwi_expires_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -66,6 +69,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_pidf_tuple_id_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_pidf_tuple_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_pidf_tuple_id_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_pidf_tuple_id_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -80,6 +84,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_pidf_tuple_id_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_pidf_tuple_id_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsua_acc_config_pidf_tuple_id_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_acc_config_pidf_tuple_id_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -102,6 +107,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_acc_config_priority_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_priority_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_priority_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public static unsafe int Pjsua_acc_config_priority_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -116,6 +122,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_priority_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_priority_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register ("pjsua_acc_config_priority_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_priority_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, int p2)
@@ -130,6 +137,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_proxy_cnt_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_proxy_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_proxy_cnt_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_proxy_cnt_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -145,6 +153,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_proxy_cnt_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_proxy_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register ("pjsua_acc_config_proxy_cnt_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_proxy_cnt_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -161,6 +170,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_proxy_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_proxy_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_proxy_get", "(JLorg/meltedex/jni/pjsua_acc_config;)[J", "")]
 		public static unsafe long[] Pjsua_acc_config_proxy_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -180,6 +190,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_proxy_set_JLorg_meltedex_jni_pjsua_acc_config_arrayJ;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_proxy_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long[]']]"
 		[Register ("pjsua_acc_config_proxy_set", "(JLorg/meltedex/jni/pjsua_acc_config;[J)V", "")]
 		public static unsafe void Pjsua_acc_config_proxy_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long[] p2)
@@ -218,6 +229,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_acc_config_publish_enabled_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_publish_enabled_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_publish_enabled_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public static unsafe int Pjsua_acc_config_publish_enabled_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -233,6 +245,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_publish_enabled_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_publish_enabled_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register ("pjsua_acc_config_publish_enabled_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_publish_enabled_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, int p2)
@@ -248,6 +261,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_publish_opt_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_publish_opt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_publish_opt_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_publish_opt_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -263,6 +277,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_publish_opt_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_publish_opt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register ("pjsua_acc_config_publish_opt_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_publish_opt_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -278,6 +293,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_delay_before_refresh_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_delay_before_refresh_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_reg_delay_before_refresh_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_reg_delay_before_refresh_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -294,6 +310,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_delay_before_refresh_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_delay_before_refresh_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register ("pjsua_acc_config_reg_delay_before_refresh_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_reg_delay_before_refresh_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -309,6 +326,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_first_retry_interval_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_first_retry_interval_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_reg_first_retry_interval_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_reg_first_retry_interval_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -324,6 +342,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_first_retry_interval_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_first_retry_interval_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register ("pjsua_acc_config_reg_first_retry_interval_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_reg_first_retry_interval_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -339,6 +358,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_hdr_list_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_hdr_list_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_reg_hdr_list_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_reg_hdr_list_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -354,6 +374,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_hdr_list_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_hdr_list_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register ("pjsua_acc_config_reg_hdr_list_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_reg_hdr_list_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -369,6 +390,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_retry_interval_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_retry_interval_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_reg_retry_interval_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_reg_retry_interval_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)
@@ -384,6 +406,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_retry_interval_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_retry_interval_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register ("pjsua_acc_config_reg_retry_interval_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_reg_retry_interval_set (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2)
@@ -399,6 +422,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_reg_timeout_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_timeout_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register ("pjsua_acc_config_reg_timeout_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_reg_timeout_get (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1)

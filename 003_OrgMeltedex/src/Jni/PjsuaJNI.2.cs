@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni {
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 
 
+		static IntPtr id_PJSIP_SC_TSX_TIMEOUT_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_TSX_TIMEOUT_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_TSX_TIMEOUT_get", "()I", "")]
 		public static unsafe int PJSIP_SC_TSX_TIMEOUT_get ()
@@ -20,6 +21,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_TSX_TIMEOUT_get);
 		}
 
+		static IntPtr id_PJSIP_SC_TSX_TRANSPORT_ERROR_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_TSX_TRANSPORT_ERROR_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_TSX_TRANSPORT_ERROR_get", "()I", "")]
 		public static unsafe int PJSIP_SC_TSX_TRANSPORT_ERROR_get ()
@@ -35,6 +37,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_TSX_TRANSPORT_ERROR_get);
 		}
 
+		static IntPtr id_PJSIP_SC_UNAUTHORIZED_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_UNAUTHORIZED_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_UNAUTHORIZED_get", "()I", "")]
 		public static unsafe int PJSIP_SC_UNAUTHORIZED_get ()
@@ -48,6 +51,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_UNAUTHORIZED_get);
 		}
 
+		static IntPtr id_PJSIP_SC_UNDECIPHERABLE_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_UNDECIPHERABLE_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_UNDECIPHERABLE_get", "()I", "")]
 		public static unsafe int PJSIP_SC_UNDECIPHERABLE_get ()
@@ -59,6 +63,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_UNDECIPHERABLE_get);
 		}
 
+		static IntPtr id_PJSIP_SC_UNSUPPORTED_MEDIA_TYPE_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_UNSUPPORTED_MEDIA_TYPE_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_UNSUPPORTED_MEDIA_TYPE_get", "()I", "")]
 		public static unsafe int PJSIP_SC_UNSUPPORTED_MEDIA_TYPE_get ()
@@ -70,6 +75,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_UNSUPPORTED_MEDIA_TYPE_get);
 		}
 
+		static IntPtr id_PJSIP_SC_UNSUPPORTED_URI_SCHEME_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_UNSUPPORTED_URI_SCHEME_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_UNSUPPORTED_URI_SCHEME_get", "()I", "")]
 		public static unsafe int PJSIP_SC_UNSUPPORTED_URI_SCHEME_get ()
@@ -81,6 +87,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_UNSUPPORTED_URI_SCHEME_get);
 		}
 
+		static IntPtr id_PJSIP_SC_USE_PROXY_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_USE_PROXY_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_USE_PROXY_get", "()I", "")]
 		public static unsafe int PJSIP_SC_USE_PROXY_get ()
@@ -90,6 +97,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_USE_PROXY_get);
 		}
 
+		static IntPtr id_PJSIP_SC_VERSION_NOT_SUPPORTED_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SC_VERSION_NOT_SUPPORTED_get' and count(parameter)=0]"
 		[Register ("PJSIP_SC_VERSION_NOT_SUPPORTED_get", "()I", "")]
 		public static unsafe int PJSIP_SC_VERSION_NOT_SUPPORTED_get ()
@@ -99,6 +107,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SC_VERSION_NOT_SUPPORTED_get);
 		}
 
+		static IntPtr id_PJSIP_SSLV23_METHOD_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SSLV23_METHOD_get' and count(parameter)=0]"
 		[Register ("PJSIP_SSLV23_METHOD_get", "()I", "")]
 		public static unsafe int PJSIP_SSLV23_METHOD_get ()
@@ -111,6 +120,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SSLV23_METHOD_get);
 		}
 
+		static IntPtr id_PJSIP_SSLV2_METHOD_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SSLV2_METHOD_get' and count(parameter)=0]"
 		[Register ("PJSIP_SSLV2_METHOD_get", "()I", "")]
 		public static unsafe int PJSIP_SSLV2_METHOD_get ()
@@ -120,6 +130,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SSLV2_METHOD_get);
 		}
 
+		static IntPtr id_PJSIP_SSLV3_METHOD_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SSLV3_METHOD_get' and count(parameter)=0]"
 		[Register ("PJSIP_SSLV3_METHOD_get", "()I", "")]
 		public static unsafe int PJSIP_SSLV3_METHOD_get ()
@@ -129,6 +140,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SSLV3_METHOD_get);
 		}
 
+		static IntPtr id_PJSIP_SSL_UNSPECIFIED_METHOD_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_SSL_UNSPECIFIED_METHOD_get' and count(parameter)=0]"
 		[Register ("PJSIP_SSL_UNSPECIFIED_METHOD_get", "()I", "")]
 		public static unsafe int PJSIP_SSL_UNSPECIFIED_METHOD_get ()
@@ -140,6 +152,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_SSL_UNSPECIFIED_METHOD_get);
 		}
 
+		static IntPtr id_PJSIP_TLSV1_METHOD_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_TLSV1_METHOD_get' and count(parameter)=0]"
 		[Register ("PJSIP_TLSV1_METHOD_get", "()I", "")]
 		public static unsafe int PJSIP_TLSV1_METHOD_get ()
@@ -149,6 +162,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_TLSV1_METHOD_get);
 		}
 
+		static IntPtr id_PJSIP_TRANSPORT_IPV6_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_TRANSPORT_IPV6_get' and count(parameter)=0]"
 		[Register ("PJSIP_TRANSPORT_IPV6_get", "()I", "")]
 		public static unsafe int PJSIP_TRANSPORT_IPV6_get ()
@@ -161,6 +175,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_TRANSPORT_IPV6_get);
 		}
 
+		static IntPtr id_PJSIP_TRANSPORT_TCP6_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_TRANSPORT_TCP6_get' and count(parameter)=0]"
 		[Register ("PJSIP_TRANSPORT_TCP6_get", "()I", "")]
 		public static unsafe int PJSIP_TRANSPORT_TCP6_get ()
@@ -170,6 +185,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_TRANSPORT_TCP6_get);
 		}
 
+		static IntPtr id_PJSIP_TRANSPORT_TLS6_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_TRANSPORT_TLS6_get' and count(parameter)=0]"
 		[Register ("PJSIP_TRANSPORT_TLS6_get", "()I", "")]
 		public static unsafe int PJSIP_TRANSPORT_TLS6_get ()
@@ -179,6 +195,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_TRANSPORT_TLS6_get);
 		}
 
+		static IntPtr id_PJSIP_TRANSPORT_UDP6_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSIP_TRANSPORT_UDP6_get' and count(parameter)=0]"
 		[Register ("PJSIP_TRANSPORT_UDP6_get", "()I", "")]
 		public static unsafe int PJSIP_TRANSPORT_UDP6_get ()
@@ -188,6 +205,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSIP_TRANSPORT_UDP6_get);
 		}
 
+		static IntPtr id_PJSUA_ACC_MAX_PROXIES_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_ACC_MAX_PROXIES_get' and count(parameter)=0]"
 		[Register ("PJSUA_ACC_MAX_PROXIES_get", "()I", "")]
 		public static unsafe int PJSUA_ACC_MAX_PROXIES_get ()
@@ -199,6 +217,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_ACC_MAX_PROXIES_get);
 		}
 
+		static IntPtr id_PJSUA_ACQUIRE_CALL_TIMEOUT_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_ACQUIRE_CALL_TIMEOUT_get' and count(parameter)=0]"
 		[Register ("PJSUA_ACQUIRE_CALL_TIMEOUT_get", "()I", "")]
 		public static unsafe int PJSUA_ACQUIRE_CALL_TIMEOUT_get ()
@@ -210,6 +229,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_ACQUIRE_CALL_TIMEOUT_get);
 		}
 
+		static IntPtr id_PJSUA_ADD_ICE_TAGS_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_ADD_ICE_TAGS_get' and count(parameter)=0]"
 		[Register ("PJSUA_ADD_ICE_TAGS_get", "()I", "")]
 		public static unsafe int PJSUA_ADD_ICE_TAGS_get ()
@@ -221,6 +241,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_ADD_ICE_TAGS_get);
 		}
 
+		static IntPtr id_PJSUA_CALL_INCLUDE_DISABLED_MEDIA_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_CALL_INCLUDE_DISABLED_MEDIA_get' and count(parameter)=0]"
 		[Register ("PJSUA_CALL_INCLUDE_DISABLED_MEDIA_get", "()I", "")]
 		public static unsafe int PJSUA_CALL_INCLUDE_DISABLED_MEDIA_get ()
@@ -230,6 +251,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_CALL_INCLUDE_DISABLED_MEDIA_get);
 		}
 
+		static IntPtr id_PJSUA_CALL_UNHOLD_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_CALL_UNHOLD_get' and count(parameter)=0]"
 		[Register ("PJSUA_CALL_UNHOLD_get", "()I", "")]
 		public static unsafe int PJSUA_CALL_UNHOLD_get ()
@@ -241,6 +263,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_CALL_UNHOLD_get);
 		}
 
+		static IntPtr id_PJSUA_CALL_UPDATE_CONTACT_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_CALL_UPDATE_CONTACT_get' and count(parameter)=0]"
 		[Register ("PJSUA_CALL_UPDATE_CONTACT_get", "()I", "")]
 		public static unsafe int PJSUA_CALL_UPDATE_CONTACT_get ()
@@ -250,6 +273,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_CALL_UPDATE_CONTACT_get);
 		}
 
+		static IntPtr id_PJSUA_CHECK_NAT_ADDR_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_CHECK_NAT_ADDR_get' and count(parameter)=0]"
 		[Register ("PJSUA_CHECK_NAT_ADDR_get", "()I", "")]
 		public static unsafe int PJSUA_CHECK_NAT_ADDR_get ()
@@ -259,6 +283,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_CHECK_NAT_ADDR_get);
 		}
 
+		static IntPtr id_PJSUA_CONTACT_REWRITE_METHOD_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_CONTACT_REWRITE_METHOD_get' and count(parameter)=0]"
 		[Register ("PJSUA_CONTACT_REWRITE_METHOD_get", "()I", "")]
 		public static unsafe int PJSUA_CONTACT_REWRITE_METHOD_get ()
@@ -268,6 +293,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_CONTACT_REWRITE_METHOD_get);
 		}
 
+		static IntPtr id_PJSUA_DEFAULT_ACC_PRIORITY_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DEFAULT_ACC_PRIORITY_get' and count(parameter)=0]"
 		[Register ("PJSUA_DEFAULT_ACC_PRIORITY_get", "()I", "")]
 		public static unsafe int PJSUA_DEFAULT_ACC_PRIORITY_get ()
@@ -279,6 +305,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DEFAULT_ACC_PRIORITY_get);
 		}
 
+		static IntPtr id_PJSUA_DEFAULT_AUDIO_FRAME_PTIME_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DEFAULT_AUDIO_FRAME_PTIME_get' and count(parameter)=0]"
 		[Register ("PJSUA_DEFAULT_AUDIO_FRAME_PTIME_get", "()I", "")]
 		public static unsafe int PJSUA_DEFAULT_AUDIO_FRAME_PTIME_get ()
@@ -290,6 +317,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DEFAULT_AUDIO_FRAME_PTIME_get);
 		}
 
+		static IntPtr id_PJSUA_DEFAULT_CLOCK_RATE_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DEFAULT_CLOCK_RATE_get' and count(parameter)=0]"
 		[Register ("PJSUA_DEFAULT_CLOCK_RATE_get", "()I", "")]
 		public static unsafe int PJSUA_DEFAULT_CLOCK_RATE_get ()
@@ -301,6 +329,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DEFAULT_CLOCK_RATE_get);
 		}
 
+		static IntPtr id_PJSUA_DEFAULT_CODEC_QUALITY_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DEFAULT_CODEC_QUALITY_get' and count(parameter)=0]"
 		[Register ("PJSUA_DEFAULT_CODEC_QUALITY_get", "()I", "")]
 		public static unsafe int PJSUA_DEFAULT_CODEC_QUALITY_get ()
@@ -310,6 +339,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DEFAULT_CODEC_QUALITY_get);
 		}
 
+		static IntPtr id_PJSUA_DEFAULT_EC_TAIL_LEN_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DEFAULT_EC_TAIL_LEN_get' and count(parameter)=0]"
 		[Register ("PJSUA_DEFAULT_EC_TAIL_LEN_get", "()I", "")]
 		public static unsafe int PJSUA_DEFAULT_EC_TAIL_LEN_get ()
@@ -319,6 +349,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DEFAULT_EC_TAIL_LEN_get);
 		}
 
+		static IntPtr id_PJSUA_DEFAULT_ILBC_MODE_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DEFAULT_ILBC_MODE_get' and count(parameter)=0]"
 		[Register ("PJSUA_DEFAULT_ILBC_MODE_get", "()I", "")]
 		public static unsafe int PJSUA_DEFAULT_ILBC_MODE_get ()
@@ -328,6 +359,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DEFAULT_ILBC_MODE_get);
 		}
 
+		static IntPtr id_PJSUA_DEFAULT_SRTP_SECURE_SIGNALING_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DEFAULT_SRTP_SECURE_SIGNALING_get' and count(parameter)=0]"
 		[Register ("PJSUA_DEFAULT_SRTP_SECURE_SIGNALING_get", "()I", "")]
 		public static unsafe int PJSUA_DEFAULT_SRTP_SECURE_SIGNALING_get ()
@@ -337,6 +369,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DEFAULT_SRTP_SECURE_SIGNALING_get);
 		}
 
+		static IntPtr id_PJSUA_DESTROY_NO_NETWORK_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DESTROY_NO_NETWORK_get' and count(parameter)=0]"
 		[Register ("PJSUA_DESTROY_NO_NETWORK_get", "()I", "")]
 		public static unsafe int PJSUA_DESTROY_NO_NETWORK_get ()
@@ -348,6 +381,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DESTROY_NO_NETWORK_get);
 		}
 
+		static IntPtr id_PJSUA_DESTROY_NO_RX_MSG_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DESTROY_NO_RX_MSG_get' and count(parameter)=0]"
 		[Register ("PJSUA_DESTROY_NO_RX_MSG_get", "()I", "")]
 		public static unsafe int PJSUA_DESTROY_NO_RX_MSG_get ()
@@ -357,6 +391,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DESTROY_NO_RX_MSG_get);
 		}
 
+		static IntPtr id_PJSUA_DESTROY_NO_TX_MSG_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_DESTROY_NO_TX_MSG_get' and count(parameter)=0]"
 		[Register ("PJSUA_DESTROY_NO_TX_MSG_get", "()I", "")]
 		public static unsafe int PJSUA_DESTROY_NO_TX_MSG_get ()
@@ -366,6 +401,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_DESTROY_NO_TX_MSG_get);
 		}
 
+		static IntPtr id_PJSUA_HAS_VIDEO_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_HAS_VIDEO_get' and count(parameter)=0]"
 		[Register ("PJSUA_HAS_VIDEO_get", "()I", "")]
 		public static unsafe int PJSUA_HAS_VIDEO_get ()
@@ -377,6 +413,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_HAS_VIDEO_get);
 		}
 
+		static IntPtr id_PJSUA_INVALID_ID_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_INVALID_ID_get' and count(parameter)=0]"
 		[Register ("PJSUA_INVALID_ID_get", "()I", "")]
 		public static unsafe int PJSUA_INVALID_ID_get ()
@@ -388,6 +425,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_INVALID_ID_get);
 		}
 
+		static IntPtr id_PJSUA_MAX_ACC_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MAX_ACC_get' and count(parameter)=0]"
 		[Register ("PJSUA_MAX_ACC_get", "()I", "")]
 		public static unsafe int PJSUA_MAX_ACC_get ()
@@ -399,6 +437,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MAX_ACC_get);
 		}
 
+		static IntPtr id_PJSUA_MAX_BUDDIES_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MAX_BUDDIES_get' and count(parameter)=0]"
 		[Register ("PJSUA_MAX_BUDDIES_get", "()I", "")]
 		public static unsafe int PJSUA_MAX_BUDDIES_get ()
@@ -408,6 +447,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MAX_BUDDIES_get);
 		}
 
+		static IntPtr id_PJSUA_MAX_CALLS_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MAX_CALLS_get' and count(parameter)=0]"
 		[Register ("PJSUA_MAX_CALLS_get", "()I", "")]
 		public static unsafe int PJSUA_MAX_CALLS_get ()
@@ -419,6 +459,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MAX_CALLS_get);
 		}
 
+		static IntPtr id_PJSUA_MAX_CONF_PORTS_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MAX_CONF_PORTS_get' and count(parameter)=0]"
 		[Register ("PJSUA_MAX_CONF_PORTS_get", "()I", "")]
 		public static unsafe int PJSUA_MAX_CONF_PORTS_get ()
@@ -430,6 +471,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MAX_CONF_PORTS_get);
 		}
 
+		static IntPtr id_PJSUA_MAX_PLAYERS_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MAX_PLAYERS_get' and count(parameter)=0]"
 		[Register ("PJSUA_MAX_PLAYERS_get", "()I", "")]
 		public static unsafe int PJSUA_MAX_PLAYERS_get ()
@@ -439,6 +481,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MAX_PLAYERS_get);
 		}
 
+		static IntPtr id_PJSUA_MAX_RECORDERS_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MAX_RECORDERS_get' and count(parameter)=0]"
 		[Register ("PJSUA_MAX_RECORDERS_get", "()I", "")]
 		public static unsafe int PJSUA_MAX_RECORDERS_get ()
@@ -448,6 +491,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MAX_RECORDERS_get);
 		}
 
+		static IntPtr id_PJSUA_MAX_VID_WINS_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MAX_VID_WINS_get' and count(parameter)=0]"
 		[Register ("PJSUA_MAX_VID_WINS_get", "()I", "")]
 		public static unsafe int PJSUA_MAX_VID_WINS_get ()
@@ -457,6 +501,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MAX_VID_WINS_get);
 		}
 
+		static IntPtr id_PJSUA_MEDIA_HAS_PJMEDIA_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MEDIA_HAS_PJMEDIA_get' and count(parameter)=0]"
 		[Register ("PJSUA_MEDIA_HAS_PJMEDIA_get", "()I", "")]
 		public static unsafe int PJSUA_MEDIA_HAS_PJMEDIA_get ()
@@ -466,6 +511,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MEDIA_HAS_PJMEDIA_get);
 		}
 
+		static IntPtr id_PJSUA_MED_TP_CLOSE_MEMBER_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_MED_TP_CLOSE_MEMBER_get' and count(parameter)=0]"
 		[Register ("PJSUA_MED_TP_CLOSE_MEMBER_get", "()I", "")]
 		public static unsafe int PJSUA_MED_TP_CLOSE_MEMBER_get ()
@@ -475,6 +521,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_MED_TP_CLOSE_MEMBER_get);
 		}
 
+		static IntPtr id_PJSUA_PRES_TIMER_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_PRES_TIMER_get' and count(parameter)=0]"
 		[Register ("PJSUA_PRES_TIMER_get", "()I", "")]
 		public static unsafe int PJSUA_PRES_TIMER_get ()
@@ -484,6 +531,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_PJSUA_PRES_TIMER_get);
 		}
 
+		static IntPtr id_PJSUA_REG_INTERVAL_get;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='PJSUA_REG_INTERVAL_get' and count(parameter)=0]"
 		[Register ("PJSUA_REG_INTERVAL_get", "()I", "")]
 		public static unsafe int PJSUA_REG_INTERVAL_get ()

@@ -12,6 +12,7 @@ namespace Org.Meltedex.Jni
 	public partial class PjsuaJNI : Java.Lang.Object
 	{
 
+		static IntPtr id_pjsua_acc_config_reg_timeout_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_timeout_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register("pjsua_acc_config_reg_timeout_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_reg_timeout_set(long p0, Pjsua_acc_config p1, long p2)
@@ -45,6 +46,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_reg_uri_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_uri_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_reg_uri_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_reg_uri_get(long p0, Pjsua_acc_config p1)
@@ -68,6 +70,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_reg_uri_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_uri_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[Register("pjsua_acc_config_reg_uri_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_acc_config_reg_uri_set(long p0, Pjsua_acc_config p1, long p2, Pj_str_t p3)
@@ -96,6 +99,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_reg_use_proxy_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_use_proxy_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_reg_use_proxy_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_reg_use_proxy_get(long p0, Pjsua_acc_config p1)
@@ -112,6 +116,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_reg_use_proxy_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_reg_use_proxy_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register("pjsua_acc_config_reg_use_proxy_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_reg_use_proxy_set(long p0, Pjsua_acc_config p1, long p2)
@@ -128,6 +133,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_register_on_acc_add_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_register_on_acc_add_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_register_on_acc_add_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public static unsafe int Pjsua_acc_config_register_on_acc_add_get(long p0, Pjsua_acc_config p1)
@@ -144,6 +150,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_register_on_acc_add_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_register_on_acc_add_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register("pjsua_acc_config_register_on_acc_add_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_register_on_acc_add_set(long p0, Pjsua_acc_config p1, int p2)
@@ -160,6 +167,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_require_100rel_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_require_100rel_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_require_100rel_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public static unsafe int Pjsua_acc_config_require_100rel_get(long p0, Pjsua_acc_config p1)
@@ -176,6 +184,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_require_100rel_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_require_100rel_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register("pjsua_acc_config_require_100rel_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_require_100rel_set(long p0, Pjsua_acc_config p1, int p2)
@@ -190,6 +199,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_rfc5626_instance_id_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_rfc5626_instance_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_rfc5626_instance_id_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_rfc5626_instance_id_get(long p0, Pjsua_acc_config p1)
@@ -206,6 +216,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_rfc5626_instance_id_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_rfc5626_instance_id_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[Register("pjsua_acc_config_rfc5626_instance_id_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_acc_config_rfc5626_instance_id_set(long p0, Pjsua_acc_config p1, long p2, Pj_str_t p3)
@@ -226,6 +237,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_rfc5626_reg_id_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_rfc5626_reg_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_rfc5626_reg_id_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_rfc5626_reg_id_get(long p0, Pjsua_acc_config p1)
@@ -241,6 +253,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_rfc5626_reg_id_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_rfc5626_reg_id_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[Register("pjsua_acc_config_rfc5626_reg_id_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_acc_config_rfc5626_reg_id_set(long p0, Pjsua_acc_config p1, long p2, Pj_str_t p3)
@@ -259,6 +272,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p3);
 		}
 
+		static IntPtr id_pjsua_acc_config_rtp_cfg_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_rtp_cfg_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_rtp_cfg_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_rtp_cfg_get(long p0, Pjsua_acc_config p1)
@@ -275,6 +289,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_rtp_cfg_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pjsua_transport_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_rtp_cfg_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsua_transport_config']]"
 		[Register("pjsua_acc_config_rtp_cfg_set", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/pjsua_transport_config;)V", "")]
 		public static unsafe void Pjsua_acc_config_rtp_cfg_set(long p0, Pjsua_acc_config p1, long p2, Pjsua_transport_config p3)
@@ -296,6 +311,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p3);
 		}
 		
+		static IntPtr id_pjsua_acc_config_sip_stun_use_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_sip_stun_use_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_sip_stun_use_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public static unsafe int Pjsua_acc_config_sip_stun_use_get(long p0, Pjsua_acc_config p1)
@@ -311,6 +327,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_sip_stun_use_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_sip_stun_use_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register("pjsua_acc_config_sip_stun_use_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_sip_stun_use_set(long p0, Pjsua_acc_config p1, int p2)
@@ -327,6 +344,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_srtp_optional_dup_offer_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_srtp_optional_dup_offer_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_srtp_optional_dup_offer_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public static unsafe int Pjsua_acc_config_srtp_optional_dup_offer_get(long p0, Pjsua_acc_config p1)
@@ -341,6 +359,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_srtp_optional_dup_offer_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_srtp_optional_dup_offer_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register("pjsua_acc_config_srtp_optional_dup_offer_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_srtp_optional_dup_offer_set(long p0, Pjsua_acc_config p1, int p2)
@@ -355,6 +374,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_srtp_secure_signaling_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_srtp_secure_signaling_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_srtp_secure_signaling_get", "(JLorg/meltedex/jni/pjsua_acc_config;)I", "")]
 		public static unsafe int Pjsua_acc_config_srtp_secure_signaling_get(long p0, Pjsua_acc_config p1)
@@ -370,6 +390,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_srtp_secure_signaling_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_srtp_secure_signaling_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='int']]"
 		[Register("pjsua_acc_config_srtp_secure_signaling_set", "(JLorg/meltedex/jni/pjsua_acc_config;I)V", "")]
 		public static unsafe void Pjsua_acc_config_srtp_secure_signaling_set(long p0, Pjsua_acc_config p1, int p2)
@@ -385,6 +406,7 @@ namespace Org.Meltedex.Jni
 			System.GC.KeepAlive(p1);
 		}
 		
+		static IntPtr id_pjsua_acc_config_sub_hdr_list_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_sub_hdr_list_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config']]"
 		[Register("pjsua_acc_config_sub_hdr_list_get", "(JLorg/meltedex/jni/pjsua_acc_config;)J", "")]
 		public static unsafe long Pjsua_acc_config_sub_hdr_list_get(long p0, Pjsua_acc_config p1)
@@ -400,6 +422,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 		
+		static IntPtr id_pjsua_acc_config_sub_hdr_list_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_acc_config_sub_hdr_list_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long']]"
 		[Register("pjsua_acc_config_sub_hdr_list_set", "(JLorg/meltedex/jni/pjsua_acc_config;J)V", "")]
 		public static unsafe void Pjsua_acc_config_sub_hdr_list_set(long p0, Pjsua_acc_config p1, long p2)

@@ -7,6 +7,7 @@ namespace Org.Meltedex.Jni
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 
+		static IntPtr id_pjsua_call_info_call_id_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_call_id_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_call_id_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_call_info_call_id_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -44,6 +45,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_conf_slot_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_conf_slot_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_conf_slot_get", "(JLorg/meltedex/jni/pjsua_call_info;)I", "")]
 		public static unsafe int Pjsua_call_info_conf_slot_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -66,6 +68,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_conf_slot_set_JLorg_meltedex_jni_pjsua_call_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_conf_slot_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_conf_slot_set", "(JLorg/meltedex/jni/pjsua_call_info;I)V", "")]
 		public static unsafe void Pjsua_call_info_conf_slot_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, int p2)
@@ -84,6 +87,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_connect_duration_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_connect_duration_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_connect_duration_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public static unsafe long Pjsua_call_info_connect_duration_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -102,6 +106,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_connect_duration_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_time_val_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_connect_duration_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_time_val']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_connect_duration_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_time_val;)V", "")]
 		public static unsafe void Pjsua_call_info_connect_duration_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_time_val p3)
@@ -123,6 +128,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_id_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_id_get", "(JLorg/meltedex/jni/pjsua_call_info;)I", "")]
 		public static unsafe int Pjsua_call_info_id_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -139,6 +145,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_id_set_JLorg_meltedex_jni_pjsua_call_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_id_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_id_set", "(JLorg/meltedex/jni/pjsua_call_info;I)V", "")]
 		public static unsafe void Pjsua_call_info_id_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, int p2)
@@ -154,6 +161,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_last_status_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_last_status_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_last_status_get", "(JLorg/meltedex/jni/pjsua_call_info;)I", "")]
 		public static unsafe int Pjsua_call_info_last_status_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -169,6 +177,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_last_status_set_JLorg_meltedex_jni_pjsua_call_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_last_status_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_last_status_set", "(JLorg/meltedex/jni/pjsua_call_info;I)V", "")]
 		public static unsafe void Pjsua_call_info_last_status_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, int p2)
@@ -184,6 +193,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_last_status_text_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_last_status_text_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_last_status_text_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public static unsafe long Pjsua_call_info_last_status_text_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -201,6 +211,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_last_status_text_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_last_status_text_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_last_status_text_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_call_info_last_status_text_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -218,6 +229,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_local_contact_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_local_contact_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_local_contact_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public static unsafe long Pjsua_call_info_local_contact_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -234,6 +246,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_local_contact_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_local_contact_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_local_contact_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_call_info_local_contact_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -251,6 +264,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_local_info_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_local_info_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_local_info_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public static unsafe long Pjsua_call_info_local_info_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -266,6 +280,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_local_info_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_local_info_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_local_info_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_call_info_local_info_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -283,6 +298,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_media_cnt_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_cnt_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public static unsafe long Pjsua_call_info_media_cnt_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -298,6 +314,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_media_cnt_set_JLorg_meltedex_jni_pjsua_call_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_cnt_set", "(JLorg/meltedex/jni/pjsua_call_info;J)V", "")]
 		public static unsafe void Pjsua_call_info_media_cnt_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2)
@@ -315,6 +332,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_media_dir_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_dir_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_dir_get", "(JLorg/meltedex/jni/pjsua_call_info;)I", "")]
 		public static unsafe int Pjsua_call_info_media_dir_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -330,6 +348,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_media_dir_set_JLorg_meltedex_jni_pjsua_call_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_dir_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_dir_set", "(JLorg/meltedex/jni/pjsua_call_info;I)V", "")]
 		public static unsafe void Pjsua_call_info_media_dir_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, int p2)
@@ -345,6 +364,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_media_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public static unsafe long Pjsua_call_info_media_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -360,6 +380,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_media_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pjsua_call_media_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsua_call_media_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pjsua_call_media_info;)V", "")]
 		public static unsafe void Pjsua_call_info_media_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pjsua_call_media_info p3)
@@ -379,6 +400,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_media_status_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_status_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_status_get", "(JLorg/meltedex/jni/pjsua_call_info;)I", "")]
 		public static unsafe int Pjsua_call_info_media_status_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -394,6 +416,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_media_status_set_JLorg_meltedex_jni_pjsua_call_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_media_status_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_media_status_set", "(JLorg/meltedex/jni/pjsua_call_info;I)V", "")]
 		public static unsafe void Pjsua_call_info_media_status_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, int p2)
@@ -410,6 +433,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_prov_media_cnt_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_prov_media_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_prov_media_cnt_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public static unsafe long Pjsua_call_info_prov_media_cnt_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)

@@ -8,6 +8,7 @@ namespace Org.Meltedex.Jni
 	/// </java-name>
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_pjsua_call_media_info_dir_get_JLorg_meltedex_jni_pjsua_call_media_info_;
 		/// <java-name>
 		/// pjsua_call_media_info_dir_get
 		/// </java-name>
@@ -52,6 +53,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_media_info_dir_set_JLorg_meltedex_jni_pjsua_call_media_info_I;
 		/// <java-name>
 		/// pjsua_call_media_info_dir_set
 		/// </java-name>
@@ -78,6 +80,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_media_info_index_get_JLorg_meltedex_jni_pjsua_call_media_info_;
 		/// <java-name>
 		/// pjsua_call_media_info_index_get
 		/// </java-name>
@@ -101,6 +104,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_media_info_index_set_JLorg_meltedex_jni_pjsua_call_media_info_J;
 		/// <java-name>
 		/// pjsua_call_media_info_index_set
 		/// </java-name>
@@ -123,6 +127,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_media_info_status_get_JLorg_meltedex_jni_pjsua_call_media_info_;
 		/// <java-name>
 		/// pjsua_call_media_info_status_get
 		/// </java-name>
@@ -143,6 +148,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_media_info_status_set_JLorg_meltedex_jni_pjsua_call_media_info_I;
 		/// <java-name>
 		/// pjsua_call_media_info_status_set
 		/// </java-name>
@@ -163,6 +169,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_media_info_type_get_JLorg_meltedex_jni_pjsua_call_media_info_;
 		/// <java-name>
 		/// pjsua_call_media_info_type_get
 		/// </java-name>
@@ -183,6 +190,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_media_info_type_set_JLorg_meltedex_jni_pjsua_call_media_info_I;
 		/// <java-name>
 		/// pjsua_call_media_info_type_set
 		/// </java-name>
@@ -203,6 +211,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_aud_cnt_get_JLorg_meltedex_jni_pjsua_call_setting_;
 		/// <java-name>
 		/// pjsua_call_setting_aud_cnt_get
 		/// </java-name>
@@ -225,6 +234,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_aud_cnt_set_JLorg_meltedex_jni_pjsua_call_setting_J;
 		/// <java-name>
 		/// pjsua_call_setting_aud_cnt_set
 		/// </java-name>
@@ -247,6 +257,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_flag_get_JLorg_meltedex_jni_pjsua_call_setting_;
 		/// <java-name>
 		/// pjsua_call_setting_flag_get
 		/// </java-name>
@@ -269,6 +280,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_flag_set_JLorg_meltedex_jni_pjsua_call_setting_J;
 		/// <java-name>
 		/// pjsua_call_setting_flag_set
 		/// </java-name>
@@ -291,6 +303,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_req_keyframe_method_get_JLorg_meltedex_jni_pjsua_call_setting_;
 		/// <java-name>
 		/// pjsua_call_setting_req_keyframe_method_get
 		/// </java-name>
@@ -313,6 +326,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_req_keyframe_method_set_JLorg_meltedex_jni_pjsua_call_setting_J;
 		/// <java-name>
 		/// pjsua_call_setting_req_keyframe_method_set
 		/// </java-name>
@@ -333,6 +347,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_vid_cnt_get_JLorg_meltedex_jni_pjsua_call_setting_;
 		/// <java-name>
 		/// pjsua_call_setting_vid_cnt_get
 		/// </java-name>
@@ -355,6 +370,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_setting_vid_cnt_set_JLorg_meltedex_jni_pjsua_call_setting_J;
 		/// <java-name>
 		/// pjsua_call_setting_vid_cnt_set
 		/// </java-name>
@@ -375,6 +391,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_vid_strm_op_param_cap_dev_get_JLorg_meltedex_jni_pjsua_call_vid_strm_op_param_;
 		/// <java-name>
 		/// pjsua_call_vid_strm_op_param_cap_dev_get
 		/// </java-name>
@@ -397,6 +414,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_vid_strm_op_param_cap_dev_set_JLorg_meltedex_jni_pjsua_call_vid_strm_op_param_J;
 		/// <java-name>
 		/// pjsua_call_vid_strm_op_param_cap_dev_set
 		/// </java-name>
@@ -417,6 +435,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_vid_strm_op_param_dir_get_JLorg_meltedex_jni_pjsua_call_vid_strm_op_param_;
 		/// <java-name>
 		/// pjsua_call_vid_strm_op_param_dir_get
 		/// </java-name>
@@ -439,6 +458,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_vid_strm_op_param_dir_set_JLorg_meltedex_jni_pjsua_call_vid_strm_op_param_I;
 		/// <java-name>
 		/// pjsua_call_vid_strm_op_param_dir_set
 		/// </java-name>
@@ -459,6 +479,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_vid_strm_op_param_med_idx_get_JLorg_meltedex_jni_pjsua_call_vid_strm_op_param_;
 		/// <java-name>
 		/// pjsua_call_vid_strm_op_param_med_idx_get
 		/// </java-name>
@@ -481,6 +502,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_call_vid_strm_op_param_med_idx_set_JLorg_meltedex_jni_pjsua_call_vid_strm_op_param_I;
 		/// <java-name>
 		/// pjsua_call_vid_strm_op_param_med_idx_set
 		/// </java-name>
@@ -502,6 +524,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_callback_on_buddy_evsub_state_get_JLorg_meltedex_jni_pjsua_callback_;
 		/// <java-name>
 		/// pjsua_callback_on_buddy_evsub_state_get
 		/// </java-name>
@@ -524,6 +547,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_callback_on_buddy_evsub_state_set_JLorg_meltedex_jni_pjsua_callback_J;
 		/// <java-name>
 		/// pjsua_callback_on_buddy_evsub_state_set
 		/// </java-name>

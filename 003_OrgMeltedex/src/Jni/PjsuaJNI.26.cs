@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Org.Meltedex.Jni {
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_pjsua_callback_on_pager_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_pager_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_pager_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_pager_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -31,6 +32,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_pager_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_pager_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_pager_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_pager_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -54,6 +56,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_pager_status2_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_pager_status2_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_pager_status2_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_pager_status2_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -70,6 +73,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_pager_status2_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_pager_status2_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_pager_status2_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_pager_status2_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -86,6 +90,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_pager_status_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_pager_status_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_pager_status_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_pager_status_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -100,6 +105,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_pager_status_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_pager_status_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_pager_status_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_pager_status_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -115,6 +121,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_reg_started_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_reg_started_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_reg_started_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_reg_started_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -130,6 +137,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_reg_started_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_reg_started_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_reg_started_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_reg_started_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -145,6 +153,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_reg_state2_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_reg_state2_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_reg_state2_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_reg_state2_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -160,6 +169,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_reg_state2_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_reg_state2_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_reg_state2_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_reg_state2_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -175,6 +185,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_reg_state_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_reg_state_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_reg_state_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_reg_state_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -190,6 +201,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_reg_state_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_reg_state_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_reg_state_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_reg_state_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -205,6 +217,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_snd_dev_operation_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_snd_dev_operation_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_snd_dev_operation_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_snd_dev_operation_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -220,6 +233,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_snd_dev_operation_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_snd_dev_operation_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_snd_dev_operation_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_snd_dev_operation_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -235,6 +249,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_srv_subscribe_state_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_srv_subscribe_state_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_srv_subscribe_state_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_srv_subscribe_state_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -250,6 +265,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_srv_subscribe_state_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_srv_subscribe_state_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_srv_subscribe_state_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_srv_subscribe_state_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -265,6 +281,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_stream_created_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_stream_created_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_stream_created_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_stream_created_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -280,6 +297,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_stream_created_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_stream_created_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_stream_created_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_stream_created_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -295,6 +313,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_stream_destroyed_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_stream_destroyed_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_stream_destroyed_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_stream_destroyed_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -310,6 +329,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_stream_destroyed_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_stream_destroyed_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_stream_destroyed_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_stream_destroyed_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -325,6 +345,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_transport_state_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_transport_state_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_transport_state_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_transport_state_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -340,6 +361,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_transport_state_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_transport_state_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_transport_state_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_transport_state_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -355,6 +377,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_typing2_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_typing2_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_typing2_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_typing2_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -370,6 +393,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_callback_on_typing2_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_typing2_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_typing2_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public static unsafe void Pjsua_callback_on_typing2_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -385,6 +409,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_typing_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_typing_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[global::Android.Runtime.Register ("pjsua_callback_on_typing_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public static unsafe long Pjsua_callback_on_typing_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)

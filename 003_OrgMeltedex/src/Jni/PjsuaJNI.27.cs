@@ -7,6 +7,7 @@ namespace Org.Meltedex.Jni
 	[Android.Runtime.RegisterAttribute ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : Java.Lang.Object
 	{
+		static IntPtr id_pjsua_callback_on_typing_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_typing_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[Register ("pjsua_callback_on_typing_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public unsafe static void Pjsua_callback_on_typing_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -31,6 +32,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_callback_on_wav_player_eof_get_JLorg_meltedex_jni_pjsua_callback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_wav_player_eof_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback']]"
 		[Register ("pjsua_callback_on_wav_player_eof_get", "(JLorg/meltedex/jni/pjsua_callback;)J", "")]
 		public unsafe static long Pjsua_callback_on_wav_player_eof_get (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1)
@@ -49,6 +51,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_callback_on_wav_player_eof_set_JLorg_meltedex_jni_pjsua_callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_callback_on_wav_player_eof_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_callback'] and parameter[3][@type='long']]"
 		[Register ("pjsua_callback_on_wav_player_eof_set", "(JLorg/meltedex/jni/pjsua_callback;J)V", "")]
 		public unsafe static void Pjsua_callback_on_wav_player_eof_set (long p0, global::Org.Meltedex.Jni.Pjsua_callback p1, long p2)
@@ -63,6 +66,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_codec_info_buf__get_JLorg_meltedex_jni_pjsua_codec_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_buf__get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info']]"
 		[Register ("pjsua_codec_info_buf__get", "(JLorg/meltedex/jni/pjsua_codec_info;)Ljava/lang/String;", "")]
 		public unsafe static string Pjsua_codec_info_buf__get (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1)
@@ -82,6 +86,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_codec_info_buf__set_JLorg_meltedex_jni_pjsua_codec_info_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_buf__set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info'] and parameter[3][@type='java.lang.String']]"
 		[Register ("pjsua_codec_info_buf__set", "(JLorg/meltedex/jni/pjsua_codec_info;Ljava/lang/String;)V", "")]
 		public unsafe static void Pjsua_codec_info_buf__set (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1, string p2)
@@ -110,6 +115,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_codec_info_codec_id_get_JLorg_meltedex_jni_pjsua_codec_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_codec_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info']]"
 		[Register ("pjsua_codec_info_codec_id_get", "(JLorg/meltedex/jni/pjsua_codec_info;)J", "")]
 		public unsafe static long Pjsua_codec_info_codec_id_get (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1)
@@ -125,6 +131,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_codec_info_codec_id_set_JLorg_meltedex_jni_pjsua_codec_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_codec_id_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsua_codec_info_codec_id_set", "(JLorg/meltedex/jni/pjsua_codec_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_codec_info_codec_id_set (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -147,6 +154,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_codec_info_desc_get_JLorg_meltedex_jni_pjsua_codec_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_desc_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info']]"
 		[Register ("pjsua_codec_info_desc_get", "(JLorg/meltedex/jni/pjsua_codec_info;)J", "")]
 		public unsafe static long Pjsua_codec_info_desc_get (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1)
@@ -163,6 +171,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_codec_info_desc_set_JLorg_meltedex_jni_pjsua_codec_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_desc_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsua_codec_info_desc_set", "(JLorg/meltedex/jni/pjsua_codec_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_codec_info_desc_set (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -181,6 +190,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_codec_info_priority_get_JLorg_meltedex_jni_pjsua_codec_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_priority_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info']]"
 		[Register ("pjsua_codec_info_priority_get", "(JLorg/meltedex/jni/pjsua_codec_info;)S", "")]
 		public unsafe static short Pjsua_codec_info_priority_get (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1)
@@ -197,6 +207,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_codec_info_priority_set_JLorg_meltedex_jni_pjsua_codec_info_S;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_codec_info_priority_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_codec_info'] and parameter[3][@type='short']]"
 		[Register ("pjsua_codec_info_priority_set", "(JLorg/meltedex/jni/pjsua_codec_info;S)V", "")]
 		public unsafe static void Pjsua_codec_info_priority_set (long p0, global::Org.Meltedex.Jni.Pjsua_codec_info p1, short p2)
@@ -213,6 +224,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_bits_per_sample_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_bits_per_sample_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info']]"
 		[Register ("pjsua_conf_port_info_bits_per_sample_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)J", "")]
 		public unsafe static long Pjsua_conf_port_info_bits_per_sample_get (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1)
@@ -229,6 +241,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_bits_per_sample_set_JLorg_meltedex_jni_pjsua_conf_port_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_bits_per_sample_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info'] and parameter[3][@type='long']]"
 		[Register ("pjsua_conf_port_info_bits_per_sample_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;J)V", "")]
 		public unsafe static void Pjsua_conf_port_info_bits_per_sample_set (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1, long p2)
@@ -243,6 +256,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_channel_count_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_channel_count_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info']]"
 		[Register ("pjsua_conf_port_info_channel_count_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)J", "")]
 		public unsafe static long Pjsua_conf_port_info_channel_count_get (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1)
@@ -258,6 +272,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_channel_count_set_JLorg_meltedex_jni_pjsua_conf_port_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_channel_count_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info'] and parameter[3][@type='long']]"
 		[Register ("pjsua_conf_port_info_channel_count_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;J)V", "")]
 		public unsafe static void Pjsua_conf_port_info_channel_count_set (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1, long p2)
@@ -272,6 +287,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_clock_rate_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_clock_rate_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info']]"
 		[Register ("pjsua_conf_port_info_clock_rate_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)J", "")]
 		public unsafe static long Pjsua_conf_port_info_clock_rate_get (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1)
@@ -287,6 +303,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_clock_rate_set_JLorg_meltedex_jni_pjsua_conf_port_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_clock_rate_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info'] and parameter[3][@type='long']]"
 		[Register ("pjsua_conf_port_info_clock_rate_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;J)V", "")]
 		public unsafe static void Pjsua_conf_port_info_clock_rate_set (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1, long p2)
@@ -301,6 +318,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_listener_cnt_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_listener_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info']]"
 		[Register ("pjsua_conf_port_info_listener_cnt_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)J", "")]
 		public unsafe static long Pjsua_conf_port_info_listener_cnt_get (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1)
@@ -317,6 +335,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_listener_cnt_set_JLorg_meltedex_jni_pjsua_conf_port_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_listener_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info'] and parameter[3][@type='long']]"
 		[Register ("pjsua_conf_port_info_listener_cnt_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;J)V", "")]
 		public unsafe static void Pjsua_conf_port_info_listener_cnt_set (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1, long p2)
@@ -331,6 +350,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_listeners_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_listeners_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info']]"
 		[Register ("pjsua_conf_port_info_listeners_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)[I", "")]
 		public unsafe static int[] Pjsua_conf_port_info_listeners_get (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1)
@@ -348,6 +368,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_listeners_set_JLorg_meltedex_jni_pjsua_conf_port_info_arrayI;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_listeners_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info'] and parameter[3][@type='int[]']]"
 		[Register ("pjsua_conf_port_info_listeners_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;[I)V", "")]
 		public unsafe static void Pjsua_conf_port_info_listeners_set (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1, int[] p2)
@@ -384,6 +405,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_conf_port_info_name_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_name_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info']]"
 		[Register ("pjsua_conf_port_info_name_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)J", "")]
 		public unsafe static long Pjsua_conf_port_info_name_get (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1)
@@ -399,6 +421,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_name_set_JLorg_meltedex_jni_pjsua_conf_port_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_conf_port_info_name_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_conf_port_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("pjsua_conf_port_info_name_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_conf_port_info_name_set (long p0, global::Org.Meltedex.Jni.Pjsua_conf_port_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)

@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni
 {
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_pjsua_conf_port_info_rx_level_adj_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		/// <summary>
 		/// The Register attribute ties this managed method to the Java static method by name and
 		/// JNI signature. The same string appears in the GetStaticMethodID call below, and both
@@ -38,6 +39,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_rx_level_adj_set_JLorg_meltedex_jni_pjsua_conf_port_info_F;
 		[Android.Runtime.RegisterAttribute ("pjsua_conf_port_info_rx_level_adj_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;F)V", "")]
 		public static unsafe void Pjsua_conf_port_info_rx_level_adj_set (long p0, Pjsua_conf_port_info p1, float p2)
 		{
@@ -55,6 +57,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_samples_per_frame_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		[Android.Runtime.RegisterAttribute ("pjsua_conf_port_info_samples_per_frame_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)J", "")]
 		public static unsafe long Pjsua_conf_port_info_samples_per_frame_get (long p0, Pjsua_conf_port_info p1)
 		{
@@ -70,6 +73,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_samples_per_frame_set_JLorg_meltedex_jni_pjsua_conf_port_info_J;
 		[Android.Runtime.RegisterAttribute ("pjsua_conf_port_info_samples_per_frame_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;J)V", "")]
 		public static unsafe void Pjsua_conf_port_info_samples_per_frame_set (long p0, Pjsua_conf_port_info p1, long p2)
 		{
@@ -84,6 +88,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_slot_id_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		[Android.Runtime.RegisterAttribute ("pjsua_conf_port_info_slot_id_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)I", "")]
 		public static unsafe int Pjsua_conf_port_info_slot_id_get (long p0, Pjsua_conf_port_info p1)
 		{
@@ -97,6 +102,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_slot_id_set_JLorg_meltedex_jni_pjsua_conf_port_info_I;
 		[Android.Runtime.RegisterAttribute ("pjsua_conf_port_info_slot_id_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;I)V", "")]
 		public static unsafe void Pjsua_conf_port_info_slot_id_set (long p0, Pjsua_conf_port_info p1, int p2)
 		{
@@ -110,6 +116,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_conf_port_info_tx_level_adj_get_JLorg_meltedex_jni_pjsua_conf_port_info_;
 		[Android.Runtime.RegisterAttribute ("pjsua_conf_port_info_tx_level_adj_get", "(JLorg/meltedex/jni/pjsua_conf_port_info;)F", "")]
 		public static unsafe float Pjsua_conf_port_info_tx_level_adj_get (long p0, Pjsua_conf_port_info p1)
 		{
@@ -125,6 +132,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_conf_port_info_tx_level_adj_set_JLorg_meltedex_jni_pjsua_conf_port_info_F;
 		[Android.Runtime.RegisterAttribute ("pjsua_conf_port_info_tx_level_adj_set", "(JLorg/meltedex/jni/pjsua_conf_port_info;F)V", "")]
 		public static unsafe void Pjsua_conf_port_info_tx_level_adj_set (long p0, Pjsua_conf_port_info p1, float p2)
 		{
@@ -139,6 +147,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_config_cb_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_cb_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
 		public static unsafe long Pjsua_config_cb_get (long p0, Pjsua_config p1)
 		{
@@ -154,6 +163,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_cb_set_JLorg_meltedex_jni_pjsua_config_JLorg_meltedex_jni_pjsua_callback_;
 		/// <summary>
 		/// The signature carries a long and a pjsua_callback object for the new value, so this
 		/// setter has four arguments instead of the usual three.
@@ -177,6 +187,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_config_cred_count_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_cred_count_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
 		public static unsafe long Pjsua_config_cred_count_get (long p0, Pjsua_config p1)
 		{
@@ -192,6 +203,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_cred_count_set_JLorg_meltedex_jni_pjsua_config_J;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_cred_count_set", "(JLorg/meltedex/jni/pjsua_config;J)V", "")]
 		public static unsafe void Pjsua_config_cred_count_set (long p0, Pjsua_config p1, long p2)
 		{
@@ -205,6 +217,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_config_cred_info_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_cred_info_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
 		public static unsafe long Pjsua_config_cred_info_get (long p0, Pjsua_config p1)
 		{
@@ -218,6 +231,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_cred_info_set_JLorg_meltedex_jni_pjsua_config_JLorg_meltedex_jni_pjsip_cred_info_;
 		/// <summary>
 		/// Like the callback setter, this one takes a long and a pjsip_cred_info object together,
 		/// so it has four arguments.
@@ -239,6 +253,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_config_enable_unsolicited_mwi_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_enable_unsolicited_mwi_get", "(JLorg/meltedex/jni/pjsua_config;)I", "")]
 		public static unsafe int Pjsua_config_enable_unsolicited_mwi_get (long p0, Pjsua_config p1)
 		{
@@ -252,6 +267,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_enable_unsolicited_mwi_set_JLorg_meltedex_jni_pjsua_config_I;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_enable_unsolicited_mwi_set", "(JLorg/meltedex/jni/pjsua_config;I)V", "")]
 		public static unsafe void Pjsua_config_enable_unsolicited_mwi_set (long p0, Pjsua_config p1, int p2)
 		{
@@ -266,6 +282,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_config_force_lr_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_force_lr_get", "(JLorg/meltedex/jni/pjsua_config;)I", "")]
 		public static unsafe int Pjsua_config_force_lr_get (long p0, Pjsua_config p1)
 		{
@@ -279,6 +296,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_force_lr_set_JLorg_meltedex_jni_pjsua_config_I;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_force_lr_set", "(JLorg/meltedex/jni/pjsua_config;I)V", "")]
 		public static unsafe void Pjsua_config_force_lr_set (long p0, Pjsua_config p1, int p2)
 		{
@@ -293,6 +311,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_config_hangup_forked_call_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_hangup_forked_call_get", "(JLorg/meltedex/jni/pjsua_config;)I", "")]
 		public static unsafe int Pjsua_config_hangup_forked_call_get (long p0, Pjsua_config p1)
 		{
@@ -306,6 +325,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_hangup_forked_call_set_JLorg_meltedex_jni_pjsua_config_I;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_hangup_forked_call_set", "(JLorg/meltedex/jni/pjsua_config;I)V", "")]
 		public static unsafe void Pjsua_config_hangup_forked_call_set (long p0, Pjsua_config p1, int p2)
 		{
@@ -320,6 +340,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_config_max_calls_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_max_calls_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
 		public static unsafe long Pjsua_config_max_calls_get (long p0, Pjsua_config p1)
 		{
@@ -333,6 +354,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_max_calls_set_JLorg_meltedex_jni_pjsua_config_J;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_max_calls_set", "(JLorg/meltedex/jni/pjsua_config;J)V", "")]
 		public static unsafe void Pjsua_config_max_calls_set (long p0, Pjsua_config p1, long p2)
 		{
@@ -348,6 +370,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_config_nameserver_count_get_JLorg_meltedex_jni_pjsua_config_;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_nameserver_count_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
 		public static unsafe long Pjsua_config_nameserver_count_get (long p0, Pjsua_config p1)
 		{
@@ -361,6 +384,7 @@ namespace Org.Meltedex.Jni
 			return ret;
 		}
 
+		static IntPtr id_pjsua_config_nameserver_count_set_JLorg_meltedex_jni_pjsua_config_J;
 		[Android.Runtime.RegisterAttribute ("pjsua_config_nameserver_count_set", "(JLorg/meltedex/jni/pjsua_config;J)V", "")]
 		public static unsafe void Pjsua_config_nameserver_count_set (long p0, Pjsua_config p1, long p2)
 		{
@@ -376,6 +400,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_config_nameserver_get_JLorg_meltedex_jni_pjsua_config_;
 		/// <summary>
 		/// The return type is "[J", a Java long array, not a single long. That is why the result
 		/// goes through CallStaticObjectMethod and GetArray instead of CallStaticLongMethod.

@@ -17,15 +17,19 @@ public partial class PjsuaJNI : Java.Lang.Object {
     return JNIEnv.CallStaticIntMethod (class_ref, id);
   }
 
+  static IntPtr id_PJSUA_REG_RETRY_INTERVAL_get;
   [Register ("PJSUA_REG_RETRY_INTERVAL_get", "()I", "")]
   public static int PJSUA_REG_RETRY_INTERVAL_get () { return CallIntGetter (ref id_PJSUA_REG_RETRY_INTERVAL_get, "PJSUA_REG_RETRY_INTERVAL_get"); }
 
+  static IntPtr id_PJSUA_REG_USE_ACC_PROXY_get;
   [Register ("PJSUA_REG_USE_ACC_PROXY_get", "()I", "")]
   public static int PJSUA_REG_USE_ACC_PROXY_get () { return CallIntGetter (ref id_PJSUA_REG_USE_ACC_PROXY_get, "PJSUA_REG_USE_ACC_PROXY_get"); }
 
+  static IntPtr id_PJSUA_REG_USE_OUTBOUND_PROXY_get;
   [Register ("PJSUA_REG_USE_OUTBOUND_PROXY_get", "()I", "")]
   public static int PJSUA_REG_USE_OUTBOUND_PROXY_get () { return CallIntGetter (ref id_PJSUA_REG_USE_OUTBOUND_PROXY_get, "PJSUA_REG_USE_OUTBOUND_PROXY_get"); }
 
+  static IntPtr id_PJSUA_SECURE_SCHEME_get;
   [Register ("PJSUA_SECURE_SCHEME_get", "()Ljava/lang/String;", "")]
   public static String PJSUA_SECURE_SCHEME_get () {
     // Unlike the int getters, this one returns an object, so it cannot use CallIntGetter.
@@ -37,30 +41,39 @@ public partial class PjsuaJNI : Java.Lang.Object {
     return JNIEnv.GetString (handle, JniHandleOwnership.TransferLocalRef);
   }
 
+  static IntPtr id_PJSUA_THIRD_PARTY_STREAM_HAS_GET_INFO_get;
   [Register ("PJSUA_THIRD_PARTY_STREAM_HAS_GET_INFO_get", "()I", "")]
   public static int PJSUA_THIRD_PARTY_STREAM_HAS_GET_INFO_get () { return CallIntGetter (ref id_PJSUA_THIRD_PARTY_STREAM_HAS_GET_INFO_get, "PJSUA_THIRD_PARTY_STREAM_HAS_GET_INFO_get"); }
 
+  static IntPtr id_PJSUA_THIRD_PARTY_STREAM_HAS_GET_STAT_get;
   [Register ("PJSUA_THIRD_PARTY_STREAM_HAS_GET_STAT_get", "()I", "")]
   public static int PJSUA_THIRD_PARTY_STREAM_HAS_GET_STAT_get () { return CallIntGetter (ref id_PJSUA_THIRD_PARTY_STREAM_HAS_GET_STAT_get, "PJSUA_THIRD_PARTY_STREAM_HAS_GET_STAT_get"); }
 
+  static IntPtr id_PJSUA_UNPUBLISH_MAX_WAIT_TIME_MSEC_get;
   [Register ("PJSUA_UNPUBLISH_MAX_WAIT_TIME_MSEC_get", "()I", "")]
   public static int PJSUA_UNPUBLISH_MAX_WAIT_TIME_MSEC_get () { return CallIntGetter (ref id_PJSUA_UNPUBLISH_MAX_WAIT_TIME_MSEC_get, "PJSUA_UNPUBLISH_MAX_WAIT_TIME_MSEC_get"); }
 
+  static IntPtr id_PJSUA_UNREG_TIMEOUT_get;
   [Register ("PJSUA_UNREG_TIMEOUT_get", "()I", "")]
   public static int PJSUA_UNREG_TIMEOUT_get () { return CallIntGetter (ref id_PJSUA_UNREG_TIMEOUT_get, "PJSUA_UNREG_TIMEOUT_get"); }
 
+  static IntPtr id_PJSUA_VID_REQ_KEYFRAME_INTERVAL_get;
   [Register ("PJSUA_VID_REQ_KEYFRAME_INTERVAL_get", "()I", "")]
   public static int PJSUA_VID_REQ_KEYFRAME_INTERVAL_get () { return CallIntGetter (ref id_PJSUA_VID_REQ_KEYFRAME_INTERVAL_get, "PJSUA_VID_REQ_KEYFRAME_INTERVAL_get"); }
 
+  static IntPtr id_PJSUA_VID_REQ_KEYFRAME_RTCP_PLI_get;
   [Register ("PJSUA_VID_REQ_KEYFRAME_RTCP_PLI_get", "()I", "")]
   public static int PJSUA_VID_REQ_KEYFRAME_RTCP_PLI_get () { return CallIntGetter (ref id_PJSUA_VID_REQ_KEYFRAME_RTCP_PLI_get, "PJSUA_VID_REQ_KEYFRAME_RTCP_PLI_get"); }
 
+  static IntPtr id_PJSUA_VID_REQ_KEYFRAME_SIP_INFO_get;
   [Register ("PJSUA_VID_REQ_KEYFRAME_SIP_INFO_get", "()I", "")]
   public static int PJSUA_VID_REQ_KEYFRAME_SIP_INFO_get () { return CallIntGetter (ref id_PJSUA_VID_REQ_KEYFRAME_SIP_INFO_get, "PJSUA_VID_REQ_KEYFRAME_SIP_INFO_get"); }
 
+  static IntPtr id_PJSUA_XFER_NO_REQUIRE_REPLACES_get;
   [Register ("PJSUA_XFER_NO_REQUIRE_REPLACES_get", "()I", "")]
   public static int PJSUA_XFER_NO_REQUIRE_REPLACES_get () { return CallIntGetter (ref id_PJSUA_XFER_NO_REQUIRE_REPLACES_get, "PJSUA_XFER_NO_REQUIRE_REPLACES_get"); }
 
+  static IntPtr id_PJ_FALSE_get;
   /// <summary>
   /// PJ_FALSE, PJ_TRUE and PJ_SUCCESS are read from the engine at run time rather than hard-coded,
   /// so comparisons use the engine's own values.
@@ -68,9 +81,11 @@ public partial class PjsuaJNI : Java.Lang.Object {
   [Register ("PJ_FALSE_get", "()I", "")]
   public static int PJ_FALSE_get () { return CallIntGetter (ref id_PJ_FALSE_get, "PJ_FALSE_get"); }
 
+  static IntPtr id_PJ_SUCCESS_get;
   [Register ("PJ_SUCCESS_get", "()I", "")]
   public static int PJ_SUCCESS_get () { return CallIntGetter (ref id_PJ_SUCCESS_get, "PJ_SUCCESS_get"); }
 
+  static IntPtr id_PJ_TRUE_get;
   [Register ("PJ_TRUE_get", "()I", "")]
   public static int PJ_TRUE_get () { return CallIntGetter (ref id_PJ_TRUE_get, "PJ_TRUE_get"); }
 
@@ -91,6 +106,7 @@ public partial class PjsuaJNI : Java.Lang.Object {
     GC.KeepAlive (callback);
   }
 
+  static IntPtr id_SwigDirector_Callback_on_buddy_state_Lorg_meltedex_jni_Callback_I;
   /// <summary>
   /// Every director forwarder takes the Callback as its first argument so the Java side can send
   /// the event to that object's overridden handler.
@@ -101,6 +117,7 @@ public partial class PjsuaJNI : Java.Lang.Object {
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_media_event_Lorg_meltedex_jni_Callback_IJJ;
   /// <summary>
   /// The long arguments are JNI "J" values, 64 bits wide, which lets them carry native pointers
   /// unchanged on both 32-bit and 64-bit devices.
@@ -111,12 +128,14 @@ public partial class PjsuaJNI : Java.Lang.Object {
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_media_state_Lorg_meltedex_jni_Callback_I;
   [Register ("SwigDirector_Callback_on_call_media_state", "(Lorg/meltedex/jni/Callback;I)V", "")]
   public static void SwigDirector_Callback_on_call_media_state (Org.Meltedex.Jni.Callback p0, int p1) {
     CallDirector (ref id_SwigDirector_Callback_on_call_media_state_Lorg_meltedex_jni_Callback_I, "SwigDirector_Callback_on_call_media_state", "(Lorg/meltedex/jni/Callback;I)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_redirected_Lorg_meltedex_jni_Callback_IJ;
   [Register ("SwigDirector_Callback_on_call_redirected", "(Lorg/meltedex/jni/Callback;IJ)I", "")]
   public static int SwigDirector_Callback_on_call_redirected (Org.Meltedex.Jni.Callback p0, int p1, long p2) {
     if (id_SwigDirector_Callback_on_call_redirected_Lorg_meltedex_jni_Callback_IJ == IntPtr.Zero)
@@ -129,30 +148,35 @@ public partial class PjsuaJNI : Java.Lang.Object {
     return result;
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_replace_request_Lorg_meltedex_jni_Callback_IJJJ;
   [Register ("SwigDirector_Callback_on_call_replace_request", "(Lorg/meltedex/jni/Callback;IJJJ)V", "")]
   public static void SwigDirector_Callback_on_call_replace_request (Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, long p4) {
     CallDirector (ref id_SwigDirector_Callback_on_call_replace_request_Lorg_meltedex_jni_Callback_IJJJ, "SwigDirector_Callback_on_call_replace_request", "(Lorg/meltedex/jni/Callback;IJJJ)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_replaced_Lorg_meltedex_jni_Callback_II;
   [Register ("SwigDirector_Callback_on_call_replaced", "(Lorg/meltedex/jni/Callback;II)V", "")]
   public static void SwigDirector_Callback_on_call_replaced (Org.Meltedex.Jni.Callback p0, int p1, int p2) {
     CallDirector (ref id_SwigDirector_Callback_on_call_replaced_Lorg_meltedex_jni_Callback_II, "SwigDirector_Callback_on_call_replaced", "(Lorg/meltedex/jni/Callback;II)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_sdp_created_Lorg_meltedex_jni_Callback_IJJJ;
   [Register ("SwigDirector_Callback_on_call_sdp_created", "(Lorg/meltedex/jni/Callback;IJJJ)V", "")]
   public static void SwigDirector_Callback_on_call_sdp_created (Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, long p4) {
     CallDirector (ref id_SwigDirector_Callback_on_call_sdp_created_Lorg_meltedex_jni_Callback_IJJJ, "SwigDirector_Callback_on_call_sdp_created", "(Lorg/meltedex/jni/Callback;IJJJ)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_state_Lorg_meltedex_jni_Callback_IJ;
   [Register ("SwigDirector_Callback_on_call_state", "(Lorg/meltedex/jni/Callback;IJ)V", "")]
   public static void SwigDirector_Callback_on_call_state (Org.Meltedex.Jni.Callback p0, int p1, long p2) {
     CallDirector (ref id_SwigDirector_Callback_on_call_state_Lorg_meltedex_jni_Callback_IJ, "SwigDirector_Callback_on_call_state", "(Lorg/meltedex/jni/Callback;IJ)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_transfer_request2_Lorg_meltedex_jni_Callback_IJJJ;
   /// <summary>
   /// This is a separate method from on_call_transfer_request, with its own ID field, because its
   /// signature has one more long argument.
@@ -163,12 +187,14 @@ public partial class PjsuaJNI : Java.Lang.Object {
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_transfer_request_Lorg_meltedex_jni_Callback_IJJ;
   [Register ("SwigDirector_Callback_on_call_transfer_request", "(Lorg/meltedex/jni/Callback;IJJ)V", "")]
   public static void SwigDirector_Callback_on_call_transfer_request (Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3) {
     CallDirector (ref id_SwigDirector_Callback_on_call_transfer_request_Lorg_meltedex_jni_Callback_IJJ, "SwigDirector_Callback_on_call_transfer_request", "(Lorg/meltedex/jni/Callback;IJJ)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_transfer_status_Lorg_meltedex_jni_Callback_IIJIJ;
   /// <summary>
   /// The JValue order must follow the signature (int, int, long, int, long); a mismatch would pass
   /// wrong-width values without any compile-time error.
@@ -179,24 +205,28 @@ public partial class PjsuaJNI : Java.Lang.Object {
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_call_tsx_state_Lorg_meltedex_jni_Callback_IJJ;
   [Register ("SwigDirector_Callback_on_call_tsx_state", "(Lorg/meltedex/jni/Callback;IJJ)V", "")]
   public static void SwigDirector_Callback_on_call_tsx_state (Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3) {
     CallDirector (ref id_SwigDirector_Callback_on_call_tsx_state_Lorg_meltedex_jni_Callback_IJJ, "SwigDirector_Callback_on_call_tsx_state", "(Lorg/meltedex/jni/Callback;IJJ)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_dtmf_digit_Lorg_meltedex_jni_Callback_II;
   [Register ("SwigDirector_Callback_on_dtmf_digit", "(Lorg/meltedex/jni/Callback;II)V", "")]
   public static void SwigDirector_Callback_on_dtmf_digit (Org.Meltedex.Jni.Callback p0, int p1, int p2) {
     CallDirector (ref id_SwigDirector_Callback_on_dtmf_digit_Lorg_meltedex_jni_Callback_II, "SwigDirector_Callback_on_dtmf_digit", "(Lorg/meltedex/jni/Callback;II)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_incoming_call_Lorg_meltedex_jni_Callback_IIJ;
   [Register ("SwigDirector_Callback_on_incoming_call", "(Lorg/meltedex/jni/Callback;IIJ)V", "")]
   public static void SwigDirector_Callback_on_incoming_call (Org.Meltedex.Jni.Callback p0, int p1, int p2, long p3) {
     CallDirector (ref id_SwigDirector_Callback_on_incoming_call_Lorg_meltedex_jni_Callback_IIJ, "SwigDirector_Callback_on_incoming_call", "(Lorg/meltedex/jni/Callback;IIJ)V", p0,
       new JValue[] { new JValue ((IJavaObject) p0), new JValue (p1), new JValue (p2), new JValue (p3) });
   }
 
+  static IntPtr id_SwigDirector_Callback_on_log_Lorg_meltedex_jni_Callback_ILjava_lang_String_I;
   /// <summary>
   /// The string argument needs its own local-reference handling, so this forwarder does not use
   /// CallDirector.
@@ -222,6 +252,7 @@ public partial class PjsuaJNI : Java.Lang.Object {
     }
   }
 
+  static IntPtr id_SwigDirector_Callback_on_mwi_info_Lorg_meltedex_jni_Callback_IJJ;
   [Register ("SwigDirector_Callback_on_mwi_info", "(Lorg/meltedex/jni/Callback;IJJ)V", "")]
   public static void SwigDirector_Callback_on_mwi_info (Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3) {
     CallDirector (ref id_SwigDirector_Callback_on_mwi_info_Lorg_meltedex_jni_Callback_IJJ, "SwigDirector_Callback_on_mwi_info", "(Lorg/meltedex/jni/Callback;IJJ)V", p0,

@@ -6,6 +6,7 @@ namespace Org.Meltedex.Jni {
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 		
+		static IntPtr id_pjsua_logging_config_level_get_JLorg_meltedex_jni_pjsua_logging_config_;
 		/// <summary>
 		/// Static JNI binding for the native settings calls; p0 is the native struct address passed
 		/// as a Java long, and p1 is its Java wrapper object. Every accessor has the same shape:
@@ -33,6 +34,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_logging_config_level_set_JLorg_meltedex_jni_pjsua_logging_config_J;
 		/// <summary>
 		/// The setter takes the new value as a third argument, p2. For the J fields in this class
 		/// it is a Java long, 64-bit, so a value that overflows the native field is narrowed on the
@@ -53,6 +55,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_logging_config_log_file_flags_get_JLorg_meltedex_jni_pjsua_logging_config_;
 		[global::Android.Runtime.Register ("pjsua_logging_config_log_file_flags_get", "(JLorg/meltedex/jni/pjsua_logging_config;)J", "")]
 		public unsafe static long Pjsua_logging_config_log_file_flags_get (long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1)
 		{
@@ -66,6 +69,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_logging_config_log_file_flags_set_JLorg_meltedex_jni_pjsua_logging_config_J;
 		[global::Android.Runtime.Register ("pjsua_logging_config_log_file_flags_set", "(JLorg/meltedex/jni/pjsua_logging_config;J)V", "")]
 		public unsafe static void Pjsua_logging_config_log_file_flags_set (long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1, long p2)
 		{
@@ -79,6 +83,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_logging_config_log_filename_get_JLorg_meltedex_jni_pjsua_logging_config_;
 		/// <summary>
 		/// Despite the name, this returns a long rather than a string. The value is whatever the
 		/// native getter hands back, so it has to be turned into a usable string through the
@@ -97,6 +102,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_logging_config_log_filename_set_JLorg_meltedex_jni_pjsua_logging_config_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// Unlike the other setters, this one takes a second long, p2, together with a Pj_str_t
 		/// wrapper, p3, so both the string's address and its Java wrapper travel to the native
@@ -119,6 +125,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 		
+		static IntPtr id_pjsua_logging_config_msg_logging_get_JLorg_meltedex_jni_pjsua_logging_config_;
 		/// <summary>
 		/// This flag is an int (I) rather than a long, so the getter uses CallStaticIntMethod.
 		/// Picking the wrong Call*Method variant for a signature is undefined behaviour in JNI.
@@ -136,6 +143,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_logging_config_msg_logging_set_JLorg_meltedex_jni_pjsua_logging_config_I;
 		[global::Android.Runtime.Register ("pjsua_logging_config_msg_logging_set", "(JLorg/meltedex/jni/pjsua_logging_config;I)V", "")]
 		public unsafe static void Pjsua_logging_config_msg_logging_set (long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1, int p2)
 		{
@@ -149,6 +157,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_ext_info_get_JLorg_meltedex_jni_pjsua_med_tp_state_info_;
 		/// <summary>
 		/// This returns a Java byte array, [B, that is copied into a new managed byte[]. Changing
 		/// the returned array does not change the native struct; use the setter to write it back.
@@ -169,6 +178,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_ext_info_set_JLorg_meltedex_jni_pjsua_med_tp_state_info_arrayB;
 		/// <summary>
 		/// A managed byte[] cannot be passed to JNI directly, so a Java array is created from p2
 		/// first and removed again after the call.
@@ -203,6 +213,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_med_idx_get_JLorg_meltedex_jni_pjsua_med_tp_state_info_;
 		/// <summary>
 		/// The media index is carried as a long to match the J in the signature.
 		/// </summary>
@@ -219,6 +230,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_med_idx_set_JLorg_meltedex_jni_pjsua_med_tp_state_info_J;
 		[global::Android.Runtime.Register ("pjsua_med_tp_state_info_med_idx_set", "(JLorg/meltedex/jni/pjsua_med_tp_state_info;J)V", "")]
 		public unsafe static void Pjsua_med_tp_state_info_med_idx_set (long p0, global::Org.Meltedex.Jni.Pjsua_med_tp_state_info p1, long p2)
 		{
@@ -232,6 +244,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_sip_err_code_get_JLorg_meltedex_jni_pjsua_med_tp_state_info_;
 		/// <summary>
 		/// The SIP error code is an int field, so it uses the Int call variants. A long passed here
 		/// would not compile, because the parameter type is int.
@@ -249,6 +262,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_sip_err_code_set_JLorg_meltedex_jni_pjsua_med_tp_state_info_I;
 		[global::Android.Runtime.Register ("pjsua_med_tp_state_info_sip_err_code_set", "(JLorg/meltedex/jni/pjsua_med_tp_state_info;I)V", "")]
 		public unsafe static void Pjsua_med_tp_state_info_sip_err_code_set (long p0, global::Org.Meltedex.Jni.Pjsua_med_tp_state_info p1, int p2)
 		{
@@ -262,6 +276,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_state_get_JLorg_meltedex_jni_pjsua_med_tp_state_info_;
 		/// <summary>
 		/// The state is read back as a raw int. Any enum mapping is left to the caller.
 		/// </summary>
@@ -278,6 +293,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_state_set_JLorg_meltedex_jni_pjsua_med_tp_state_info_I;
 		[global::Android.Runtime.Register ("pjsua_med_tp_state_info_state_set", "(JLorg/meltedex/jni/pjsua_med_tp_state_info;I)V", "")]
 		public unsafe static void Pjsua_med_tp_state_info_state_set (long p0, global::Org.Meltedex.Jni.Pjsua_med_tp_state_info p1, int p2)
 		{
@@ -291,6 +307,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_status_get_JLorg_meltedex_jni_pjsua_med_tp_state_info_;
 		/// <summary>
 		/// The status field is an int, handed back unchanged from the native struct.
 		/// </summary>
@@ -307,6 +324,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_med_tp_state_info_status_set_JLorg_meltedex_jni_pjsua_med_tp_state_info_I;
 		[global::Android.Runtime.Register ("pjsua_med_tp_state_info_status_set", "(JLorg/meltedex/jni/pjsua_med_tp_state_info;I)V", "")]
 		public unsafe static void Pjsua_med_tp_state_info_status_set (long p0, global::Org.Meltedex.Jni.Pjsua_med_tp_state_info p1, int p2)
 		{
@@ -320,6 +338,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_media_config_audio_frame_ptime_get_JLorg_meltedex_jni_pjsua_media_config_;
 		/// <summary>
 		/// The audio frame time is read as a long. Its unit is whatever the native field uses; no
 		/// conversion is done here.
@@ -337,6 +356,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_media_config_audio_frame_ptime_set_JLorg_meltedex_jni_pjsua_media_config_J;
 		/// <summary>
 		/// The new frame time is written as is, with no range check on this side.
 		/// </summary>
@@ -353,6 +373,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_media_config_channel_count_get_JLorg_meltedex_jni_pjsua_media_config_;
 		/// <summary>
 		/// The channel count comes back as a long even though real counts are small, for example 1
 		/// or 2.
@@ -370,6 +391,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 		
+		static IntPtr id_pjsua_media_config_channel_count_set_JLorg_meltedex_jni_pjsua_media_config_J;
 		/// <summary>
 		/// A zero or negative count is passed through unchecked; any validation happens only where
 		/// the native code does it.
@@ -387,6 +409,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 		
+		static IntPtr id_pjsua_media_config_clock_rate_get_JLorg_meltedex_jni_pjsua_media_config_;
 		/// <summary>
 		/// The clock rate comes back as a long, for example 8000 or 16000. It is not checked for
 		/// zero here, so a caller dividing by it must check it first.

@@ -5,6 +5,7 @@ using Android.Runtime;
 namespace Org.Meltedex.Jni {
 
 	partial class PjsuaJNI {
+		static IntPtr id_pjsua_media_config_clock_rate_set_JLorg_meltedex_jni_pjsua_media_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_clock_rate_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='long']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_clock_rate_set", "(JLorg/meltedex/jni/pjsua_media_config;J)V", "")]
 		public unsafe static void Pjsua_media_config_clock_rate_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, long p2)
@@ -39,6 +40,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_ec_options_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ec_options_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ec_options_get", "(JLorg/meltedex/jni/pjsua_media_config;)J", "")]
 		public unsafe static long Pjsua_media_config_ec_options_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -61,6 +63,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_ec_options_set_JLorg_meltedex_jni_pjsua_media_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ec_options_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='long']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ec_options_set", "(JLorg/meltedex/jni/pjsua_media_config;J)V", "")]
 		public unsafe static void Pjsua_media_config_ec_options_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, long p2)
@@ -77,6 +80,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_ec_tail_len_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ec_tail_len_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ec_tail_len_get", "(JLorg/meltedex/jni/pjsua_media_config;)J", "")]
 		public unsafe static long Pjsua_media_config_ec_tail_len_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -94,6 +98,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_ec_tail_len_set_JLorg_meltedex_jni_pjsua_media_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ec_tail_len_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='long']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ec_tail_len_set", "(JLorg/meltedex/jni/pjsua_media_config;J)V", "")]
 		public unsafe static void Pjsua_media_config_ec_tail_len_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, long p2)
@@ -110,6 +115,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_enable_ice_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_enable_ice_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_enable_ice_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_enable_ice_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -127,6 +133,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_enable_ice_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_enable_ice_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_enable_ice_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_enable_ice_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)
@@ -144,6 +151,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_enable_turn_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_enable_turn_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_enable_turn_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_enable_turn_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -159,6 +167,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_enable_turn_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_enable_turn_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_enable_turn_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_enable_turn_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)
@@ -175,6 +184,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_has_ioqueue_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_has_ioqueue_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_has_ioqueue_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_has_ioqueue_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -190,6 +200,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_has_ioqueue_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_has_ioqueue_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_has_ioqueue_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_has_ioqueue_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)
@@ -205,6 +216,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_ice_max_host_cands_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ice_max_host_cands_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ice_max_host_cands_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_ice_max_host_cands_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -221,6 +233,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_ice_max_host_cands_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ice_max_host_cands_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ice_max_host_cands_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_ice_max_host_cands_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)
@@ -237,6 +250,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_ice_no_rtcp_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ice_no_rtcp_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ice_no_rtcp_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_ice_no_rtcp_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -252,6 +266,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_ice_no_rtcp_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ice_no_rtcp_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ice_no_rtcp_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_ice_no_rtcp_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)
@@ -268,6 +283,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_ice_opt_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ice_opt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ice_opt_get", "(JLorg/meltedex/jni/pjsua_media_config;)J", "")]
 		public unsafe static long Pjsua_media_config_ice_opt_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -284,6 +300,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_ice_opt_set_JLorg_meltedex_jni_pjsua_media_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ice_opt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='long']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ice_opt_set", "(JLorg/meltedex/jni/pjsua_media_config;J)V", "")]
 		public unsafe static void Pjsua_media_config_ice_opt_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, long p2)
@@ -299,6 +316,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_ilbc_mode_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ilbc_mode_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ilbc_mode_get", "(JLorg/meltedex/jni/pjsua_media_config;)J", "")]
 		public unsafe static long Pjsua_media_config_ilbc_mode_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -315,6 +333,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_ilbc_mode_set_JLorg_meltedex_jni_pjsua_media_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_ilbc_mode_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='long']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_ilbc_mode_set", "(JLorg/meltedex/jni/pjsua_media_config;J)V", "")]
 		public unsafe static void Pjsua_media_config_ilbc_mode_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, long p2)
@@ -330,6 +349,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_jb_init_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_jb_init_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_jb_init_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_jb_init_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -345,6 +365,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_jb_init_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_jb_init_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_jb_init_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_jb_init_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)
@@ -361,6 +382,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_jb_max_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_jb_max_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_jb_max_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_jb_max_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -376,6 +398,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_jb_max_pre_get_JLorg_meltedex_jni_pjsua_media_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_jb_max_pre_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_jb_max_pre_get", "(JLorg/meltedex/jni/pjsua_media_config;)I", "")]
 		public unsafe static int Pjsua_media_config_jb_max_pre_get (long p0, Org.Meltedex.Jni.Pjsua_media_config p1)
@@ -392,6 +415,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_media_config_jb_max_pre_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_jb_max_pre_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_jb_max_pre_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_jb_max_pre_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)
@@ -408,6 +432,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_media_config_jb_max_set_JLorg_meltedex_jni_pjsua_media_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_media_config_jb_max_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_media_config'] and parameter[3][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("pjsua_media_config_jb_max_set", "(JLorg/meltedex/jni/pjsua_media_config;I)V", "")]
 		public unsafe static void Pjsua_media_config_jb_max_set (long p0, Org.Meltedex.Jni.Pjsua_media_config p1, int p2)

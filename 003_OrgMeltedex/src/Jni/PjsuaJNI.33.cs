@@ -7,6 +7,7 @@ namespace Org.Meltedex.Jni
 {
 	public partial class PjsuaJNI : global::Java.Lang.Object
 	{
+		static IntPtr id_pjsua_transport_config_tls_setting_get_JLorg_meltedex_jni_pjsua_transport_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_config_tls_setting_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_config']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_config_tls_setting_get", "(JLorg/meltedex/jni/pjsua_transport_config;)J", "")]
 		public static unsafe long Pjsua_transport_config_tls_setting_get (long p0, global::Org.Meltedex.Jni.Pjsua_transport_config p1)
@@ -37,6 +38,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_config_tls_setting_set_JLorg_meltedex_jni_pjsua_transport_config_JLorg_meltedex_jni_pjsip_tls_setting_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_config_tls_setting_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsip_tls_setting']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_config_tls_setting_set", "(JLorg/meltedex/jni/pjsua_transport_config;JLorg/meltedex/jni/pjsip_tls_setting;)V", "")]
 		public static unsafe void Pjsua_transport_config_tls_setting_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_config p1, long p2, global::Org.Meltedex.Jni.Pjsip_tls_setting p3)
@@ -60,6 +62,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_transport_info_addr_len_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_addr_len_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_addr_len_get", "(JLorg/meltedex/jni/pjsua_transport_info;)J", "")]
 		public static unsafe long Pjsua_transport_info_addr_len_get (long p0, Pjsua_transport_info p1)
@@ -79,6 +82,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_addr_len_set_JLorg_meltedex_jni_pjsua_transport_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_addr_len_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_addr_len_set", "(JLorg/meltedex/jni/pjsua_transport_info;J)V", "")]
 		public static unsafe void Pjsua_transport_info_addr_len_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, long p2)
@@ -97,6 +101,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_transport_info_flag_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_flag_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_flag_get", "(JLorg/meltedex/jni/pjsua_transport_info;)J", "")]
 		public static unsafe long Pjsua_transport_info_flag_get (long p0, Pjsua_transport_info p1)
@@ -111,6 +116,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_flag_set_JLorg_meltedex_jni_pjsua_transport_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_flag_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_flag_set", "(JLorg/meltedex/jni/pjsua_transport_info;J)V", "")]
 		public static unsafe void Pjsua_transport_info_flag_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, long p2)
@@ -125,6 +131,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_transport_info_id_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_id_get", "(JLorg/meltedex/jni/pjsua_transport_info;)I", "")]
 		public static unsafe int Pjsua_transport_info_id_get (long p0, Pjsua_transport_info p1)
@@ -143,6 +150,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_id_set_JLorg_meltedex_jni_pjsua_transport_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_id_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_id_set", "(JLorg/meltedex/jni/pjsua_transport_info;I)V", "")]
 		public static unsafe void Pjsua_transport_info_id_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, int p2)
@@ -161,6 +169,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_transport_info_info_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_info_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_info_get", "(JLorg/meltedex/jni/pjsua_transport_info;)J", "")]
 		public static unsafe long Pjsua_transport_info_info_get (long p0, Pjsua_transport_info p1)
@@ -175,6 +184,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_info_set_JLorg_meltedex_jni_pjsua_transport_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_info_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_info_set", "(JLorg/meltedex/jni/pjsua_transport_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_transport_info_info_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -197,6 +207,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_transport_info_local_addr_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_local_addr_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_local_addr_get", "(JLorg/meltedex/jni/pjsua_transport_info;)J", "")]
 		public static unsafe long Pjsua_transport_info_local_addr_get (long p0, Pjsua_transport_info p1)
@@ -211,6 +222,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_local_addr_set_JLorg_meltedex_jni_pjsua_transport_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_local_addr_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_local_addr_set", "(JLorg/meltedex/jni/pjsua_transport_info;J)V", "")]
 		public static unsafe void Pjsua_transport_info_local_addr_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, long p2)
@@ -225,6 +237,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_transport_info_local_name_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_local_name_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_local_name_get", "(JLorg/meltedex/jni/pjsua_transport_info;)J", "")]
 		public static unsafe long Pjsua_transport_info_local_name_get (long p0, Pjsua_transport_info p1)
@@ -239,6 +252,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_local_name_set_JLorg_meltedex_jni_pjsua_transport_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_local_name_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_local_name_set", "(JLorg/meltedex/jni/pjsua_transport_info;J)V", "")]
 		public static unsafe void Pjsua_transport_info_local_name_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, long p2)
@@ -253,6 +267,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_transport_info_type_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_type_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_type_get", "(JLorg/meltedex/jni/pjsua_transport_info;)I", "")]
 		public static unsafe int Pjsua_transport_info_type_get (long p0, Pjsua_transport_info p1)
@@ -269,6 +284,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_type_name_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_type_name_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_type_name_get", "(JLorg/meltedex/jni/pjsua_transport_info;)J", "")]
 		public static unsafe long Pjsua_transport_info_type_name_get (long p0, Pjsua_transport_info p1)
@@ -285,6 +301,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_type_name_set_JLorg_meltedex_jni_pjsua_transport_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_type_name_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_type_name_set", "(JLorg/meltedex/jni/pjsua_transport_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_transport_info_type_name_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -305,6 +322,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_transport_info_type_set_JLorg_meltedex_jni_pjsua_transport_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_type_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_type_set", "(JLorg/meltedex/jni/pjsua_transport_info;I)V", "")]
 		public static unsafe void Pjsua_transport_info_type_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, int p2)
@@ -320,6 +338,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_transport_info_usage_count_get_JLorg_meltedex_jni_pjsua_transport_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_usage_count_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_usage_count_get", "(JLorg/meltedex/jni/pjsua_transport_info;)J", "")]
 		public static unsafe long Pjsua_transport_info_usage_count_get (long p0, Pjsua_transport_info p1)
@@ -334,6 +353,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_transport_info_usage_count_set_JLorg_meltedex_jni_pjsua_transport_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_transport_info_usage_count_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_transport_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_transport_info_usage_count_set", "(JLorg/meltedex/jni/pjsua_transport_info;J)V", "")]
 		public static unsafe void Pjsua_transport_info_usage_count_set (long p0, global::Org.Meltedex.Jni.Pjsua_transport_info p1, long p2)
@@ -350,6 +370,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_turn_config_enable_turn_get_JLorg_meltedex_jni_pjsua_turn_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_enable_turn_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_turn_config_enable_turn_get", "(JLorg/meltedex/jni/pjsua_turn_config;)I", "")]
 		public static unsafe int Pjsua_turn_config_enable_turn_get (long p0, Pjsua_turn_config p1)
@@ -366,6 +387,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_turn_config_enable_turn_set_JLorg_meltedex_jni_pjsua_turn_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_enable_turn_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_turn_config_enable_turn_set", "(JLorg/meltedex/jni/pjsua_turn_config;I)V", "")]
 		public static unsafe void Pjsua_turn_config_enable_turn_set (long p0, global::Org.Meltedex.Jni.Pjsua_turn_config p1, int p2)
@@ -381,6 +403,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_turn_config_turn_auth_cred_get_JLorg_meltedex_jni_pjsua_turn_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_turn_auth_cred_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_turn_config_turn_auth_cred_get", "(JLorg/meltedex/jni/pjsua_turn_config;)J", "")]
 		public static unsafe long Pjsua_turn_config_turn_auth_cred_get (long p0, Pjsua_turn_config p1)
@@ -397,6 +420,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_turn_config_turn_auth_cred_set_JLorg_meltedex_jni_pjsua_turn_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_turn_auth_cred_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.RegisterAttribute ("pjsua_turn_config_turn_auth_cred_set", "(JLorg/meltedex/jni/pjsua_turn_config;J)V", "")]
 		public static unsafe void Pjsua_turn_config_turn_auth_cred_set (long p0, global::Org.Meltedex.Jni.Pjsua_turn_config p1, long p2)

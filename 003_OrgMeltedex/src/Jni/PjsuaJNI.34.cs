@@ -4,6 +4,7 @@ using Android.Runtime;
 namespace Org.Meltedex.Jni {
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 
+		static IntPtr id_pjsua_turn_config_turn_conn_type_get_JLorg_meltedex_jni_pjsua_turn_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_turn_conn_type_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config']]"
 		[global::Android.Runtime.Register ("pjsua_turn_config_turn_conn_type_get", "(JLorg/meltedex/jni/pjsua_turn_config;)J", "")]
 		public static unsafe long Pjsua_turn_config_turn_conn_type_get (long p0, global::Org.Meltedex.Jni.Pjsua_turn_config p1)
@@ -30,6 +31,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_turn_config_turn_conn_type_set_JLorg_meltedex_jni_pjsua_turn_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_turn_conn_type_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_turn_config_turn_conn_type_set", "(JLorg/meltedex/jni/pjsua_turn_config;J)V", "")]
 		public static unsafe void Pjsua_turn_config_turn_conn_type_set (long p0, global::Org.Meltedex.Jni.Pjsua_turn_config p1, long p2)
@@ -49,6 +51,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_turn_config_turn_server_get_JLorg_meltedex_jni_pjsua_turn_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_turn_server_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config']]"
 		[global::Android.Runtime.Register ("pjsua_turn_config_turn_server_get", "(JLorg/meltedex/jni/pjsua_turn_config;)J", "")]
 		public static unsafe long Pjsua_turn_config_turn_server_get (long p0, global::Org.Meltedex.Jni.Pjsua_turn_config p1)
@@ -63,6 +66,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_turn_config_turn_server_set_JLorg_meltedex_jni_pjsua_turn_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_turn_config_turn_server_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_turn_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_turn_config_turn_server_set", "(JLorg/meltedex/jni/pjsua_turn_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Pjsua_turn_config_turn_server_set (long p0, global::Org.Meltedex.Jni.Pjsua_turn_config p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -87,6 +91,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_vid_preview_param_rend_id_get_JLorg_meltedex_jni_pjsua_vid_preview_param_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_preview_param_rend_id_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_preview_param']]"
 		[global::Android.Runtime.Register ("pjsua_vid_preview_param_rend_id_get", "(JLorg/meltedex/jni/pjsua_vid_preview_param;)J", "")]
 		public static unsafe long Pjsua_vid_preview_param_rend_id_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_preview_param p1)
@@ -103,6 +108,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_preview_param_rend_id_set_JLorg_meltedex_jni_pjsua_vid_preview_param_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_preview_param_rend_id_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_preview_param'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_vid_preview_param_rend_id_set", "(JLorg/meltedex/jni/pjsua_vid_preview_param;J)V", "")]
 		public static unsafe void Pjsua_vid_preview_param_rend_id_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_preview_param p1, long p2)
@@ -117,6 +123,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_preview_param_show_get_JLorg_meltedex_jni_pjsua_vid_preview_param_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_preview_param_show_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_preview_param']]"
 		[global::Android.Runtime.Register ("pjsua_vid_preview_param_show_get", "(JLorg/meltedex/jni/pjsua_vid_preview_param;)I", "")]
 		public static unsafe int Pjsua_vid_preview_param_show_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_preview_param p1)
@@ -133,6 +140,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_preview_param_show_set_JLorg_meltedex_jni_pjsua_vid_preview_param_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_preview_param_show_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_preview_param'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_vid_preview_param_show_set", "(JLorg/meltedex/jni/pjsua_vid_preview_param;I)V", "")]
 		public static unsafe void Pjsua_vid_preview_param_show_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_preview_param p1, int p2)
@@ -149,6 +157,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_preview_param_wnd_flags_get_JLorg_meltedex_jni_pjsua_vid_preview_param_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_preview_param_wnd_flags_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_preview_param']]"
 		[global::Android.Runtime.Register ("pjsua_vid_preview_param_wnd_flags_get", "(JLorg/meltedex/jni/pjsua_vid_preview_param;)J", "")]
 		public static unsafe long Pjsua_vid_preview_param_wnd_flags_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_preview_param p1)
@@ -163,6 +172,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_preview_param_wnd_flags_set_JLorg_meltedex_jni_pjsua_vid_preview_param_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_preview_param_wnd_flags_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_preview_param'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_vid_preview_param_wnd_flags_set", "(JLorg/meltedex/jni/pjsua_vid_preview_param;J)V", "")]
 		public static unsafe void Pjsua_vid_preview_param_wnd_flags_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_preview_param p1, long p2)
@@ -179,6 +189,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_win_info_hwnd_get_JLorg_meltedex_jni_pjsua_vid_win_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_hwnd_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_hwnd_get", "(JLorg/meltedex/jni/pjsua_vid_win_info;)J", "")]
 		public static unsafe long Pjsua_vid_win_info_hwnd_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1)
@@ -195,6 +206,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_win_info_hwnd_set_JLorg_meltedex_jni_pjsua_vid_win_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_hwnd_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_hwnd_set", "(JLorg/meltedex/jni/pjsua_vid_win_info;J)V", "")]
 		public static unsafe void Pjsua_vid_win_info_hwnd_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1, long p2)
@@ -209,6 +221,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_win_info_is_native_get_JLorg_meltedex_jni_pjsua_vid_win_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_is_native_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_is_native_get", "(JLorg/meltedex/jni/pjsua_vid_win_info;)I", "")]
 		public static unsafe int Pjsua_vid_win_info_is_native_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1)
@@ -224,6 +237,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_win_info_is_native_set_JLorg_meltedex_jni_pjsua_vid_win_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_is_native_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_is_native_set", "(JLorg/meltedex/jni/pjsua_vid_win_info;I)V", "")]
 		public static unsafe void Pjsua_vid_win_info_is_native_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1, int p2)
@@ -239,6 +253,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_win_info_pos_get_JLorg_meltedex_jni_pjsua_vid_win_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_pos_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_pos_get", "(JLorg/meltedex/jni/pjsua_vid_win_info;)J", "")]
 		public static unsafe long Pjsua_vid_win_info_pos_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1)
@@ -253,6 +268,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_win_info_pos_set_JLorg_meltedex_jni_pjsua_vid_win_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_pos_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_pos_set", "(JLorg/meltedex/jni/pjsua_vid_win_info;J)V", "")]
 		public static unsafe void Pjsua_vid_win_info_pos_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1, long p2)
@@ -269,6 +285,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_win_info_rdr_dev_get_JLorg_meltedex_jni_pjsua_vid_win_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_rdr_dev_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_rdr_dev_get", "(JLorg/meltedex/jni/pjsua_vid_win_info;)J", "")]
 		public static unsafe long Pjsua_vid_win_info_rdr_dev_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1)
@@ -283,6 +300,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_win_info_rdr_dev_set_JLorg_meltedex_jni_pjsua_vid_win_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_rdr_dev_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_rdr_dev_set", "(JLorg/meltedex/jni/pjsua_vid_win_info;J)V", "")]
 		public static unsafe void Pjsua_vid_win_info_rdr_dev_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1, long p2)
@@ -297,6 +315,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_win_info_show_get_JLorg_meltedex_jni_pjsua_vid_win_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_show_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_show_get", "(JLorg/meltedex/jni/pjsua_vid_win_info;)I", "")]
 		public static unsafe int Pjsua_vid_win_info_show_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1)
@@ -311,6 +330,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_win_info_show_set_JLorg_meltedex_jni_pjsua_vid_win_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_show_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_show_set", "(JLorg/meltedex/jni/pjsua_vid_win_info;I)V", "")]
 		public static unsafe void Pjsua_vid_win_info_show_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1, int p2)
@@ -325,6 +345,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_vid_win_info_size_get_JLorg_meltedex_jni_pjsua_vid_win_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_size_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_size_get", "(JLorg/meltedex/jni/pjsua_vid_win_info;)J", "")]
 		public static unsafe long Pjsua_vid_win_info_size_get (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1)
@@ -339,6 +360,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_vid_win_info_size_set_JLorg_meltedex_jni_pjsua_vid_win_info_JLorg_meltedex_jni_pjmedia_rect_size_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_vid_win_info_size_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_vid_win_info'] and parameter[3][@type='org.meltedex.jni.pjmedia_rect_size']]"
 		[global::Android.Runtime.Register ("pjsua_vid_win_info_size_set", "(JLorg/meltedex/jni/pjsua_vid_win_info;JLorg/meltedex/jni/pjmedia_rect_size;)V", "")]
 		public static unsafe void Pjsua_vid_win_info_size_set (long p0, global::Org.Meltedex.Jni.Pjsua_vid_win_info p1, long p2, global::Org.Meltedex.Jni.Pjmedia_rect_size p3)
@@ -360,6 +382,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_player_create_JLorg_meltedex_jni_pj_str_t_JarrayI;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='player_create' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_str_t'] and parameter[3][@type='long'] and parameter[4][@type='int[]']]"
 		[global::Android.Runtime.Register ("player_create", "(JLorg/meltedex/jni/pj_str_t;J[I)I", "")]
 		public static unsafe int Player_create (long p0, global::Org.Meltedex.Jni.Pj_str_t p1, long p2, int[] p3)
@@ -411,6 +434,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_player_destroy_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='player_destroy' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("player_destroy", "(I)I", "")]
 		public static unsafe int Player_destroy (int p0)

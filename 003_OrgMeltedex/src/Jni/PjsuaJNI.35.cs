@@ -3,6 +3,7 @@ using Android.Runtime;
 
 namespace Org.Meltedex.Jni {
 	public partial class PjsuaJNI {
+		static IntPtr id_snd_set_setting_JarrayBI;
 		[Register ("snd_set_setting", "(J[BI)I", "")]
 		public unsafe static int Snd_set_setting (long p0, byte[] p1, int p2)
 		{
@@ -42,6 +43,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_start;
 		[Register ("start", "()I", "")]
 		public static int Start ()
 		{
@@ -51,6 +53,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_start);
 		}
 
+		static IntPtr id_start_video_preview_IZLjava_lang_Object_;
 		/// <summary>
 		/// The Java object is passed as its JNI handle. The signature type is java.lang.Object, so
 		/// anything is accepted at this layer.
@@ -71,6 +74,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_stop_sending_audio_II;
 		[Register ("stop_sending_audio", "(II)Z", "")]
 		public unsafe static bool Stop_sending_audio (int p0, int p1)
 		{
@@ -84,6 +88,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticBooleanMethod (class_ref, id_stop_sending_audio_II, __args);
 		}
 
+		static IntPtr id_strerror_Ljava_lang_String_I;
 		[Register ("strerror", "(Ljava/lang/String;I)V", "")]
 		public unsafe static void Strerror (string p0, int p1)
 		{
@@ -103,6 +108,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static IntPtr id_switch_video_camera_IZ;
 		[Register ("switch_video_camera", "(IZ)Z", "")]
 		public unsafe static bool Switch_video_camera (int p0, bool p1)
 		{
@@ -114,6 +120,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticBooleanMethod (class_ref, id_switch_video_camera_IZ, __args);
 		}
 
+		static IntPtr id_transport_close_II;
 		[Register ("transport_close", "(II)I", "")]
 		public unsafe static int Transport_close (int p0, int p1)
 		{
@@ -125,6 +132,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_transport_close_II, __args);
 		}
 
+		static IntPtr id_transport_config_default_JLorg_meltedex_jni_pjsua_transport_config_;
 		/// <summary>
 		/// The long comes before the config object, matching the order "J" then "L" in the
 		/// signature. Swapping them would break the call.
@@ -142,6 +150,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_transport_config_dup_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_transport_config_JLorg_meltedex_jni_pjsua_transport_config_;
 		[Register ("transport_config_dup", "(JLorg/meltedex/jni/pj_pool_t;JLorg/meltedex/jni/pjsua_transport_config;JLorg/meltedex/jni/pjsua_transport_config;)V", "")]
 		public unsafe static void Transport_config_dup (long p0, Pj_pool_t p1, long p2, Pjsua_transport_config p3, long p4, Pjsua_transport_config p5)
 		{
@@ -164,6 +173,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_transport_create_IJLorg_meltedex_jni_pjsua_transport_config_arrayI;
 		[Register ("transport_create", "(IJLorg/meltedex/jni/pjsua_transport_config;[I)I", "")]
 		public unsafe static int Transport_create (int p0, long p1, Pjsua_transport_config p2, int[] p3)
 		{
@@ -192,6 +202,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_transport_get_info_IJLorg_meltedex_jni_pjsua_transport_info_;
 		[Register ("transport_get_info", "(IJLorg/meltedex/jni/pjsua_transport_info;)I", "")]
 		public unsafe static int Transport_get_info (int p0, long p1, Pjsua_transport_info p2)
 		{
@@ -208,6 +219,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_transport_register_JarrayI;
 		[Register ("transport_register", "(J[I)I", "")]
 		public unsafe static int Transport_register (long p0, int[] p1)
 		{
@@ -231,6 +243,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_transport_set_enable_II;
 		[Register ("transport_set_enable", "(II)I", "")]
 		public unsafe static int Transport_set_enable (int p0, int p1)
 		{
@@ -242,6 +255,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_transport_set_enable_II, __args);
 		}
 
+		static IntPtr id_turn_config_dup_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_turn_config_JLorg_meltedex_jni_pjsua_turn_config_;
 		/// <summary>
 		/// This has the same argument layout as Transport_config_dup, with TURN config objects
 		/// instead.
@@ -264,6 +278,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_turn_config_from_media_config_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_turn_config_JLorg_meltedex_jni_pjsua_media_config_;
 		/// <summary>
 		/// This has the same layout, but the source is a media config rather than a TURN config.
 		/// </summary>
@@ -285,6 +300,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_update_transport_JLorg_meltedex_jni_pj_str_t_;
 		[Register ("update_transport", "(JLorg/meltedex/jni/pj_str_t;)I", "")]
 		public unsafe static int Update_transport (long p0, Pj_str_t p1)
 		{
@@ -298,6 +314,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_verify_sip_url_Ljava_lang_String_;
 		[Register ("verify_sip_url", "(Ljava/lang/String;)I", "")]
 		public unsafe static int Verify_sip_url (string p0)
 		{
@@ -315,6 +332,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static IntPtr id_verify_url_Ljava_lang_String_;
 		[Register ("verify_url", "(Ljava/lang/String;)I", "")]
 		public unsafe static int Verify_url (string p0)
 		{
@@ -331,6 +349,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static IntPtr id_vid_codec_get_param_JLorg_meltedex_jni_pj_str_t_J;
 		[Register ("vid_codec_get_param", "(JLorg/meltedex/jni/pj_str_t;J)I", "")]
 		public unsafe static int Vid_codec_get_param (long p0, Pj_str_t p1, long p2)
 		{
@@ -346,6 +365,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_vid_codec_set_param_JLorg_meltedex_jni_pj_str_t_J;
 		[Register ("vid_codec_set_param", "(JLorg/meltedex/jni/pj_str_t;J)I", "")]
 		public unsafe static int Vid_codec_set_param (long p0, Pj_str_t p1, long p2)
 		{
@@ -360,6 +380,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_vid_codec_set_priority_JLorg_meltedex_jni_pj_str_t_S;
 		[Register ("vid_codec_set_priority", "(JLorg/meltedex/jni/pj_str_t;S)I", "")]
 		public unsafe static int Vid_codec_set_priority (long p0, Pj_str_t p1, short p2)
 		{
@@ -375,6 +396,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_vid_dev_count;
 		/// <summary>
 		/// This returns a Java long ("J"), so the count comes back as long rather than int.
 		/// </summary>
@@ -386,6 +408,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticLongMethod (class_ref, id_vid_dev_count);
 		}
 
+		static IntPtr id_vid_dev_get_info_JJ;
 		[Register ("vid_dev_get_info", "(JJ)I", "")]
 		public unsafe static int Vid_dev_get_info (long p0, long p1)
 		{
@@ -397,6 +420,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_vid_dev_get_info_JJ, __args);
 		}
 
+		static IntPtr id_vid_dev_get_setting_JJarrayB;
 		[Register ("vid_dev_get_setting", "(JJ[B)I", "")]
 		public unsafe static int Vid_dev_get_setting (long p0, long p1, byte[] p2)
 		{
@@ -422,6 +446,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_vid_dev_set_setting_JJarrayBI;
 		[Register ("vid_dev_set_setting", "(JJ[BI)I", "")]
 		public unsafe static int Vid_dev_set_setting (long p0, long p1, byte[] p2, int p3)
 		{
@@ -448,6 +473,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_vid_enum_codecs_JLorg_meltedex_jni_pjsua_codec_info_arrayJ;
 		[Register ("vid_enum_codecs", "(JLorg/meltedex/jni/pjsua_codec_info;[J)I", "")]
 		public unsafe static int Vid_enum_codecs (long p0, Pjsua_codec_info p1, long[] p2)
 		{
@@ -474,6 +500,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_vid_enum_devs_JarrayJ;
 		[Register ("vid_enum_devs", "(J[J)I", "")]
 		public unsafe static int Vid_enum_devs (long p0, long[] p1)
 		{
@@ -496,6 +523,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_vid_enum_wins_arrayIarrayJ;
 		[Register ("vid_enum_wins", "([I[J)I", "")]
 		public unsafe static int Vid_enum_wins (int[] p0, long[] p1)
 		{

@@ -6,6 +6,7 @@ namespace Org.Meltedex.Jni {
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
 
+		static IntPtr id_SwigDirector_Callback_on_nat_detect_Lorg_meltedex_jni_Callback_J;
 		/// <summary>
 		/// The Register attribute binds this managed method to the Java static method with the same
 		/// name and JNI signature. The name and the descriptor must stay identical to the strings
@@ -43,6 +44,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_pager2_Lorg_meltedex_jni_Callback_IJJJJJJ;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_pager2", "(Lorg/meltedex/jni/Callback;IJJJJJJ)V", "")]
 		public static unsafe void SwigDirector_Callback_on_pager2 (global::Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, long p4, long p5, long p6, long p7)
 		{
@@ -67,6 +69,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_pager_Lorg_meltedex_jni_Callback_IJJJJJ;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_pager", "(Lorg/meltedex/jni/Callback;IJJJJJ)V", "")]
 		public static unsafe void SwigDirector_Callback_on_pager (global::Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, long p4, long p5, long p6)
 		{
@@ -89,6 +92,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_pager_status2_Lorg_meltedex_jni_Callback_IJJIJJJ;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_pager_status2", "(Lorg/meltedex/jni/Callback;IJJIJJJ)V", "")]
 		public static unsafe void SwigDirector_Callback_on_pager_status2 (global::Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, int p4, long p5, long p6, long p7)
 		{
@@ -112,6 +116,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_pager_status_Lorg_meltedex_jni_Callback_IJJIJ;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_pager_status", "(Lorg/meltedex/jni/Callback;IJJIJ)V", "")]
 		public static unsafe void SwigDirector_Callback_on_pager_status (global::Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, int p4, long p5)
 		{
@@ -133,6 +138,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_reg_state_Lorg_meltedex_jni_Callback_I;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_reg_state", "(Lorg/meltedex/jni/Callback;I)V", "")]
 		public static unsafe void SwigDirector_Callback_on_reg_state (global::Org.Meltedex.Jni.Callback p0, int p1)
 		{
@@ -148,6 +154,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_set_micro_source_Lorg_meltedex_jni_Callback_;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_set_micro_source", "(Lorg/meltedex/jni/Callback;)I", "")]
 		public static unsafe int SwigDirector_Callback_on_set_micro_source (global::Org.Meltedex.Jni.Callback p0)
 		{
@@ -167,6 +174,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_setup_audio_Lorg_meltedex_jni_Callback_I;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_setup_audio", "(Lorg/meltedex/jni/Callback;I)V", "")]
 		public static unsafe void SwigDirector_Callback_on_setup_audio (global::Org.Meltedex.Jni.Callback p0, int p1)
 		{
@@ -182,6 +190,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_stream_created_Lorg_meltedex_jni_Callback_IJJJ;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_stream_created", "(Lorg/meltedex/jni/Callback;IJJJ)V", "")]
 		public static unsafe void SwigDirector_Callback_on_stream_created (global::Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, long p4)
 		{
@@ -200,6 +209,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_stream_destroyed_Lorg_meltedex_jni_Callback_IJJ;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_stream_destroyed", "(Lorg/meltedex/jni/Callback;IJJ)V", "")]
 		public static unsafe void SwigDirector_Callback_on_stream_destroyed (global::Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3)
 		{
@@ -217,6 +227,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_teardown_audio_Lorg_meltedex_jni_Callback_I;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_teardown_audio", "(Lorg/meltedex/jni/Callback;I)V", "")]
 		public static unsafe void SwigDirector_Callback_on_teardown_audio (global::Org.Meltedex.Jni.Callback p0, int p1)
 		{
@@ -232,6 +243,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_typing_Lorg_meltedex_jni_Callback_IJJJI;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_typing", "(Lorg/meltedex/jni/Callback;IJJJI)V", "")]
 		public static unsafe void SwigDirector_Callback_on_typing (global::Org.Meltedex.Jni.Callback p0, int p1, long p2, long p3, long p4, int p5)
 		{
@@ -251,6 +263,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_validate_audio_clock_rate_Lorg_meltedex_jni_Callback_I;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_validate_audio_clock_rate", "(Lorg/meltedex/jni/Callback;I)I", "")]
 		public static unsafe int SwigDirector_Callback_on_validate_audio_clock_rate (global::Org.Meltedex.Jni.Callback p0, int p1)
 		{
@@ -269,6 +282,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_SwigDirector_Callback_on_wav_player_eof_Lorg_meltedex_jni_Callback_I;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_on_wav_player_eof", "(Lorg/meltedex/jni/Callback;I)I", "")]
 		public static unsafe int SwigDirector_Callback_on_wav_player_eof (global::Org.Meltedex.Jni.Callback p0, int p1)
 		{
@@ -287,6 +301,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_SwigDirector_Callback_system_dns_servers_Lorg_meltedex_jni_Callback_;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_system_dns_servers", "(Lorg/meltedex/jni/Callback;)J", "")]
 		public static unsafe long SwigDirector_Callback_system_dns_servers (global::Org.Meltedex.Jni.Callback p0)
 		{
@@ -307,6 +322,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_SwigDirector_Callback_timer_cancel_Lorg_meltedex_jni_Callback_II;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_timer_cancel", "(Lorg/meltedex/jni/Callback;II)I", "")]
 		public static unsafe int SwigDirector_Callback_timer_cancel (global::Org.Meltedex.Jni.Callback p0, int p1, int p2)
 		{
@@ -326,6 +342,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_SwigDirector_Callback_timer_schedule_Lorg_meltedex_jni_Callback_III;
 		[global::Android.Runtime.Register ("SwigDirector_Callback_timer_schedule", "(Lorg/meltedex/jni/Callback;III)I", "")]
 		public static unsafe int SwigDirector_Callback_timer_schedule (global::Org.Meltedex.Jni.Callback p0, int p1, int p2, int p3)
 		{
@@ -346,6 +363,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_SwigDirector_CustomNotifyHandlerCallback_on_notify_received_Lorg_meltedex_jni_CustomNotifyHandlerCallback_IJJJ;
 		[global::Android.Runtime.Register ("SwigDirector_CustomNotifyHandlerCallback_on_notify_received", "(Lorg/meltedex/jni/CustomNotifyHandlerCallback;IJJJ)V", "")]
 		public static unsafe void SwigDirector_CustomNotifyHandlerCallback_on_notify_received (global::Org.Meltedex.Jni.CustomNotifyHandlerCallback p0, int p1, long p2, long p3, long p4)
 		{
@@ -367,6 +385,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_HookSipMessagesCallback_on_update_received_Lorg_meltedex_jni_HookSipMessagesCallback_IIJJ;
 		[global::Android.Runtime.Register ("SwigDirector_HookSipMessagesCallback_on_update_received", "(Lorg/meltedex/jni/HookSipMessagesCallback;IIJJ)V", "")]
 		public static unsafe void SwigDirector_HookSipMessagesCallback_on_update_received (global::Org.Meltedex.Jni.HookSipMessagesCallback p0, int p1, int p2, long p3, long p4)
 		{
@@ -387,6 +406,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_MobileRegHandlerCallback_on_restore_contact_Lorg_meltedex_jni_MobileRegHandlerCallback_I;
 		[global::Android.Runtime.Register ("SwigDirector_MobileRegHandlerCallback_on_restore_contact", "(Lorg/meltedex/jni/MobileRegHandlerCallback;I)J", "")]
 		public static unsafe long SwigDirector_MobileRegHandlerCallback_on_restore_contact (global::Org.Meltedex.Jni.MobileRegHandlerCallback p0, int p1)
 		{
@@ -405,6 +425,7 @@ namespace Org.Meltedex.Jni {
 			return __rm;
 		}
 
+		static IntPtr id_SwigDirector_MobileRegHandlerCallback_on_save_contact_Lorg_meltedex_jni_MobileRegHandlerCallback_IJI;
 		[global::Android.Runtime.Register ("SwigDirector_MobileRegHandlerCallback_on_save_contact", "(Lorg/meltedex/jni/MobileRegHandlerCallback;IJI)V", "")]
 		public static unsafe void SwigDirector_MobileRegHandlerCallback_on_save_contact (global::Org.Meltedex.Jni.MobileRegHandlerCallback p0, int p1, long p2, int p3)
 		{
@@ -424,6 +445,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_ZrtpCallback_on_zrtp_error_Lorg_meltedex_jni_ZrtpCallback_III;
 		[global::Android.Runtime.Register ("SwigDirector_ZrtpCallback_on_zrtp_error", "(Lorg/meltedex/jni/ZrtpCallback;III)V", "")]
 		public static unsafe void SwigDirector_ZrtpCallback_on_zrtp_error (global::Org.Meltedex.Jni.ZrtpCallback p0, int p1, int p2, int p3)
 		{
@@ -443,6 +465,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p0);
 		}
 
+		static IntPtr id_SwigDirector_ZrtpCallback_on_zrtp_secure_state_Lorg_meltedex_jni_ZrtpCallback_II;
 		[global::Android.Runtime.Register ("SwigDirector_ZrtpCallback_on_zrtp_secure_state", "(Lorg/meltedex/jni/ZrtpCallback;II)V", "")]
 		public static unsafe void SwigDirector_ZrtpCallback_on_zrtp_secure_state (global::Org.Meltedex.Jni.ZrtpCallback p0, int p1, int p2)
 		{

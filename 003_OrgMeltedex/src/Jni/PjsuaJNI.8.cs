@@ -6,6 +6,7 @@ using Android.Runtime;
 namespace Org.Meltedex.Jni {
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_conf_get_active_ports;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='conf_get_active_ports' and count(parameter)=0]"
 		[Register ("conf_get_active_ports", "()J", "")]
 		public static long Conf_get_active_ports ()
@@ -20,6 +21,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticLongMethod  (class_ref, id_conf_get_active_ports);
 		}
 
+		static IntPtr id_conf_get_max_ports;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='conf_get_max_ports' and count(parameter)=0]"
 		[Register ("conf_get_max_ports", "()J", "")]
 		public static long Conf_get_max_ports ()
@@ -29,6 +31,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticLongMethod  (class_ref, id_conf_get_max_ports);
 		}
 
+		static IntPtr id_conf_get_port_info_IJLorg_meltedex_jni_pjsua_conf_port_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='conf_get_port_info' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='long'] and parameter[3][@type='org.meltedex.jni.pjsua_conf_port_info']]"
 		[Register ("conf_get_port_info", "(IJLorg/meltedex/jni/pjsua_conf_port_info;)I", "")]
 		public static unsafe int Conf_get_port_info (int p0, long p1, global::Org.Meltedex.Jni.Pjsua_conf_port_info p2)
@@ -57,6 +60,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_conf_get_signal_level_IarrayJarrayJ;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='conf_get_signal_level' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='long[]'] and parameter[3][@type='long[]']]"
 		[Register ("conf_get_signal_level", "(I[J[J)I", "")]
 		public static unsafe int Conf_get_signal_level (int p0, long[] p1, long[] p2)
@@ -105,6 +109,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_conf_remove_port_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='conf_remove_port' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("conf_remove_port", "(I)I", "")]
 		public static unsafe int Conf_remove_port (int p0)
@@ -122,6 +127,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_config_default_JLorg_meltedex_jni_pjsua_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='config_default' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config']]"
 		[Register ("config_default", "(JLorg/meltedex/jni/pjsua_config;)V", "")]
 		public static unsafe void Config_default (long p0, global::Org.Meltedex.Jni.Pjsua_config p1)
@@ -139,6 +145,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_config_dup_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_config_JLorg_meltedex_jni_pjsua_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='config_dup' and count(parameter)=6 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsua_config'] and parameter[5][@type='long'] and parameter[6][@type='org.meltedex.jni.pjsua_config']]"
 		[Register ("config_dup", "(JLorg/meltedex/jni/pj_pool_t;JLorg/meltedex/jni/pjsua_config;JLorg/meltedex/jni/pjsua_config;)V", "")]
 		public static unsafe void Config_dup (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, long p2, global::Org.Meltedex.Jni.Pjsua_config p3, long p4, global::Org.Meltedex.Jni.Pjsua_config p5)
@@ -164,6 +171,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_create;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='create' and count(parameter)=0]"
 		[Register ("create", "()I", "")]
 		public static int Create ()
@@ -177,6 +185,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_create);
 		}
 
+		static IntPtr id_csipsimple_acc_config_default_JLorg_meltedex_jni_csipsimple_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_acc_config_default' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_acc_config']]"
 		[Register ("csipsimple_acc_config_default", "(JLorg/meltedex/jni/csipsimple_acc_config;)V", "")]
 		public static unsafe void Csipsimple_acc_config_default (long p0, global::Org.Meltedex.Jni.Csipsimple_acc_config p1)
@@ -190,6 +199,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_csipsimple_acc_config_p_preferred_identity_get_JLorg_meltedex_jni_csipsimple_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_acc_config_p_preferred_identity_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_acc_config']]"
 		[Register ("csipsimple_acc_config_p_preferred_identity_get", "(JLorg/meltedex/jni/csipsimple_acc_config;)J", "")]
 		public static unsafe long Csipsimple_acc_config_p_preferred_identity_get (long p0, global::Org.Meltedex.Jni.Csipsimple_acc_config p1)
@@ -208,6 +218,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_acc_config_p_preferred_identity_set_JLorg_meltedex_jni_csipsimple_acc_config_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_acc_config_p_preferred_identity_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_acc_config'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("csipsimple_acc_config_p_preferred_identity_set", "(JLorg/meltedex/jni/csipsimple_acc_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public static unsafe void Csipsimple_acc_config_p_preferred_identity_set (long p0, global::Org.Meltedex.Jni.Csipsimple_acc_config p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -229,6 +240,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_csipsimple_acc_config_use_zrtp_get_JLorg_meltedex_jni_csipsimple_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_acc_config_use_zrtp_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_acc_config']]"
 		[Register ("csipsimple_acc_config_use_zrtp_get", "(JLorg/meltedex/jni/csipsimple_acc_config;)I", "")]
 		public static unsafe int Csipsimple_acc_config_use_zrtp_get (long p0, global::Org.Meltedex.Jni.Csipsimple_acc_config p1)
@@ -245,6 +257,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_acc_config_use_zrtp_set_JLorg_meltedex_jni_csipsimple_acc_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_acc_config_use_zrtp_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_acc_config'] and parameter[3][@type='int']]"
 		[Register ("csipsimple_acc_config_use_zrtp_set", "(JLorg/meltedex/jni/csipsimple_acc_config;I)V", "")]
 		public static unsafe void Csipsimple_acc_config_use_zrtp_set (long p0, global::Org.Meltedex.Jni.Csipsimple_acc_config p1, int p2)
@@ -260,6 +273,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_csipsimple_config_ack_user_agent_header_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_ack_user_agent_header_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_ack_user_agent_header_get", "(JLorg/meltedex/jni/csipsimple_config;)I", "")]
 		public static unsafe int Csipsimple_config_ack_user_agent_header_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -274,6 +288,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_ack_user_agent_header_set_JLorg_meltedex_jni_csipsimple_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_ack_user_agent_header_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='int']]"
 		[Register ("csipsimple_config_ack_user_agent_header_set", "(JLorg/meltedex/jni/csipsimple_config;I)V", "")]
 		public static unsafe void Csipsimple_config_ack_user_agent_header_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, int p2)
@@ -288,6 +303,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_csipsimple_config_add_bandwidth_tias_in_sdp_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_add_bandwidth_tias_in_sdp_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_add_bandwidth_tias_in_sdp_get", "(JLorg/meltedex/jni/csipsimple_config;)I", "")]
 		public static unsafe int Csipsimple_config_add_bandwidth_tias_in_sdp_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -302,6 +318,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_add_bandwidth_tias_in_sdp_set_JLorg_meltedex_jni_csipsimple_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_add_bandwidth_tias_in_sdp_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='int']]"
 		[Register ("csipsimple_config_add_bandwidth_tias_in_sdp_set", "(JLorg/meltedex/jni/csipsimple_config;I)V", "")]
 		public static unsafe void Csipsimple_config_add_bandwidth_tias_in_sdp_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, int p2)
@@ -316,6 +333,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_csipsimple_config_audio_implementation_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_audio_implementation_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_audio_implementation_get", "(JLorg/meltedex/jni/csipsimple_config;)J", "")]
 		public static unsafe long Csipsimple_config_audio_implementation_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -332,6 +350,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_audio_implementation_set_JLorg_meltedex_jni_csipsimple_config_JLorg_meltedex_jni_dynamic_factory_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_audio_implementation_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.dynamic_factory']]"
 		[Register ("csipsimple_config_audio_implementation_set", "(JLorg/meltedex/jni/csipsimple_config;JLorg/meltedex/jni/dynamic_factory;)V", "")]
 		public static unsafe void Csipsimple_config_audio_implementation_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, long p2, global::Org.Meltedex.Jni.Dynamic_factory p3)
@@ -353,6 +372,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_csipsimple_config_default_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_default' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_default", "(JLorg/meltedex/jni/csipsimple_config;)V", "")]
 		public static unsafe void Csipsimple_config_default (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -368,6 +388,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_csipsimple_config_disable_rport_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_disable_rport_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_disable_rport_get", "(JLorg/meltedex/jni/csipsimple_config;)I", "")]
 		public static unsafe int Csipsimple_config_disable_rport_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -382,6 +403,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_disable_rport_set_JLorg_meltedex_jni_csipsimple_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_disable_rport_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='int']]"
 		[Register ("csipsimple_config_disable_rport_set", "(JLorg/meltedex/jni/csipsimple_config;I)V", "")]
 		public static unsafe void Csipsimple_config_disable_rport_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, int p2)
@@ -396,6 +418,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_csipsimple_config_disable_tcp_switch_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_disable_tcp_switch_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_disable_tcp_switch_get", "(JLorg/meltedex/jni/csipsimple_config;)I", "")]
 		public static unsafe int Csipsimple_config_disable_tcp_switch_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -410,6 +433,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_disable_tcp_switch_set_JLorg_meltedex_jni_csipsimple_config_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_disable_tcp_switch_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='int']]"
 		[Register ("csipsimple_config_disable_tcp_switch_set", "(JLorg/meltedex/jni/csipsimple_config;I)V", "")]
 		public static unsafe void Csipsimple_config_disable_tcp_switch_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, int p2)
@@ -424,6 +448,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_csipsimple_config_extra_aud_codecs_cnt_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_extra_aud_codecs_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_extra_aud_codecs_cnt_get", "(JLorg/meltedex/jni/csipsimple_config;)J", "")]
 		public static unsafe long Csipsimple_config_extra_aud_codecs_cnt_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -440,6 +465,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_extra_aud_codecs_cnt_set_JLorg_meltedex_jni_csipsimple_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_extra_aud_codecs_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='long']]"
 		[Register ("csipsimple_config_extra_aud_codecs_cnt_set", "(JLorg/meltedex/jni/csipsimple_config;J)V", "")]
 		public static unsafe void Csipsimple_config_extra_aud_codecs_cnt_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, long p2)

@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']"
 	[global::Android.Runtime.Register ("org/meltedex/jni/pjsuaJNI", DoNotGenerateAcw=true)]
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_csipsimple_config_vid_converter_set_JLorg_meltedex_jni_csipsimple_config_JLorg_meltedex_jni_dynamic_factory_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_vid_converter_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.dynamic_factory']]"
 		[Register ("csipsimple_config_vid_converter_set", "(JLorg/meltedex/jni/csipsimple_config;JLorg/meltedex/jni/dynamic_factory;)V", "")]
 		public static unsafe void Csipsimple_config_vid_converter_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, long p2, global::Org.Meltedex.Jni.Dynamic_factory p3)
@@ -33,6 +34,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_csipsimple_config_video_capture_implementation_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_video_capture_implementation_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_video_capture_implementation_get", "(JLorg/meltedex/jni/csipsimple_config;)J", "")]
 		public static unsafe long Csipsimple_config_video_capture_implementation_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -51,6 +53,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_video_capture_implementation_set_JLorg_meltedex_jni_csipsimple_config_JLorg_meltedex_jni_dynamic_factory_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_video_capture_implementation_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.dynamic_factory']]"
 		[Register ("csipsimple_config_video_capture_implementation_set", "(JLorg/meltedex/jni/csipsimple_config;JLorg/meltedex/jni/dynamic_factory;)V", "")]
 		public static unsafe void Csipsimple_config_video_capture_implementation_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, long p2, global::Org.Meltedex.Jni.Dynamic_factory p3)
@@ -71,6 +74,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_csipsimple_config_video_render_implementation_get_JLorg_meltedex_jni_csipsimple_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_video_render_implementation_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_config_video_render_implementation_get", "(JLorg/meltedex/jni/csipsimple_config;)J", "")]
 		public static unsafe long Csipsimple_config_video_render_implementation_get (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1)
@@ -86,6 +90,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_config_video_render_implementation_set_JLorg_meltedex_jni_csipsimple_config_JLorg_meltedex_jni_dynamic_factory_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_config_video_render_implementation_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.csipsimple_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.dynamic_factory']]"
 		[Register ("csipsimple_config_video_render_implementation_set", "(JLorg/meltedex/jni/csipsimple_config;JLorg/meltedex/jni/dynamic_factory;)V", "")]
 		public static unsafe void Csipsimple_config_video_render_implementation_set (long p0, global::Org.Meltedex.Jni.Csipsimple_config p1, long p2, global::Org.Meltedex.Jni.Dynamic_factory p3)
@@ -104,6 +109,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_csipsimple_destroy_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_destroy' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("csipsimple_destroy", "(J)I", "")]
 		public static unsafe int Csipsimple_destroy (long p0)
@@ -119,6 +125,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_init_JLorg_meltedex_jni_pjsua_config_JLorg_meltedex_jni_pjsua_logging_config_JLorg_meltedex_jni_pjsua_media_config_JLorg_meltedex_jni_csipsimple_config_Ljava_lang_Object_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_init' and count(parameter)=8 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsua_logging_config'] and parameter[5][@type='long'] and parameter[6][@type='org.meltedex.jni.pjsua_media_config'] and parameter[7][@type='long'] and parameter[8][@type='org.meltedex.jni.csipsimple_config']]"
 		[Register ("csipsimple_init", "(JLorg/meltedex/jni/pjsua_config;JLorg/meltedex/jni/pjsua_logging_config;JLorg/meltedex/jni/pjsua_media_config;JLorg/meltedex/jni/csipsimple_config;Ljava/lang/Object;)I", "")]
 		public static unsafe int Csipsimple_init (long p0, global::Org.Meltedex.Jni.Pjsua_config p1, long p2, global::Org.Meltedex.Jni.Pjsua_logging_config p3, long p4, global::Org.Meltedex.Jni.Pjsua_media_config p5, long p6, global::Org.Meltedex.Jni.Csipsimple_config p7, global::Java.Lang.Object p8)
@@ -153,6 +160,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_init_acc_msg_data_JLorg_meltedex_jni_pj_pool_t_IJLorg_meltedex_jni_pjsua_msg_data_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_init_acc_msg_data' and count(parameter)=5 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t'] and parameter[3][@type='int'] and parameter[4][@type='long'] and parameter[5][@type='org.meltedex.jni.pjsua_msg_data']]"
 		[Register ("csipsimple_init_acc_msg_data", "(JLorg/meltedex/jni/pj_pool_t;IJLorg/meltedex/jni/pjsua_msg_data;)I", "")]
 		public static unsafe int Csipsimple_init_acc_msg_data (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, int p2, long p3, global::Org.Meltedex.Jni.Pjsua_msg_data p4)
@@ -174,6 +182,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_msg_data_add_string_hdr_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_msg_data_JLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_msg_data_add_string_hdr' and count(parameter)=8 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pj_pool_t'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsua_msg_data'] and parameter[5][@type='long'] and parameter[6][@type='org.meltedex.jni.pj_str_t'] and parameter[7][@type='long'] and parameter[8][@type='org.meltedex.jni.pj_str_t']]"
 		[Register ("csipsimple_msg_data_add_string_hdr", "(JLorg/meltedex/jni/pj_pool_t;JLorg/meltedex/jni/pjsua_msg_data;JLorg/meltedex/jni/pj_str_t;JLorg/meltedex/jni/pj_str_t;)I", "")]
 		public static unsafe int Csipsimple_msg_data_add_string_hdr (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, long p2, global::Org.Meltedex.Jni.Pjsua_msg_data p3, long p4, global::Org.Meltedex.Jni.Pj_str_t p5, long p6, global::Org.Meltedex.Jni.Pj_str_t p7)
@@ -202,6 +211,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_csipsimple_set_acc_user_data_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_csipsimple_acc_config_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='csipsimple_set_acc_user_data' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_acc_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.csipsimple_acc_config']]"
 		[Register ("csipsimple_set_acc_user_data", "(JLorg/meltedex/jni/pjsua_acc_config;JLorg/meltedex/jni/csipsimple_acc_config;)I", "")]
 		public static unsafe int Csipsimple_set_acc_user_data (long p0, global::Org.Meltedex.Jni.Pjsua_acc_config p1, long p2, global::Org.Meltedex.Jni.Csipsimple_acc_config p3)
@@ -221,6 +231,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_css_on_call_media_state_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='css_on_call_media_state' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("css_on_call_media_state", "(I)V", "")]
 		public static unsafe void Css_on_call_media_state (int p0)
@@ -233,6 +244,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_css_on_call_media_state_I, __args);
 		}
 
+		static IntPtr id_css_on_call_state_IJLorg_meltedex_jni_pjsip_event_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='css_on_call_state' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='long'] and parameter[3][@type='org.meltedex.jni.pjsip_event'] and parameter[4][@type='int']]"
 		[Register ("css_on_call_state", "(IJLorg/meltedex/jni/pjsip_event;I)V", "")]
 		public static unsafe void Css_on_call_state (int p0, long p1, global::Org.Meltedex.Jni.Pjsip_event p2, int p3)
@@ -252,6 +264,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p2);
 		}
 
+		static IntPtr id_custom_notify_handler_init;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='custom_notify_handler_init' and count(parameter)=0]"
 		[Register ("custom_notify_handler_init", "()I", "")]
 		public static unsafe int Custom_notify_handler_init ()
@@ -265,6 +278,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_custom_notify_handler_set_callback_JLorg_meltedex_jni_CustomNotifyHandlerCallback_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='custom_notify_handler_set_callback' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.CustomNotifyHandlerCallback']]"
 		[Register ("custom_notify_handler_set_callback", "(JLorg/meltedex/jni/CustomNotifyHandlerCallback;)V", "")]
 		public static unsafe void Custom_notify_handler_set_callback (long p0, global::Org.Meltedex.Jni.CustomNotifyHandlerCallback p1)
@@ -281,6 +295,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_delete_Callback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_Callback' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_Callback", "(J)V", "")]
 		public static unsafe void Delete_Callback (long p0)
@@ -296,6 +311,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_Callback_J, __args);
 		}
 
+		static IntPtr id_delete_CustomNotifyHandlerCallback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_CustomNotifyHandlerCallback' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_CustomNotifyHandlerCallback", "(J)V", "")]
 		public static unsafe void Delete_CustomNotifyHandlerCallback (long p0)
@@ -308,6 +324,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_CustomNotifyHandlerCallback_J, __args);
 		}
 
+		static IntPtr id_delete_HookSipMessagesCallback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_HookSipMessagesCallback' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_HookSipMessagesCallback", "(J)V", "")]
 		public static unsafe void Delete_HookSipMessagesCallback (long p0)
@@ -320,6 +337,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_HookSipMessagesCallback_J, __args);
 		}
 
+		static IntPtr id_delete_MobileRegHandlerCallback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_MobileRegHandlerCallback' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_MobileRegHandlerCallback", "(J)V", "")]
 		public static unsafe void Delete_MobileRegHandlerCallback (long p0)
@@ -332,6 +350,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_MobileRegHandlerCallback_J, __args);
 		}
 
+		static IntPtr id_delete_ZrtpCallback_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_ZrtpCallback' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_ZrtpCallback", "(J)V", "")]
 		public static unsafe void Delete_ZrtpCallback (long p0)
@@ -344,6 +363,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_ZrtpCallback_J, __args);
 		}
 
+		static IntPtr id_delete_csipsimple_acc_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_csipsimple_acc_config' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_csipsimple_acc_config", "(J)V", "")]
 		public static unsafe void Delete_csipsimple_acc_config (long p0)
@@ -356,6 +376,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_csipsimple_acc_config_J, __args);
 		}
 
+		static IntPtr id_delete_csipsimple_config_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_csipsimple_config' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_csipsimple_config", "(J)V", "")]
 		public static unsafe void Delete_csipsimple_config (long p0)
@@ -368,6 +389,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_csipsimple_config_J, __args);
 		}
 
+		static IntPtr id_delete_dynamic_factory_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_dynamic_factory' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_dynamic_factory", "(J)V", "")]
 		public static unsafe void Delete_dynamic_factory (long p0)
@@ -380,6 +402,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_dynamic_factory_J, __args);
 		}
 
+		static IntPtr id_delete_pj_pool_t_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_pj_pool_t' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_pj_pool_t", "(J)V", "")]
 		public static unsafe void Delete_pj_pool_t (long p0)
@@ -392,6 +415,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_pj_pool_t_J, __args);
 		}
 
+		static IntPtr id_delete_pj_qos_params_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_pj_qos_params' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_pj_qos_params", "(J)V", "")]
 		public static unsafe void Delete_pj_qos_params (long p0)
@@ -404,6 +428,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_pj_qos_params_J, __args);
 		}
 
+		static IntPtr id_delete_pj_str_t_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_pj_str_t' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_pj_str_t", "(J)V", "")]
 		public static unsafe void Delete_pj_str_t (long p0)
@@ -416,6 +441,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_pj_str_t_J, __args);
 		}
 
+		static IntPtr id_delete_pj_stun_nat_detect_result_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_pj_stun_nat_detect_result' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_pj_stun_nat_detect_result", "(J)V", "")]
 		public static unsafe void Delete_pj_stun_nat_detect_result (long p0)
@@ -428,6 +454,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_pj_stun_nat_detect_result_J, __args);
 		}
 
+		static IntPtr id_delete_pj_stun_resolve_result_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_pj_stun_resolve_result' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_pj_stun_resolve_result", "(J)V", "")]
 		public static unsafe void Delete_pj_stun_resolve_result (long p0)
@@ -440,6 +467,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_pj_stun_resolve_result_J, __args);
 		}
 
+		static IntPtr id_delete_pj_time_val_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_pj_time_val' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_pj_time_val", "(J)V", "")]
 		public static unsafe void Delete_pj_time_val (long p0)
@@ -452,6 +480,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod (class_ref, id_delete_pj_time_val_J, __args);
 		}
 
+		static IntPtr id_delete_pjmedia_jb_state_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='delete_pjmedia_jb_state' and count(parameter)=1 and parameter[1][@type='long']]"
 		[Register ("delete_pjmedia_jb_state", "(J)V", "")]
 		public static unsafe void Delete_pjmedia_jb_state (long p0)

@@ -6,6 +6,7 @@ namespace Org.Meltedex.Jni
 {
     public partial class PjsuaJNI : Java.Lang.Object
     {
+        static IntPtr id_PJSIP_SC_ADDRESS_INCOMPLETE_get;
         /// <summary>
         /// The Register attribute ties this managed method to the Java static method of the same
         /// name. The signature "()I" means it takes no arguments and returns a Java int, which maps
@@ -29,6 +30,7 @@ namespace Org.Meltedex.Jni
             // const, because it only exists on the Java side.
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_ADDRESS_INCOMPLETE_get);
         }
+        static IntPtr id_PJSIP_SC_ALTERNATIVE_SERVICE_get;
         /// <summary>
         /// This follows the same pattern as every getter in this class. The Register name, the
         /// GetStaticMethodID name and the cached field must all refer to this one constant. Copying
@@ -44,6 +46,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_ALTERNATIVE_SERVICE_get);
         }
+        static IntPtr id_PJSIP_SC_BAD_EVENT_get;
         /// <summary>
         /// This is the third copy of the getter pattern. The Java method name is repeated verbatim
         /// in the attribute and in the lookup, and these must stay identical.
@@ -56,6 +59,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_BAD_EVENT_get);
         }
+        static IntPtr id_PJSIP_SC_BAD_EXTENSION_get;
         [Register ("PJSIP_SC_BAD_EXTENSION_get", "()I", "")]
         public static int PJSIP_SC_BAD_EXTENSION_get () 
         {
@@ -66,6 +70,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_BAD_EXTENSION_get);
         }
+        static IntPtr id_PJSIP_SC_BAD_GATEWAY_get;
         [Register ("PJSIP_SC_BAD_GATEWAY_get", "()I", "")]
         public static int PJSIP_SC_BAD_GATEWAY_get () 
         {
@@ -74,6 +79,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_BAD_GATEWAY_get);
         }
+        static IntPtr id_PJSIP_SC_BAD_REQUEST_get;
         /// <summary>
         /// The return value is a plain int with no range check. A caller matching it against a
         /// response code receives exactly what Java returned.
@@ -86,6 +92,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_BAD_REQUEST_get);
         }
+        static IntPtr id_PJSIP_SC_BUSY_EVERYWHERE_get;
         /// <summary>
         /// This block pairs with the BUSY_HERE getter below. The two are separate Java constants
         /// with separate cached IDs, so each pays its own first-call lookup.
@@ -98,6 +105,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_BUSY_EVERYWHERE_get);
         }
+        static IntPtr id_PJSIP_SC_BUSY_HERE_get;
         [Register ("PJSIP_SC_BUSY_HERE_get", "()I", "")]
         public static int PJSIP_SC_BUSY_HERE_get () 
         {
@@ -106,6 +114,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_BUSY_HERE_get);
         }
+        static IntPtr id_PJSIP_SC_CALL_BEING_FORWARDED_get;
         [Register ("PJSIP_SC_CALL_BEING_FORWARDED_get", "()I", "")]
         public static int PJSIP_SC_CALL_BEING_FORWARDED_get () 
         {
@@ -114,6 +123,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_CALL_BEING_FORWARDED_get);
         }
+        static IntPtr id_PJSIP_SC_CALL_TSX_DOES_NOT_EXIST_get;
         /// <summary>
         /// This name contains TSX as it appears on the Java side. Keep the spelling unchanged,
         /// since the string must match the Java method exactly.
@@ -126,6 +136,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_CALL_TSX_DOES_NOT_EXIST_get);
         }
+        static IntPtr id_PJSIP_SC_DECLINE_get;
         [Register ("PJSIP_SC_DECLINE_get", "()I", "")]
         public static int PJSIP_SC_DECLINE_get () 
         {
@@ -134,6 +145,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_DECLINE_get);
         }
+        static IntPtr id_PJSIP_SC_DOES_NOT_EXIST_ANYWHERE_get;
         [Register ("PJSIP_SC_DOES_NOT_EXIST_ANYWHERE_get", "()I", "")]
         public static int PJSIP_SC_DOES_NOT_EXIST_ANYWHERE_get () 
         {
@@ -142,6 +154,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_DOES_NOT_EXIST_ANYWHERE_get);
         }
+        static IntPtr id_PJSIP_SC_EXTENSION_REQUIRED_get;
         [Register ("PJSIP_SC_EXTENSION_REQUIRED_get", "()I", "")]
         public static int PJSIP_SC_EXTENSION_REQUIRED_get () 
         {
@@ -150,6 +163,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_EXTENSION_REQUIRED_get);
         }
+        static IntPtr id_PJSIP_SC_FORBIDDEN_get;
         /// <summary>
         /// This follows the same lazy lookup and uncached read as the getters above.
         /// </summary>
@@ -161,6 +175,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_FORBIDDEN_get);
         }
+        static IntPtr id_PJSIP_SC_GONE_get;
         [Register ("PJSIP_SC_GONE_get", "()I", "")]
         public static int PJSIP_SC_GONE_get () 
         {
@@ -169,6 +184,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_GONE_get);
         }
+        static IntPtr id_PJSIP_SC_INTERNAL_SERVER_ERROR_get;
         /// <summary>
         /// This follows the same pattern. The ID field is per-method, so resolving one getter never
         /// resolves another.
@@ -181,6 +197,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_INTERNAL_SERVER_ERROR_get);
         }
+        static IntPtr id_PJSIP_SC_INTERVAL_TOO_BRIEF_get;
         [Register ("PJSIP_SC_INTERVAL_TOO_BRIEF_get", "()I", "")]
         public static int PJSIP_SC_INTERVAL_TOO_BRIEF_get () 
         {
@@ -189,6 +206,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_INTERVAL_TOO_BRIEF_get);
         }
+        static IntPtr id_PJSIP_SC_LOOP_DETECTED_get;
         [Register ("PJSIP_SC_LOOP_DETECTED_get", "()I", "")]
         public static int PJSIP_SC_LOOP_DETECTED_get () 
         {
@@ -197,6 +215,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_LOOP_DETECTED_get);
         }
+        static IntPtr id_PJSIP_SC_MESSAGE_TOO_LARGE_get;
         [Register ("PJSIP_SC_MESSAGE_TOO_LARGE_get", "()I", "")]
         public static int PJSIP_SC_MESSAGE_TOO_LARGE_get () 
         {
@@ -205,6 +224,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_MESSAGE_TOO_LARGE_get);
         }
+        static IntPtr id_PJSIP_SC_METHOD_NOT_ALLOWED_get;
         [Register ("PJSIP_SC_METHOD_NOT_ALLOWED_get", "()I", "")]
         public static int PJSIP_SC_METHOD_NOT_ALLOWED_get () 
         {
@@ -213,6 +233,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_METHOD_NOT_ALLOWED_get);
         }
+        static IntPtr id_PJSIP_SC_MOVED_PERMANENTLY_get;
         [Register ("PJSIP_SC_MOVED_PERMANENTLY_get", "()I", "")]
         public static int PJSIP_SC_MOVED_PERMANENTLY_get () 
         {
@@ -221,6 +242,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_MOVED_PERMANENTLY_get);
         }
+        static IntPtr id_PJSIP_SC_MOVED_TEMPORARILY_get;
         [Register ("PJSIP_SC_MOVED_TEMPORARILY_get", "()I", "")]
         public static int PJSIP_SC_MOVED_TEMPORARILY_get () 
         {
@@ -229,6 +251,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_MOVED_TEMPORARILY_get);
         }
+        static IntPtr id_PJSIP_SC_MULTIPLE_CHOICES_get;
         [Register ("PJSIP_SC_MULTIPLE_CHOICES_get", "()I", "")]
         public static int PJSIP_SC_MULTIPLE_CHOICES_get () 
         {
@@ -237,6 +260,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_MULTIPLE_CHOICES_get);
         }
+        static IntPtr id_PJSIP_SC_NOT_ACCEPTABLE_ANYWHERE_get;
         /// <summary>
         /// There are three similarly named getters, NOT_ACCEPTABLE_ANYWHERE, NOT_ACCEPTABLE_HERE
         /// and NOT_ACCEPTABLE. Each has its own field and string. Editing one while the others are
@@ -250,6 +274,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_NOT_ACCEPTABLE_ANYWHERE_get);
         }
+        static IntPtr id_PJSIP_SC_NOT_ACCEPTABLE_HERE_get;
         /// <summary>
         /// This is the second of the three NOT_ACCEPTABLE variants. It must use its own field on
         /// both the check and the call.
@@ -262,6 +287,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_NOT_ACCEPTABLE_HERE_get);
         }
+        static IntPtr id_PJSIP_SC_NOT_ACCEPTABLE_get;
         /// <summary>
         /// This is the plain NOT_ACCEPTABLE variant. Its name is a prefix of the two above, so a
         /// search-and-replace on it would also hit them.
@@ -274,6 +300,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_NOT_ACCEPTABLE_get);
         }
+        static IntPtr id_PJSIP_SC_NOT_FOUND_get;
         [Register ("PJSIP_SC_NOT_FOUND_get", "()I", "")]
         public static int PJSIP_SC_NOT_FOUND_get () 
         {
@@ -282,6 +309,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_NOT_FOUND_get);
         }
+        static IntPtr id_PJSIP_SC_NOT_IMPLEMENTED_get;
         [Register ("PJSIP_SC_NOT_IMPLEMENTED_get", "()I", "")]
         public static int PJSIP_SC_NOT_IMPLEMENTED_get () 
         {
@@ -290,6 +318,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_NOT_IMPLEMENTED_get);
         }
+        static IntPtr id_PJSIP_SC_OK_get;
         /// <summary>
         /// This follows the same pattern. Because the call crosses into Java each time, avoid
         /// calling it per packet when a cached local will do.
@@ -302,6 +331,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_OK_get);
         }
+        static IntPtr id_PJSIP_SC_PAYMENT_REQUIRED_get;
         [Register ("PJSIP_SC_PAYMENT_REQUIRED_get", "()I", "")]
         public static int PJSIP_SC_PAYMENT_REQUIRED_get () 
         {
@@ -310,6 +340,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_PAYMENT_REQUIRED_get);
         }
+        static IntPtr id_PJSIP_SC_PRECONDITION_FAILURE_get;
         [Register ("PJSIP_SC_PRECONDITION_FAILURE_get", "()I", "")]
         public static int PJSIP_SC_PRECONDITION_FAILURE_get () 
         {
@@ -318,6 +349,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_PRECONDITION_FAILURE_get);
         }
+        static IntPtr id_PJSIP_SC_PROGRESS_get;
         [Register ("PJSIP_SC_PROGRESS_get", "()I", "")]
         public static int PJSIP_SC_PROGRESS_get () 
         {
@@ -326,6 +358,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_PROGRESS_get);
         }
+        static IntPtr id_PJSIP_SC_PROXY_AUTHENTICATION_REQUIRED_get;
         /// <summary>
         /// This is the longest method name in the class. The string is checked only by the Java
         /// lookup at runtime, so a typo here compiles cleanly.
@@ -338,6 +371,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_PROXY_AUTHENTICATION_REQUIRED_get);
         }
+        static IntPtr id_PJSIP_SC_QUEUED_get;
         [Register ("PJSIP_SC_QUEUED_get", "()I", "")]
         public static int PJSIP_SC_QUEUED_get () 
         {
@@ -346,6 +380,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_QUEUED_get);
         }
+        static IntPtr id_PJSIP_SC_REQUEST_ENTITY_TOO_LARGE_get;
         [Register ("PJSIP_SC_REQUEST_ENTITY_TOO_LARGE_get", "()I", "")]
         public static int PJSIP_SC_REQUEST_ENTITY_TOO_LARGE_get () 
         {
@@ -354,6 +389,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_REQUEST_ENTITY_TOO_LARGE_get);
         }
+        static IntPtr id_PJSIP_SC_REQUEST_PENDING_get;
         [Register ("PJSIP_SC_REQUEST_PENDING_get", "()I", "")]
         public static int PJSIP_SC_REQUEST_PENDING_get () 
         {
@@ -362,6 +398,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_REQUEST_PENDING_get);
         }
+        static IntPtr id_PJSIP_SC_REQUEST_TERMINATED_get;
         /// <summary>
         /// This is one of several REQUEST_ getters with near-identical names. Check that the field
         /// in the null-check line, the assignment and the call all carry the same suffix.
@@ -374,6 +411,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_REQUEST_TERMINATED_get);
         }
+        static IntPtr id_PJSIP_SC_REQUEST_TIMEOUT_get;
         /// <summary>
         /// This follows the same pattern. The cached field type is IntPtr, and zero is reserved as
         /// the unresolved marker.
@@ -386,6 +424,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_REQUEST_TIMEOUT_get);
         }
+        static IntPtr id_PJSIP_SC_REQUEST_UPDATED_get;
         /// <summary>
         /// This follows the same pattern, with the lookup on first call only.
         /// </summary>
@@ -397,6 +436,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_REQUEST_UPDATED_get);
         }
+        static IntPtr id_PJSIP_SC_REQUEST_URI_TOO_LONG_get;
         /// <summary>
         /// This follows the same pattern. The name includes URI as written on the Java side.
         /// </summary>
@@ -408,6 +448,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_REQUEST_URI_TOO_LONG_get);
         }
+        static IntPtr id_PJSIP_SC_RINGING_get;
         /// <summary>
         /// This follows the same pattern. The getter must be called from a thread attached to the
         /// Java runtime, as every JNIEnv call here requires.
@@ -420,6 +461,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_RINGING_get);
         }
+        static IntPtr id_PJSIP_SC_SERVER_TIMEOUT_get;
         [Register ("PJSIP_SC_SERVER_TIMEOUT_get", "()I", "")]
         public static int PJSIP_SC_SERVER_TIMEOUT_get () 
         {
@@ -428,6 +470,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_SERVER_TIMEOUT_get);
         }
+        static IntPtr id_PJSIP_SC_SERVICE_UNAVAILABLE_get;
         [Register ("PJSIP_SC_SERVICE_UNAVAILABLE_get", "()I", "")]
         public static int PJSIP_SC_SERVICE_UNAVAILABLE_get () 
         {
@@ -436,6 +479,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_SERVICE_UNAVAILABLE_get);
         }
+        static IntPtr id_PJSIP_SC_SESSION_TIMER_TOO_SMALL_get;
         /// <summary>
         /// This follows the same pattern. The JNI signature is the same "()I" as all siblings,
         /// since none of these take arguments.
@@ -448,6 +492,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_SESSION_TIMER_TOO_SMALL_get);
         }
+        static IntPtr id_PJSIP_SC_TEMPORARILY_UNAVAILABLE_get;
         [Register ("PJSIP_SC_TEMPORARILY_UNAVAILABLE_get", "()I", "")]
         public static int PJSIP_SC_TEMPORARILY_UNAVAILABLE_get () 
         {
@@ -456,6 +501,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_TEMPORARILY_UNAVAILABLE_get);
         }
+        static IntPtr id_PJSIP_SC_TOO_MANY_HOPS_get;
         [Register ("PJSIP_SC_TOO_MANY_HOPS_get", "()I", "")]
         public static int PJSIP_SC_TOO_MANY_HOPS_get () 
         {
@@ -464,6 +510,7 @@ namespace Org.Meltedex.Jni
 
             return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_SC_TOO_MANY_HOPS_get);
         }
+        static IntPtr id_PJSIP_SC_TRYING_get;
         /// <summary>
         /// This is the last getter in the list. Any new status code should be added as another
         /// block of this shape, with its own static IntPtr field initialised to zero.

@@ -3,6 +3,14 @@ using Android.Runtime;
 
 namespace Org.Meltedex.Jni {
 	public partial class PjsuaJNI : Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("org/meltedex/jni/pjsuaJNI", ref java_class_handle);
+			}
+		}
+
+		static IntPtr id_CustomNotifyHandlerCallback_on_notify_received_JLorg_meltedex_jni_CustomNotifyHandlerCallback_IJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// Forwards a received notification to the Java static method of the same name. Each long
 		/// is a native pointer, and the pj_str_t wrapper after it is that pointer's Java-side view;
@@ -40,6 +48,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (newTokenDataSwigWrapper);
 		}
 
+		static IntPtr id_CustomNotifyHandlerCallback_on_notify_receivedSwigExplicitCustomNotifyHandlerCallback_JLorg_meltedex_jni_CustomNotifyHandlerCallback_IJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// This SwigExplicit variant has the same arguments as on_notify_received. Under the SWIG
 		/// director convention, it calls the base implementation directly, bypassing any override.
@@ -70,6 +79,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (newTokenDataSwigWrapper);
 		}
 
+		static IntPtr id_DISABLED_FOR_TICKET_1185_get;
 		/// <summary>
 		/// Returns an int read through the same cached-ID pattern as the other constant getters.
 		/// </summary>
@@ -81,6 +91,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_DISABLED_FOR_TICKET_1185_get);
 		}
 
+		static IntPtr id_HookSipMessagesCallback_change_ownership_Lorg_meltedex_jni_HookSipMessagesCallback_JZ;
 		/// <summary>
 		/// Moves ownership of the native object at cPtr between the Java wrapper and native code.
 		/// take_or_release picks the direction, so passing the wrong value can lead to a double
@@ -101,6 +112,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (obj);
 		}
 
+		static IntPtr id_HookSipMessagesCallback_director_connect_Lorg_meltedex_jni_HookSipMessagesCallback_JZZ;
 		/// <summary>
 		/// Links the Java wrapper to its native director so native events reach Java overrides.
 		/// swigOwnObj and swigReleaseOwnership set who frees the native object afterwards. This
@@ -120,6 +132,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (obj);
 		}
 
+		static IntPtr id_HookSipMessagesCallback_on_update_received_JLorg_meltedex_jni_HookSipMessagesCallback_IIJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// Delivers an update message to the hook callback. sipMsgType and grp are plain ints,
 		/// while pmRespSipSC and msgRa are native pointers. Their pj_str_t arguments sit at indexes
@@ -150,6 +163,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (hookBeforeTagsSwigWrapper);
 		}
 
+		static IntPtr id_HookSipMessagesCallback_on_update_receivedSwigExplicitHookSipMessagesCallback_JLorg_meltedex_jni_HookSipMessagesCallback_IIJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// This call goes to the base implementation of on_update_received, so overrides can
 		/// delegate without re-entering themselves.
@@ -174,6 +188,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (hookBeforeTagsSwigWrapper);
 		}
 
+		static IntPtr id_MobileRegHandlerCallback_change_ownership_Lorg_meltedex_jni_MobileRegHandlerCallback_JZ;
 		/// <summary>
 		/// Works like HookSipMessagesCallback_change_ownership, but for the registration handler
 		/// callback. The same double-free and leak risk applies if take_or_release is wrong.
@@ -191,6 +206,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (obj);
 		}
 
+		static IntPtr id_MobileRegHandlerCallback_director_connect_Lorg_meltedex_jni_MobileRegHandlerCallback_JZZ;
 		/// <summary>
 		/// Must run before native code raises save or restore events for this handler, or those
 		/// events will not reach the Java override.
@@ -209,6 +225,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (obj);
 		}
 
+		static IntPtr id_MobileRegHandlerCallback_on_restore_contact_JLorg_meltedex_jni_MobileRegHandlerCallback_I;
 		/// <summary>
 		/// Asks the callback for the saved contact at index. The returned long is a native pointer
 		/// produced on the Java side and is handed back to native code untouched.
@@ -229,6 +246,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_MobileRegHandlerCallback_on_restore_contactSwigExplicitMobileRegHandlerCallback_JLorg_meltedex_jni_MobileRegHandlerCallback_I;
 		/// <summary>
 		/// Base-implementation variant of on_restore_contact. It returns whatever the default
 		/// handler yields for index.
@@ -247,6 +265,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_MobileRegHandlerCallback_on_save_contact_JLorg_meltedex_jni_MobileRegHandlerCallback_IJLorg_meltedex_jni_pj_str_t_I;
 		/// <summary>
 		/// Hands a contact to the callback for saving. pjContact and display_name refer to native
 		/// data that is valid only during this call, and index and line are passed through as ints.
@@ -269,6 +288,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (display_name);
 		}
 
+		static IntPtr id_MobileRegHandlerCallback_on_save_contactSwigExplicitMobileRegHandlerCallback_JLorg_meltedex_jni_MobileRegHandlerCallback_IJLorg_meltedex_jni_pj_str_t_I;
 		/// <summary>
 		/// Base-implementation variant of on_save_contact, for overrides that delegate to the
 		/// default save.
@@ -290,6 +310,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (display_name);
 		}
 
+		static IntPtr id_PJMEDIA_DIR_DECODING_get;
 		/// <summary>
 		/// Constant getters like this one read the value from the Java side on every call. Only the
 		/// method ID is cached, not the value, so callers that use it often may want to store it.
@@ -302,6 +323,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJMEDIA_DIR_DECODING_get);
 		}
 
+		static IntPtr id_PJMEDIA_DIR_ENCODING_DECODING_get;
 		[Register ("PJMEDIA_DIR_ENCODING_DECODING_get", "()I", "")]
 		public static int PJMEDIA_DIR_ENCODING_DECODING_get ()
 		{
@@ -310,6 +332,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJMEDIA_DIR_ENCODING_DECODING_get);
 		}
 
+		static IntPtr id_PJMEDIA_DIR_ENCODING_get;
 		[Register ("PJMEDIA_DIR_ENCODING_get", "()I", "")]
 		public static int PJMEDIA_DIR_ENCODING_get ()
 		{
@@ -318,6 +341,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJMEDIA_DIR_ENCODING_get);
 		}
 
+		static IntPtr id_PJMEDIA_DIR_NONE_get;
 		[Register ("PJMEDIA_DIR_NONE_get", "()I", "")]
 		public static int PJMEDIA_DIR_NONE_get ()
 		{
@@ -326,6 +350,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJMEDIA_DIR_NONE_get);
 		}
 
+		static IntPtr id_PJMEDIA_TONEGEN_LOOP_get;
 		/// <summary>
 		/// Tone-generator option flag as defined by the native engine. Read it here instead of
 		/// hard-coding it, so it stays in step with the native build.
@@ -338,6 +363,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJMEDIA_TONEGEN_LOOP_get);
 		}
 
+		static IntPtr id_PJMEDIA_TONEGEN_NO_LOCK_get;
 		[Register ("PJMEDIA_TONEGEN_NO_LOCK_get", "()I", "")]
 		public static int PJMEDIA_TONEGEN_NO_LOCK_get ()
 		{
@@ -346,6 +372,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJMEDIA_TONEGEN_NO_LOCK_get);
 		}
 
+		static IntPtr id_PJSIP_AC_AMBIGUOUS_get;
 		[Register ("PJSIP_AC_AMBIGUOUS_get", "()I", "")]
 		public static int PJSIP_AC_AMBIGUOUS_get ()
 		{
@@ -354,6 +381,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_AC_AMBIGUOUS_get);
 		}
 
+		static IntPtr id_PJSIP_CRED_DATA_DIGEST_get;
 		/// <summary>
 		/// Credential data type for digest credentials. The three PJSIP_CRED_DATA getters give
 		/// values to compare against a credential's data type.
@@ -366,6 +394,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_CRED_DATA_DIGEST_get);
 		}
 
+		static IntPtr id_PJSIP_CRED_DATA_EXT_AKA_get;
 		[Register ("PJSIP_CRED_DATA_EXT_AKA_get", "()I", "")]
 		public static int PJSIP_CRED_DATA_EXT_AKA_get ()
 		{
@@ -374,6 +403,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_CRED_DATA_EXT_AKA_get);
 		}
 
+		static IntPtr id_PJSIP_CRED_DATA_PLAIN_PASSWD_get;
 		[Register ("PJSIP_CRED_DATA_PLAIN_PASSWD_get", "()I", "")]
 		public static int PJSIP_CRED_DATA_PLAIN_PASSWD_get ()
 		{
@@ -382,6 +412,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod (class_ref, id_PJSIP_CRED_DATA_PLAIN_PASSWD_get);
 		}
 
+		static IntPtr id_PJSIP_SC_ACCEPTED_get;
 		/// <summary>
 		/// Status code constant for an accepted response, read from the native engine.
 		/// </summary>

@@ -7,59 +7,6 @@ using Android.Runtime;
 namespace Org.Meltedex.Jni
 {
 	public partial class Pjsua_acc_config : global::Java.Lang.Object {
-		/// <summary>
-		/// This is virtual so a managed subclass can override it. Java then reaches the override
-		/// through the handler named in the Register attributes.
-		/// </summary>
-		public virtual unsafe global::Org.Meltedex.Jni.Pj_str_t Force_contact {
-			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='getForce_contact' and count(parameter)=0]"
-			[Register ("getForce_contact", "()Lorg/meltedex/jni/pj_str_t;", "GetGetForce_contactHandler")]
-			get {
-				const string __id = "getForce_contact.()Lorg/meltedex/jni/pj_str_t;";
-				// Method IDs are resolved lazily and kept in a static field. Two threads racing
-				// here both store the same ID, so the unsynchronised check costs at most a
-				// duplicate lookup.
-				if (id_getForce_contact == IntPtr.Zero)
-					id_getForce_contact = JNIEnv.GetMethodID (class_ref, "getForce_contact", "()Lorg/meltedex/jni/pj_str_t;");
-				// When the runtime type is exactly this binding class, a normal virtual Java call
-				// is used. For a managed subclass the call is made non-virtually against
-				// ThresholdClass. A virtual call would reach the subclass's Java wrapper, which
-				// calls back into the managed override, and an override that calls base would then
-				// recurse without end.
-				if (GetType () == ThresholdType) {
-					// TransferLocalRef hands the local reference returned by Java to the wrapper,
-					// which then releases it. A null Java result gives a null property value.
-					return global::Java.Lang.Object.GetObject<global::Org.Meltedex.Jni.Pj_str_t> (JNIEnv.CallObjectMethod (Handle, id_getForce_contact), JniHandleOwnership.TransferLocalRef);
-				} else {
-					// On this path the method ID is looked up on every call instead of coming from
-					// the static cache, so each access by a subclass pays an extra JNI lookup.
-					return global::Java.Lang.Object.GetObject<global::Org.Meltedex.Jni.Pj_str_t> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getForce_contact", "()Lorg/meltedex/jni/pj_str_t;")), JniHandleOwnership.TransferLocalRef);
-				}
-			}
-
-			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='setForce_contact' and count(parameter)=1 and parameter[1][@type='org.meltedex.jni.pj_str_t']]"
-			[Register ("setForce_contact", "(Lorg/meltedex/jni/pj_str_t;)V", "GetSetForce_contact_Lorg_meltedex_jni_pj_str_t_Handler")]
-			set {
-				const string __id = "setForce_contact.(Lorg/meltedex/jni/pj_str_t;)V";
-				if (id_setForce_contact_Lorg_meltedex_jni_pj_str_t_ == IntPtr.Zero)
-					id_setForce_contact_Lorg_meltedex_jni_pj_str_t_ = JNIEnv.GetMethodID (class_ref, "setForce_contact", "(Lorg/meltedex/jni/pj_str_t;)V");
-				// One stack slot is enough for the single argument. It lives only for the duration
-				// of this call and must not be stored.
-				JValue* __args = stackalloc JValue [1];
-				// The JValue carries the Java handle of value, not a copy of the object, which is
-				// why value is kept alive below.
-				__args [0] = new JValue (value);
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod  (Handle, id_setForce_contact_Lorg_meltedex_jni_pj_str_t_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForce_contact", "(Lorg/meltedex/jni/pj_str_t;)V"), __args);
-				// Keeps value reachable until the Java call has returned. Otherwise its wrapper
-				// could be collected and its Java handle released while that handle still sits in
-				// __args.
-				GC.KeepAlive (value);
-			}
-		}
-
 #pragma warning disable 0169
 		static Delegate GetGetIce_cfgHandler ()
 		{
@@ -596,5 +543,33 @@ namespace Org.Meltedex.Jni
 			__this.Media_stun_use = p0;
 		}
 #pragma warning restore 0169
+
+		public virtual unsafe global::Org.Meltedex.Jni.Pjsua_stun_use Media_stun_use {
+			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='getMedia_stun_use' and count(parameter)=0]"
+			[Register ("getMedia_stun_use", "()Lorg/meltedex/jni/pjsua_stun_use;", "GetGetMedia_stun_useHandler")]
+			get {
+				if (id_getMedia_stun_use == IntPtr.Zero)
+					id_getMedia_stun_use = JNIEnv.GetMethodID (class_ref, "getMedia_stun_use", "()Lorg/meltedex/jni/pjsua_stun_use;");
+				// Virtual call for the bound type, non-virtual call for a managed subclass.
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Meltedex.Jni.Pjsua_stun_use> (JNIEnv.CallObjectMethod  (Handle, id_getMedia_stun_use), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Meltedex.Jni.Pjsua_stun_use> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMedia_stun_use", "()Lorg/meltedex/jni/pjsua_stun_use;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='setMedia_stun_use' and count(parameter)=1 and parameter[1][@type='org.meltedex.jni.pjsua_stun_use']]"
+			[Register ("setMedia_stun_use", "(Lorg/meltedex/jni/pjsua_stun_use;)V", "GetSetMedia_stun_use_Lorg_meltedex_jni_pjsua_stun_use_Handler")]
+			set {
+				if (id_setMedia_stun_use_Lorg_meltedex_jni_pjsua_stun_use_ == IntPtr.Zero)
+					id_setMedia_stun_use_Lorg_meltedex_jni_pjsua_stun_use_ = JNIEnv.GetMethodID (class_ref, "setMedia_stun_use", "(Lorg/meltedex/jni/pjsua_stun_use;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setMedia_stun_use_Lorg_meltedex_jni_pjsua_stun_use_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMedia_stun_use", "(Lorg/meltedex/jni/pjsua_stun_use;)V"), __args);
+				// Keeps the wrapper alive until the Java setter has returned.
+				global::System.GC.KeepAlive (value);
+			}
+		}
 	}
 }

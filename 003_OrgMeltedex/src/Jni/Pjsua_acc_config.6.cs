@@ -573,5 +573,33 @@ namespace Org.Meltedex.Jni {
 			__this.Vid_cap_dev = p0;
 		}
 #pragma warning restore 0169
+
+		public virtual unsafe global::Org.Meltedex.Jni.SWIGTYPE_p_pjmedia_vid_dev_index Vid_cap_dev {
+			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='getVid_cap_dev' and count(parameter)=0]"
+			[Register ("getVid_cap_dev", "()Lorg/meltedex/jni/SWIGTYPE_p_pjmedia_vid_dev_index;", "GetGetVid_cap_devHandler")]
+			get {
+				if (id_getVid_cap_dev == IntPtr.Zero)
+					id_getVid_cap_dev = JNIEnv.GetMethodID (class_ref, "getVid_cap_dev", "()Lorg/meltedex/jni/SWIGTYPE_p_pjmedia_vid_dev_index;");
+				// Virtual call for the bound type, non-virtual call for a managed subclass.
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Meltedex.Jni.SWIGTYPE_p_pjmedia_vid_dev_index> (JNIEnv.CallObjectMethod  (Handle, id_getVid_cap_dev), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Meltedex.Jni.SWIGTYPE_p_pjmedia_vid_dev_index> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVid_cap_dev", "()Lorg/meltedex/jni/SWIGTYPE_p_pjmedia_vid_dev_index;")), JniHandleOwnership.TransferLocalRef);
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_acc_config']/method[@name='setVid_cap_dev' and count(parameter)=1 and parameter[1][@type='org.meltedex.jni.SWIGTYPE_p_pjmedia_vid_dev_index']]"
+			[Register ("setVid_cap_dev", "(Lorg/meltedex/jni/SWIGTYPE_p_pjmedia_vid_dev_index;)V", "GetSetVid_cap_dev_Lorg_meltedex_jni_SWIGTYPE_p_pjmedia_vid_dev_index_Handler")]
+			set {
+				if (id_setVid_cap_dev_Lorg_meltedex_jni_SWIGTYPE_p_pjmedia_vid_dev_index_ == IntPtr.Zero)
+					id_setVid_cap_dev_Lorg_meltedex_jni_SWIGTYPE_p_pjmedia_vid_dev_index_ = JNIEnv.GetMethodID (class_ref, "setVid_cap_dev", "(Lorg/meltedex/jni/SWIGTYPE_p_pjmedia_vid_dev_index;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setVid_cap_dev_Lorg_meltedex_jni_SWIGTYPE_p_pjmedia_vid_dev_index_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVid_cap_dev", "(Lorg/meltedex/jni/SWIGTYPE_p_pjmedia_vid_dev_index;)V"), __args);
+				// Keeps the wrapper alive until the Java setter has returned.
+				global::System.GC.KeepAlive (value);
+			}
+		}
 	}
 }

@@ -355,50 +355,11 @@ namespace Org.Meltedex.Jni {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Only the IDs are declared for auth_pref here; the property that uses them is defined
-		/// elsewhere in this partial class.
-		/// </summary>
-		static IntPtr id_getAuth_pref;
-		static IntPtr id_setAuth_pref_Lorg_meltedex_jni_SWIGTYPE_p_pjsip_auth_clt_pref_;
-
-		/// <summary>
 		/// The fields that follow are cache slots for the remaining struct members of the account
 		/// config: cb_ fields hold callback delegates and id_ fields hold method IDs. Each one
 		/// starts at zero or null and is filled on first use by accessors defined elsewhere in this
 		/// partial class.
 		/// </summary>
-		static Delegate cb_getCall_hold_type;
-		static Delegate cb_setCall_hold_type_Lorg_meltedex_jni_pjsua_call_hold_type_;
-		static IntPtr id_getCall_hold_type;
-		static IntPtr id_setCall_hold_type_Lorg_meltedex_jni_pjsua_call_hold_type_;
-		static Delegate cb_getContact_params;
-		static Delegate cb_setContact_params_Lorg_meltedex_jni_pj_str_t_;
-		static IntPtr id_getContact_params;
-		static IntPtr id_setContact_params_Lorg_meltedex_jni_pj_str_t_;
-		static Delegate cb_getContact_rewrite_method;
-		static Delegate cb_setContact_rewrite_method_I;
-		static IntPtr id_getContact_rewrite_method;
-		static IntPtr id_setContact_rewrite_method_I;
-		static Delegate cb_getContact_uri_params;
-		static Delegate cb_setContact_uri_params_Lorg_meltedex_jni_pj_str_t_;
-		static IntPtr id_getContact_uri_params;
-		static IntPtr id_setContact_uri_params_Lorg_meltedex_jni_pj_str_t_;
-		static Delegate cb_getCred_count;
-		static Delegate cb_setCred_count_J;
-		static IntPtr id_getCred_count;
-		static IntPtr id_setCred_count_J;
-		static Delegate cb_getCred_info;
-		static Delegate cb_setCred_info_Lorg_meltedex_jni_pjsip_cred_info_;
-		static IntPtr id_getCred_info;
-		static IntPtr id_setCred_info_Lorg_meltedex_jni_pjsip_cred_info_;
-		static Delegate cb_getDrop_calls_on_reg_fail;
-		static Delegate cb_setDrop_calls_on_reg_fail_I;
-		static IntPtr id_getDrop_calls_on_reg_fail;
-		static IntPtr id_setDrop_calls_on_reg_fail_I;
-		static Delegate cb_getForce_contact;
-		static Delegate cb_setForce_contact_Lorg_meltedex_jni_pj_str_t_;
-		static IntPtr id_getForce_contact;
-		static IntPtr id_setForce_contact_Lorg_meltedex_jni_pj_str_t_;
 		static Delegate cb_getIce_cfg;
 		static Delegate cb_setIce_cfg_Lorg_meltedex_jni_pjsua_ice_config_;
 		static IntPtr id_getIce_cfg;
@@ -467,36 +428,20 @@ namespace Org.Meltedex.Jni {
 		static Delegate cb_setReg_first_retry_interval_J;
 		static IntPtr id_getReg_first_retry_interval;
 		static IntPtr id_setReg_first_retry_interval_J;
-		static Delegate cb_getReg_hdr_list;
-		static Delegate cb_setReg_hdr_list_Lorg_meltedex_jni_SWIGTYPE_p_pjsip_hdr_;
 		static IntPtr id_getReg_hdr_list;
 		static IntPtr id_setReg_hdr_list_Lorg_meltedex_jni_SWIGTYPE_p_pjsip_hdr_;
-		static Delegate cb_getReg_retry_interval;
-		static Delegate cb_setReg_retry_interval_J;
 		static IntPtr id_getReg_retry_interval;
 		static IntPtr id_setReg_retry_interval_J;
-		static Delegate cb_getReg_timeout;
-		static Delegate cb_setReg_timeout_J;
 		static IntPtr id_getReg_timeout;
 		static IntPtr id_setReg_timeout_J;
-		static Delegate cb_getReg_uri;
-		static Delegate cb_setReg_uri_Lorg_meltedex_jni_pj_str_t_;
 		static IntPtr id_getReg_uri;
 		static IntPtr id_setReg_uri_Lorg_meltedex_jni_pj_str_t_;
-		static Delegate cb_getReg_use_proxy;
-		static Delegate cb_setReg_use_proxy_J;
 		static IntPtr id_getReg_use_proxy;
 		static IntPtr id_setReg_use_proxy_J;
-		static Delegate cb_getRegister_on_acc_add;
-		static Delegate cb_setRegister_on_acc_add_I;
 		static IntPtr id_getRegister_on_acc_add;
 		static IntPtr id_setRegister_on_acc_add_I;
-		static Delegate cb_getRequire_100rel;
-		static Delegate cb_setRequire_100rel_Lorg_meltedex_jni_pjsua_100rel_use_;
 		static IntPtr id_getRequire_100rel;
 		static IntPtr id_setRequire_100rel_Lorg_meltedex_jni_pjsua_100rel_use_;
-		static Delegate cb_getRfc5626_instance_id;
-		static Delegate cb_setRfc5626_instance_id_Lorg_meltedex_jni_pj_str_t_;
 		static IntPtr id_getRfc5626_instance_id;
 		static IntPtr id_setRfc5626_instance_id_Lorg_meltedex_jni_pj_str_t_;
 		static Delegate cb_getRfc5626_reg_id;

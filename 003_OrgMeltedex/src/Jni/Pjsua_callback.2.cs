@@ -8,6 +8,8 @@ namespace Org.Meltedex.Jni
 	public partial class Pjsua_callback : global::Java.Lang.Object {
 
 
+		static IntPtr id_getOn_call_replace_request;
+		static IntPtr id_setOn_call_replace_request_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_replace_request' and count(parameter)=0]"
 		[Register ("getOn_call_replace_request", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t__void;", "GetGetOn_call_replace_requestHandler")]
 		public unsafe virtual  SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t__void On_call_replace_request {
@@ -52,6 +54,7 @@ namespace Org.Meltedex.Jni
 				GC.KeepAlive (value);
 			}
 		}
+		static Delegate cb_getOn_call_replace_request2;
 		/// <summary>
 		/// The delegate is cached in a static field so it stays alive for as long as native code
 		/// may hold the function pointer made from it. The first call creates it and later calls
@@ -76,6 +79,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_call_replace_request2);
 		}
 
+		static Delegate cb_setOn_call_replace_request2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t_p_pjsua_call_setting__void_;
 		/// <summary>
 		/// Connector for the setter. It is cached in the same way, so repeated registration reuses
 		/// one delegate.
@@ -101,6 +105,8 @@ namespace Org.Meltedex.Jni
 			__this.On_call_replace_request2 = p0;
 		}
 		
+		static IntPtr id_getOn_call_replace_request2;
+		static IntPtr id_setOn_call_replace_request2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t_p_pjsua_call_setting__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_replace_request2' and count(parameter)=0]"
 		[Register ("getOn_call_replace_request2", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t_p_pjsua_call_setting__void;", "GetGetOn_call_replace_request2Handler")]
 		public unsafe virtual  SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t_p_pjsua_call_setting__void On_call_replace_request2 {
@@ -135,6 +141,7 @@ namespace Org.Meltedex.Jni
 				GC.KeepAlive (value);
 			}
 		}
+		static Delegate cb_getOn_call_replaced;
 		/// <summary>
 		/// Connector for the call-replaced getter. The static cache keeps the delegate from being
 		/// collected while native code uses it.
@@ -156,6 +163,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_call_replaced);
 		}
 
+		static Delegate cb_setOn_call_replaced_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_;
 		/// <summary>
 		/// Built once and then reused for every registration of this setter.
 		/// </summary>
@@ -177,6 +185,8 @@ namespace Org.Meltedex.Jni
 			__this.On_call_replaced = p0;
 		}
 		
+		static IntPtr id_getOn_call_replaced;
+		static IntPtr id_setOn_call_replaced_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_replaced' and count(parameter)=0]"
 		[Register ("getOn_call_replaced", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_int__void;", "GetGetOn_call_replacedHandler")]
 		public unsafe virtual  SWIGTYPE_p_f_int_int__void On_call_replaced {
@@ -206,6 +216,7 @@ namespace Org.Meltedex.Jni
 				GC.KeepAlive (value);
 			}
 		}
+		static Delegate cb_getOn_call_rx_offer;
 		/// <summary>
 		/// Connector for the rx-offer getter, cached so the native pointer stays valid.
 		/// </summary>
@@ -226,6 +237,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_call_rx_offer);
 		}
 
+		static Delegate cb_setOn_call_rx_offer_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjmedia_sdp_session_p_void_p_enum_pjsip_status_code_p_pjsua_call_setting__void_;
 		/// <summary>
 		/// Cached delegate for the rx-offer setter connector.
 		/// </summary>
@@ -246,6 +258,8 @@ namespace Org.Meltedex.Jni
 			__this.On_call_rx_offer = p0;
 		}
 		
+		static IntPtr id_getOn_call_rx_offer;
+		static IntPtr id_setOn_call_rx_offer_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjmedia_sdp_session_p_void_p_enum_pjsip_status_code_p_pjsua_call_setting__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_rx_offer' and count(parameter)=0]"
 		[Register ("getOn_call_rx_offer", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_q_const__pjmedia_sdp_session_p_void_p_enum_pjsip_status_code_p_pjsua_call_setting__void;", "GetGetOn_call_rx_offerHandler")]
 		public unsafe virtual  SWIGTYPE_p_f_int_p_q_const__pjmedia_sdp_session_p_void_p_enum_pjsip_status_code_p_pjsua_call_setting__void On_call_rx_offer {
@@ -276,6 +290,7 @@ namespace Org.Meltedex.Jni
 				GC.KeepAlive (value);
 			}
 		}
+		static Delegate cb_getOn_call_sdp_created;
 		/// <summary>
 		/// Connector for the SDP-created getter. The static field keeps the delegate alive for
 		/// native use.
@@ -297,6 +312,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_call_sdp_created);
 		}
 
+		static Delegate cb_setOn_call_sdp_created_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_sdp_session_p_pj_pool_t_p_q_const__pjmedia_sdp_session__void_;
 		/// <summary>
 		/// Cached delegate for the SDP-created setter connector.
 		/// </summary>
@@ -317,6 +333,8 @@ namespace Org.Meltedex.Jni
 			__this.On_call_sdp_created = p0;
 		}
 		
+		static IntPtr id_getOn_call_sdp_created;
+		static IntPtr id_setOn_call_sdp_created_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_sdp_session_p_pj_pool_t_p_q_const__pjmedia_sdp_session__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_sdp_created' and count(parameter)=0]"
 		[Register ("getOn_call_sdp_created", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_pjmedia_sdp_session_p_pj_pool_t_p_q_const__pjmedia_sdp_session__void;", "GetGetOn_call_sdp_createdHandler")]
 		public unsafe virtual  SWIGTYPE_p_f_int_p_pjmedia_sdp_session_p_pj_pool_t_p_q_const__pjmedia_sdp_session__void On_call_sdp_created {
@@ -347,6 +365,7 @@ namespace Org.Meltedex.Jni
 				GC.KeepAlive (value);
 			}
 		}
+		static Delegate cb_getOn_call_state;
 		/// <summary>
 		/// Connector for the call-state getter, created once and cached.
 		/// </summary>
@@ -366,6 +385,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_call_state);
 		}
 
+		static Delegate cb_setOn_call_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_event__void_;
 		/// <summary>
 		/// Connector for the call-state setter. The cached delegate outlives any native pointer
 		/// made from it.

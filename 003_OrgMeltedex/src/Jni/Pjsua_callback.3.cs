@@ -21,6 +21,8 @@ namespace  Org.Meltedex.Jni {
 			__this.On_call_state = p0;
 		}
 
+		static IntPtr id_getOn_call_state;
+		static IntPtr id_setOn_call_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_event__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_state' and count(parameter)=0]"
 		public unsafe virtual global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_p_pjsip_event__void On_call_state {
 			// The third Register argument names the static connector method that builds the
@@ -66,6 +68,7 @@ namespace  Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_transfer_request;
 		/// <summary>
 		/// This lazily builds the delegate that Java invokes for getOn_call_transfer_request. It is
 		/// kept in a static field so the garbage collector cannot reclaim it while native code
@@ -91,6 +94,7 @@ namespace  Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_call_transfer_request);
 		}
 
+		static Delegate cb_setOn_call_transfer_request_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code__void_;
 		/// <summary>
 		/// This builds and caches the delegate for the transfer-request setter. The static cache
 		/// keeps a single instance alive for the process lifetime.
@@ -115,6 +119,8 @@ namespace  Org.Meltedex.Jni {
 			__this.On_call_transfer_request = p0;
 		}
 
+		static IntPtr id_getOn_call_transfer_request;
+		static IntPtr id_setOn_call_transfer_request_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_transfer_request' and count(parameter)=0]"
 		public unsafe virtual global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code__void On_call_transfer_request {
 			[Register ("getOn_call_transfer_request", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code__void;", "GetGetOn_call_transfer_requestHandler")]
@@ -144,6 +150,7 @@ namespace  Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_transfer_request2;
 		/// <summary>
 		/// This caches the delegate for getOn_call_transfer_request2, the variant whose handler
 		/// signature also carries a call-setting pointer.
@@ -164,6 +171,7 @@ namespace  Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_call_transfer_request2);
 		}
 
+		static Delegate cb_setOn_call_transfer_request2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code_p_pjsua_call_setting__void_;
 		/// <summary>
 		/// This caches the setter delegate for the call-setting variant of the transfer-request
 		/// handler.
@@ -186,6 +194,8 @@ namespace  Org.Meltedex.Jni {
 			__this.On_call_transfer_request2 = p0;
 		}
 
+		static IntPtr id_getOn_call_transfer_request2;
+		static IntPtr id_setOn_call_transfer_request2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code_p_pjsua_call_setting__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_transfer_request2' and count(parameter)=0]"
 		public unsafe virtual global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code_p_pjsua_call_setting__void On_call_transfer_request2 {
 			[Register ("getOn_call_transfer_request2", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_enum_pjsip_status_code_p_pjsua_call_setting__void;", "GetGetOn_call_transfer_request2Handler")]
@@ -214,6 +224,7 @@ namespace  Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_transfer_status;
 		/// <summary>
 		/// This caches the delegate for getOn_call_transfer_status so native code always sees the
 		/// same live instance.
@@ -235,6 +246,7 @@ namespace  Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_call_transfer_status);
 		}
 
+		static Delegate cb_setOn_call_transfer_status_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int_p_q_const__pj_str_t_int_p_int__void_;
 		/// <summary>
 		/// This caches the setter delegate for the transfer-status handler.
 		/// </summary>
@@ -256,6 +268,8 @@ namespace  Org.Meltedex.Jni {
 			__this.On_call_transfer_status = p0;
 		}
 
+		static IntPtr id_getOn_call_transfer_status;
+		static IntPtr id_setOn_call_transfer_status_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int_p_q_const__pj_str_t_int_p_int__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_transfer_status' and count(parameter)=0]"
 		public unsafe virtual global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_int_p_q_const__pj_str_t_int_p_int__void On_call_transfer_status {
 			[Register ("getOn_call_transfer_status", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_int_p_q_const__pj_str_t_int_p_int__void;", "GetGetOn_call_transfer_statusHandler")]
@@ -285,6 +299,7 @@ namespace  Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_tsx_state;
 		/// <summary>
 		/// This caches the delegate for getOn_call_tsx_state so it is not collected while
 		/// registered.
@@ -305,6 +320,7 @@ namespace  Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_call_tsx_state);
 		}
 
+		static Delegate cb_setOn_call_tsx_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_transaction_p_pjsip_event__void_;
 		/// <summary>
 		/// This caches the setter delegate for the transaction-state handler.
 		/// </summary>
@@ -325,6 +341,8 @@ namespace  Org.Meltedex.Jni {
 			__this.On_call_tsx_state = p0;
 		}
 
+		static IntPtr id_getOn_call_tsx_state;
+		static IntPtr id_setOn_call_tsx_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_transaction_p_pjsip_event__void_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/method[@name='getOn_call_tsx_state' and count(parameter)=0]"
 		public unsafe virtual global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_p_pjsip_transaction_p_pjsip_event__void On_call_tsx_state {
 			[Register ("getOn_call_tsx_state", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_pjsip_transaction_p_pjsip_event__void;", "GetGetOn_call_tsx_stateHandler")]
@@ -353,6 +371,7 @@ namespace  Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_create_media_transport;
 		/// <summary>
 		/// This caches the delegate for getOn_create_media_transport. Unlike the other handler
 		/// types, the handler type here returns a media transport pointer rather than void.
@@ -374,6 +393,7 @@ namespace  Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_create_media_transport);
 		}
 
+		static Delegate cb_setOn_create_media_transport_Lorg_meltedex_jni_SWIGTYPE_p_f_int_unsigned_int_p_pjmedia_transport_unsigned_int__p_pjmedia_transport_;
 		/// <summary>
 		/// This caches the setter delegate for the media-transport handler.
 		/// </summary>

@@ -5,6 +5,8 @@ namespace Org.Meltedex.Jni {
 
 	public partial class Pjsua_callback {
 
+		static IntPtr id_getOn_pager2;
+		static IntPtr id_setOn_pager2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_pjsip_rx_data_int__void_;
 		/// <summary>
 		/// Slot for the pager2 callback. Reads and writes go straight to the Java object, so the
 		/// value seen here is whatever Java currently holds, not a managed copy.
@@ -50,6 +52,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_pager_status;
 		/// <summary>
 		/// Registration hook named in the Register attribute of the On_pager_status getter; Java
 		/// uses the delegate it returns when invoking the getter on a managed subclass. The
@@ -75,6 +78,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_pager_status);
 		}
 
+		static Delegate cb_setOn_pager_status_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_void_enum_pjsip_status_code_p_q_const__pj_str_t__void_;
 		/// <summary>
 		/// Registration hook for the setter, cached the same way as the getter hook so the native
 		/// entry point stays alive.
@@ -100,6 +104,8 @@ namespace Org.Meltedex.Jni {
 			__this.On_pager_status = p0;
 		}
 
+		static IntPtr id_getOn_pager_status;
+		static IntPtr id_setOn_pager_status_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_void_enum_pjsip_status_code_p_q_const__pj_str_t__void_;
 		/// <summary>
 		/// Slot for the pager status callback, forwarded to the Java getter and setter like
 		/// On_pager2.
@@ -134,6 +140,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_pager_status2;
 		/// <summary>
 		/// Getter registration hook for On_pager_status2, created lazily and cached in a static
 		/// field.
@@ -155,6 +162,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_pager_status2);
 		}
 
+		static Delegate cb_setOn_pager_status2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_void_enum_pjsip_status_code_p_q_const__pj_str_t_p_pjsip_tx_data_p_pjsip_rx_data_int__void_;
 		/// <summary>
 		/// Setter registration hook for On_pager_status2, cached like the others.
 		/// </summary>
@@ -175,6 +183,8 @@ namespace Org.Meltedex.Jni {
 			__this.On_pager_status2 = p0;
 		}
 
+		static IntPtr id_getOn_pager_status2;
+		static IntPtr id_setOn_pager_status2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_void_enum_pjsip_status_code_p_q_const__pj_str_t_p_pjsip_tx_data_p_pjsip_rx_data_int__void_;
 		/// <summary>
 		/// Slot for the second pager status callback, with the same forwarding and dispatch rules
 		/// as On_pager_status.
@@ -206,6 +216,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_reg_started;
 		/// <summary>
 		/// Getter registration hook for On_reg_started, cached so the native delegate is not
 		/// collected.
@@ -226,6 +237,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_reg_started);
 		}
 
+		static Delegate cb_setOn_reg_started_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_;
 		/// <summary>
 		/// Setter registration hook for On_reg_started.
 		/// </summary>
@@ -246,6 +258,8 @@ namespace Org.Meltedex.Jni {
 			__this.On_reg_started = p0;
 		}
 
+		static IntPtr id_getOn_reg_started;
+		static IntPtr id_setOn_reg_started_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_;
 		/// <summary>
 		/// Slot for the registration-started callback, forwarded to Java.
 		/// </summary>
@@ -275,6 +289,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_reg_state;
 		/// <summary>
 		/// Getter registration hook for On_reg_state, cached in a static field.
 		/// </summary>
@@ -294,6 +309,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.ToLocalJniHandle (__this.On_reg_state);
 		}
 
+		static Delegate cb_setOn_reg_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void_;
 		/// <summary>
 		/// Setter registration hook for On_reg_state.
 		/// </summary>
@@ -314,6 +330,8 @@ namespace Org.Meltedex.Jni {
 			__this.On_reg_state = p0;
 		}
 
+		static IntPtr id_getOn_reg_state;
+		static IntPtr id_setOn_reg_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void_;
 		/// <summary>
 		/// Slot for the registration state callback, forwarded to Java.
 		/// </summary>
@@ -342,6 +360,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_reg_state2;
 		/// <summary>
 		/// Getter registration hook for On_reg_state2, created once and cached.
 		/// </summary>

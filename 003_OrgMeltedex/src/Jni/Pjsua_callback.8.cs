@@ -6,6 +6,8 @@ namespace Org.Meltedex.Jni
     /// <summary>PJSUA-LIB Callback structure. </summary>
     public partial class Pjsua_callback : global::Java.Lang.Object {
 
+		static IntPtr id_getOn_transport_state;
+		static IntPtr id_setOn_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_pjsip_tp_state_callback_;
 		/// <summary>
 		/// The getter and setter pair maps directly onto the Java accessors. Each read returns a
 		/// new wrapper around the stored pointer, not a cached object.
@@ -47,6 +49,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static Delegate cb_getOn_typing;
 		static Delegate GetGetOn_typingHandler ()
 		{
 			// The delegate is cached in a static field so it stays alive as long as the native
@@ -73,6 +76,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_typing);
 		}
 
+		static Delegate cb_setOn_typing_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_int__void_;
 		static Delegate GetSetOn_typing_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_int__void_Handler ()
 		{
 			// The setter delegate is cached for the same reason as the getter delegate. It must
@@ -91,6 +95,8 @@ namespace Org.Meltedex.Jni
 			__this.On_typing = p0;
 		}
 
+		static IntPtr id_getOn_typing;
+		static IntPtr id_setOn_typing_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_int__void_;
 		/// <summary>
 		/// The typing callback takes three string pointers and two ints. This property only stores
 		/// or reads the opaque function pointer and never invokes it.
@@ -119,6 +125,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static Delegate cb_getOn_typing2;
 		static Delegate GetGetOn_typing2Handler ()
 		{
 			if (cb_getOn_typing2 == null)
@@ -132,6 +139,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_typing2);
 		}
 
+		static Delegate cb_setOn_typing2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_int_p_pjsip_rx_data_int__void_;
 		static Delegate GetSetOn_typing2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_int_p_pjsip_rx_data_int__void_Handler ()
 		{
 			if (cb_setOn_typing2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_int_p_pjsip_rx_data_int__void_ == null)
@@ -148,6 +156,8 @@ namespace Org.Meltedex.Jni
 			__this.On_typing2 = p0;
 		}
 
+		static IntPtr id_getOn_typing2;
+		static IntPtr id_setOn_typing2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_int_p_pjsip_rx_data_int__void_;
 		/// <summary>
 		/// This typing variant also receives the received-message data. It is read and set
 		/// independently of On_typing.
@@ -176,6 +186,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static Delegate cb_getOn_wav_player_eof;
 		static Delegate GetGetOn_wav_player_eofHandler ()
 		{
 			if (cb_getOn_wav_player_eof == null)
@@ -189,6 +200,7 @@ namespace Org.Meltedex.Jni
 			return JNIEnv.ToLocalJniHandle (__this.On_wav_player_eof);
 		}
 
+		static Delegate cb_setOn_wav_player_eof_Lorg_meltedex_jni_SWIGTYPE_p_f_p_pjmedia_port_p_void__int_;
 		static Delegate GetSetOn_wav_player_eof_Lorg_meltedex_jni_SWIGTYPE_p_f_p_pjmedia_port_p_void__int_Handler ()
 		{
 			if (cb_setOn_wav_player_eof_Lorg_meltedex_jni_SWIGTYPE_p_f_p_pjmedia_port_p_void__int_ == null)
@@ -205,6 +217,8 @@ namespace Org.Meltedex.Jni
 			__this.On_wav_player_eof = p0;
 		}
 
+		static IntPtr id_getOn_wav_player_eof;
+		static IntPtr id_setOn_wav_player_eof_Lorg_meltedex_jni_SWIGTYPE_p_f_p_pjmedia_port_p_void__int_;
 		/// <summary>
 		/// This is the callback run when sound-file playback reaches its end. As with the others,
 		/// only the pointer wrapper crosses JNI here.
@@ -233,6 +247,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static Delegate cb_delete;
 		/// <summary>
 		/// This supplies the delegate named in the Register attribute on Delete. The runtime uses
 		/// it when a subclass overrides Delete.
@@ -253,6 +268,7 @@ namespace Org.Meltedex.Jni
 			__this.Delete ();
 		}
 
+		static IntPtr id_delete;
 		/// <summary>
 		/// Delete frees the native structure behind this wrapper. It should be called once, and the
 		/// callback properties should not be used afterwards.
@@ -270,6 +286,7 @@ namespace Org.Meltedex.Jni
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delete", "()V"));
 		}
 
+		static IntPtr id_getCPtr_Lorg_meltedex_jni_pjsua_callback_;
 		/// <summary>
 		/// The empty connector string means Java cannot route this static method to managed code.
 		/// It stays a plain call into the Java class.

@@ -2,7 +2,44 @@ using System;
 using Android.Runtime;
 namespace Org.Meltedex.Jni {
 	public partial class Pjsua_callback : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("org/meltedex/jni/pjsua_callback", ref java_class_handle);
+			}
+		}
 
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Pjsua_callback); }
+		}
+
+		protected Pjsua_callback (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		[Register (".ctor", "()V", "")]
+		public Pjsua_callback () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			if (GetType () != typeof (Pjsua_callback)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
+
+
+		static IntPtr id_getOn_buddy_state;
+		static IntPtr id_setOn_buddy_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void_;
 		/// <summary>
 		/// This is the native handler slot for buddy state changes. Reads and writes go to the Java
 		/// pjsua_callback object, so the managed side keeps no copy of the value.
@@ -47,6 +84,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_media_event;
 #pragma warning disable 0169
 		/// <summary>
 		/// This hands the Android runtime a cached delegate for the Java-to-managed getter path
@@ -74,6 +112,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_call_media_event_Lorg_meltedex_jni_SWIGTYPE_p_f_int_unsigned_int_p_pjmedia_event__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the delegate provider for the Java-to-managed setter of On_call_media_event.
@@ -101,6 +140,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_call_media_event;
+		static IntPtr id_setOn_call_media_event_Lorg_meltedex_jni_SWIGTYPE_p_f_int_unsigned_int_p_pjmedia_event__void_;
 		/// <summary>
 		/// This is the native handler slot for call media events. Getter and setter follow the same
 		/// virtual/nonvirtual and KeepAlive rules as On_buddy_state.
@@ -133,6 +174,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_media_state;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed getter of
@@ -156,6 +198,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_call_media_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed setter of
@@ -180,6 +223,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_call_media_state;
+		static IntPtr id_setOn_call_media_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int__void_;
 		/// <summary>
 		/// This is the native handler slot for call media state. It uses the same function-pointer
 		/// wrapper type as On_buddy_state.
@@ -211,6 +256,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_media_transport_state;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed getter of
@@ -230,6 +276,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_call_media_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsua_med_tp_state_info__int_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed setter of
@@ -254,6 +301,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_call_media_transport_state;
+		static IntPtr id_setOn_call_media_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsua_med_tp_state_info__int_;
 		/// <summary>
 		/// This is the native handler slot for media transport state. Its wrapper type differs from
 		/// the other media slots, so values cannot be reused between them.
@@ -285,6 +334,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_redirected;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed getter of
@@ -304,6 +354,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_call_redirected_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsip_uri_p_q_const__pjsip_event__pjsip_redirect_op_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed setter of
@@ -328,6 +379,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_call_redirected;
+		static IntPtr id_setOn_call_redirected_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pjsip_uri_p_q_const__pjsip_event__pjsip_redirect_op_;
 		/// <summary>
 		/// This is the native handler slot for call redirection. It follows the same access rules
 		/// as the other slots.
@@ -359,6 +412,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_call_replace_request;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed getter of
@@ -378,6 +432,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_call_replace_request_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_rx_data_p_int_p_pj_str_t__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is the cached delegate provider for the Java-to-managed setter of

@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni
 {
 	public partial class PjsuaJNI : Java.Lang.Object
 	{
+		static IntPtr id_pjsua_mwi_info_evsub_set_JLorg_meltedex_jni_pjsua_mwi_info_J;
 		/// <summary>
 		/// Binds the static Java method of the same name. p0 travels as a JNI long (J) alongside
 		/// the wrapper object p1.
@@ -32,6 +33,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_mwi_info_rdata_get_JLorg_meltedex_jni_pjsua_mwi_info_;
 		/// <summary>
 		/// Getter counterpart of the setter below. The long it returns is whatever the Java side
 		/// hands back for this field.
@@ -51,6 +53,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_mwi_info_rdata_set_JLorg_meltedex_jni_pjsua_mwi_info_J;
 		/// <summary>
 		/// p2 is forwarded as a long with no conversion on this side.
 		/// </summary>
@@ -67,6 +70,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_pool_create_Ljava_lang_String_JJ;
 		/// <summary>
 		/// Passes the name as a new Java string, with p1 and p2 as JNI longs. Returns the Java
 		/// side's long result unchanged.
@@ -93,6 +97,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_reg_info_cbparam_get_JLorg_meltedex_jni_pjsua_reg_info_;
 		/// <summary>
 		/// Getter for the callback parameter field of the registration info.
 		/// </summary>
@@ -109,6 +114,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_reg_info_cbparam_set_JLorg_meltedex_jni_pjsua_reg_info_J;
 		/// <summary>
 		/// p2 is passed as a long and stored by the Java side as is.
 		/// </summary>
@@ -125,6 +131,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_schedule_timer2_JarrayBJ;
 		/// <summary>
 		/// p1 is handed over as a Java byte array. Changes the Java side makes to that array are
 		/// copied back into p1 after the call.
@@ -161,6 +168,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_stream_info_type_get_JLorg_meltedex_jni_pjsua_stream_info_;
 		/// <summary>
 		/// The stream type is returned as a raw int from the Java side.
 		/// </summary>
@@ -177,6 +185,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_stream_info_type_set_JLorg_meltedex_jni_pjsua_stream_info_I;
 		/// <summary>
 		/// p2 is forwarded as an int with no check against known stream types.
 		/// </summary>
@@ -193,6 +202,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_stream_stat_jbuf_get_JLorg_meltedex_jni_pjsua_stream_stat_;
 		/// <summary>
 		/// Getter for the jitter buffer statistics field.
 		/// </summary>
@@ -209,6 +219,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_stream_stat_jbuf_set_JLorg_meltedex_jni_pjsua_stream_stat_JLorg_meltedex_jni_pjmedia_jb_state_;
 		/// <summary>
 		/// The setter takes the target wrapper p1 and the value wrapper p3, each preceded by a JNI
 		/// long. Both wrappers must stay alive for the call.
@@ -230,6 +241,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_stream_stat_rtcp_get_JLorg_meltedex_jni_pjsua_stream_stat_;
 		/// <summary>
 		/// Getter for the RTCP statistics field.
 		/// </summary>
@@ -246,6 +258,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_stream_stat_rtcp_set_JLorg_meltedex_jni_pjsua_stream_stat_JLorg_meltedex_jni_pjmedia_rtcp_stat_;
 		/// <summary>
 		/// Same shape as the jitter-buffer setter: the value object p3 goes in the fourth slot,
 		/// after its long.
@@ -265,6 +278,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_transport_config_bound_addr_get_JLorg_meltedex_jni_pjsua_transport_config_;
 		/// <summary>
 		/// Returns the Java side's long for the bound address field. The object passed in is only
 		/// read here.
@@ -282,6 +296,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_transport_config_bound_addr_set_JLorg_meltedex_jni_pjsua_transport_config_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// The address value is a Pj_str_t wrapper in slot 3, kept alive with p1 until the call
 		/// returns.
@@ -301,6 +316,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_transport_config_port_get_JLorg_meltedex_jni_pjsua_transport_config_;
 		/// <summary>
 		/// The port travels as a JNI long (J), not an int, matching the signature, so a 64-bit
 		/// value passes through unchanged.
@@ -318,6 +334,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_transport_config_port_set_JLorg_meltedex_jni_pjsua_transport_config_J;
 		/// <summary>
 		/// p2 is forwarded as a long with no range check. Any narrowing to a port number happens on
 		/// the far side.
@@ -335,6 +352,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_transport_config_public_addr_get_JLorg_meltedex_jni_pjsua_transport_config_;
 		/// <summary>
 		/// Getter for the public address field, paired with the setter below.
 		/// </summary>
@@ -351,6 +369,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_transport_config_public_addr_set_JLorg_meltedex_jni_pjsua_transport_config_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// Same argument layout as the bound address setter: long, config wrapper, long, string
 		/// wrapper.
@@ -370,6 +389,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_transport_config_qos_params_get_JLorg_meltedex_jni_pjsua_transport_config_;
 		/// <summary>
 		/// Getter for the quality-of-service parameters field. The long result is passed back
 		/// unchanged.
@@ -387,6 +407,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_transport_config_qos_params_set_JLorg_meltedex_jni_pjsua_transport_config_JLorg_meltedex_jni_pj_qos_params_;
 		/// <summary>
 		/// The parameters object p3 is kept alive together with the config p1.
 		/// </summary>
@@ -405,6 +426,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_transport_config_qos_type_get_JLorg_meltedex_jni_pjsua_transport_config_;
 		/// <summary>
 		/// The quality-of-service type crosses as a JNI int (I). It is returned as a raw int, not
 		/// mapped to an enum.
@@ -422,6 +444,7 @@ namespace Org.Meltedex.Jni
 			return result;
 		}
 
+		static IntPtr id_pjsua_transport_config_qos_type_set_JLorg_meltedex_jni_pjsua_transport_config_I;
 		/// <summary>
 		/// p2 is sent as a raw int with no validation against any set of known types.
 		/// </summary>

@@ -4,6 +4,7 @@ using Android.Runtime;
 
 namespace Org.Meltedex.Jni {
 	public partial class PjsuaJNI : global::Java.Lang.Object {
+		static IntPtr id_get_status_code_JLorg_meltedex_jni_pjsip_event_;
 		/// <summary>
 		/// This returns an int status code for the given event. The long and the event object are
 		/// both handed to Java unchanged.
@@ -30,6 +31,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_get_window_rect_J;
 		/// <summary>
 		/// The returned long is passed through from Java unchanged.
 		/// </summary>
@@ -43,6 +45,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticLongMethod  (class_ref, id_get_window_rect_J, __args);
 		}
 
+		static IntPtr id_handle_events_J;
 		/// <summary>
 		/// This returns whatever int the Java side reports for handling events.
 		/// </summary>
@@ -56,6 +59,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_handle_events_J, __args);
 		}
 
+		static IntPtr id_hook_sip_message_on_update_received_IIJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_;
 		/// <summary>
 		/// Nothing is returned. Any result of the update hook stays on the Java side.
 		/// </summary>
@@ -81,6 +85,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_hook_sip_message_set_callback_JLorg_meltedex_jni_HookSipMessagesCallback_;
 		/// <summary>
 		/// The callback object must stay valid for the duration of this call; it is kept alive
 		/// below.
@@ -97,6 +102,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_ice_config_dup_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_ice_config_JLorg_meltedex_jni_pjsua_ice_config_;
 		/// <summary>
 		/// This is a void call. The copy, if any, is made by the Java side into the objects passed
 		/// in.
@@ -123,6 +129,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_ice_config_from_media_config_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_ice_config_JLorg_meltedex_jni_pjsua_media_config_;
 		[global::Android.Runtime.Register ("ice_config_from_media_config", "(JLorg/meltedex/jni/pj_pool_t;JLorg/meltedex/jni/pjsua_ice_config;JLorg/meltedex/jni/pjsua_media_config;)V", "")]
 		public static unsafe void Ice_config_from_media_config (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, long p2, global::Org.Meltedex.Jni.Pjsua_ice_config p3, long p4, global::Org.Meltedex.Jni.Pjsua_media_config p5)
 		{
@@ -143,6 +150,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_im_send_IJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pjsua_msg_data_arrayB;
 		/// <summary>
 		/// The int result from Java is returned only after the byte array has been copied back.
 		/// </summary>
@@ -187,6 +195,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_im_typing_IJLorg_meltedex_jni_pj_str_t_IJLorg_meltedex_jni_pjsua_msg_data_;
 		/// <summary>
 		/// p3 is passed as a plain int, between the string and the message data pair.
 		/// </summary>
@@ -208,6 +217,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_is_fmt_change_event_J;
 		/// <summary>
 		/// The boolean comes straight from the Java call.
 		/// </summary>
@@ -221,6 +231,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticBooleanMethod  (class_ref, id_is_fmt_change_event_J, __args);
 		}
 
+		static IntPtr id_join_all_calls_to_conf;
 		[global::Android.Runtime.Register ("join_all_calls_to_conf", "()Z", "")]
 		public static bool Join_all_calls_to_conf ()
 		{
@@ -230,6 +241,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticBooleanMethod  (class_ref, id_join_all_calls_to_conf);
 		}
 
+		static IntPtr id_jzrtp_SASRevoked_I;
 		/// <summary>
 		/// The int argument is passed through unchanged to the Java method.
 		/// </summary>
@@ -243,6 +255,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_jzrtp_SASRevoked_I, __args);
 		}
 
+		static IntPtr id_jzrtp_SASVerified_I;
 		[global::Android.Runtime.Register ("jzrtp_SASVerified", "(I)V", "")]
 		public static unsafe void Jzrtp_SASVerified (int p0)
 		{
@@ -253,6 +266,7 @@ namespace Org.Meltedex.Jni {
 			JNIEnv.CallStaticVoidMethod  (class_ref, id_jzrtp_SASVerified_I, __args);
 		}
 
+		static IntPtr id_jzrtp_getInfoFromCall_I;
 		/// <summary>
 		/// The long result is returned as Java gives it.
 		/// </summary>
@@ -266,6 +280,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticLongMethod  (class_ref, id_jzrtp_getInfoFromCall_I, __args);
 		}
 
+		static IntPtr id_logging_config_default_JLorg_meltedex_jni_pjsua_logging_config_;
 		/// <summary>
 		/// This fills the passed logging config through Java. Nothing is returned.
 		/// </summary>
@@ -281,6 +296,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_logging_config_dup_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_logging_config_JLorg_meltedex_jni_pjsua_logging_config_;
 		[global::Android.Runtime.Register ("logging_config_dup", "(JLorg/meltedex/jni/pj_pool_t;JLorg/meltedex/jni/pjsua_logging_config;JLorg/meltedex/jni/pjsua_logging_config;)V", "")]
 		public static unsafe void Logging_config_dup (long p0, global::Org.Meltedex.Jni.Pj_pool_t p1, long p2, global::Org.Meltedex.Jni.Pjsua_logging_config p3, long p4, global::Org.Meltedex.Jni.Pjsua_logging_config p5)
 		{
@@ -300,6 +316,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p5);
 		}
 
+		static IntPtr id_media_config_default_JLorg_meltedex_jni_pjsua_media_config_;
 		[global::Android.Runtime.Register ("media_config_default", "(JLorg/meltedex/jni/pjsua_media_config;)V", "")]
 		public static unsafe void Media_config_default (long p0, global::Org.Meltedex.Jni.Pjsua_media_config p1)
 		{
@@ -312,6 +329,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_mobile_reg_handler_init;
 		/// <summary>
 		/// This takes no arguments and returns the Java int result directly.
 		/// </summary>
@@ -323,6 +341,7 @@ namespace Org.Meltedex.Jni {
 			return JNIEnv.CallStaticIntMethod  (class_ref, id_mobile_reg_handler_init);
 		}
 
+		static IntPtr id_mobile_reg_handler_set_callback_JLorg_meltedex_jni_MobileRegHandlerCallback_;
 		[global::Android.Runtime.Register ("mobile_reg_handler_set_callback", "(JLorg/meltedex/jni/MobileRegHandlerCallback;)V", "")]
 		public static unsafe void Mobile_reg_handler_set_callback (long p0, global::Org.Meltedex.Jni.MobileRegHandlerCallback p1)
 		{
@@ -335,6 +354,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_msg_data_clone_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjsua_msg_data_;
 		/// <summary>
 		/// The clone is returned as a long from Java. The pool and the message data are kept alive
 		/// until the call has returned.
@@ -356,6 +376,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_msg_data_init_JLorg_meltedex_jni_pjsua_msg_data_;
 		/// <summary>
 		/// The message data object is kept alive until the call returns.
 		/// </summary>
@@ -371,6 +392,7 @@ namespace Org.Meltedex.Jni {
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_new_Callback;
 		/// <summary>
 		/// Each new_* method returns a long straight from Java, with no wrapping object.
 		/// </summary>
@@ -383,6 +405,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_CustomNotifyHandlerCallback;
 		[global::Android.Runtime.Register ("new_CustomNotifyHandlerCallback", "()J", "")]
 		public static long New_CustomNotifyHandlerCallback ()
 		{
@@ -392,6 +415,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_HookSipMessagesCallback;
 		[global::Android.Runtime.Register ("new_HookSipMessagesCallback", "()J", "")]
 		public static long New_HookSipMessagesCallback ()
 		{
@@ -401,6 +425,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_MobileRegHandlerCallback;
 		[global::Android.Runtime.Register ("new_MobileRegHandlerCallback", "()J", "")]
 		public static long New_MobileRegHandlerCallback ()
 		{
@@ -410,6 +435,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_ZrtpCallback;
 		[global::Android.Runtime.Register ("new_ZrtpCallback", "()J", "")]
 		public static long New_ZrtpCallback ()
 		{
@@ -419,6 +445,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_csipsimple_acc_config;
 		[global::Android.Runtime.Register ("new_csipsimple_acc_config", "()J", "")]
 		public static long New_csipsimple_acc_config ()
 		{
@@ -428,6 +455,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_csipsimple_config;
 		[global::Android.Runtime.Register ("new_csipsimple_config", "()J", "")]
 		public static long New_csipsimple_config ()
 		{
@@ -437,6 +465,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_dynamic_factory;
 		[global::Android.Runtime.Register ("new_dynamic_factory", "()J", "")]
 		public static long New_dynamic_factory ()
 		{
@@ -446,6 +475,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_pj_pool_t;
 		/// <summary>
 		/// A pool created here comes back as a long only. Callers must keep track of it themselves.
 		/// </summary>
@@ -458,6 +488,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_pj_qos_params;
 		[global::Android.Runtime.Register ("new_pj_qos_params", "()J", "")]
 		public static long New_pj_qos_params ()
 		{
@@ -467,6 +498,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_pj_str_t;
 		[global::Android.Runtime.Register ("new_pj_str_t", "()J", "")]
 		public static long New_pj_str_t ()
 		{
@@ -476,6 +508,7 @@ namespace Org.Meltedex.Jni {
 			return __ret;
 		}
 
+		static IntPtr id_new_pj_stun_nat_detect_result;
 		[global::Android.Runtime.Register ("new_pj_stun_nat_detect_result", "()J", "")]
 		public static long New_pj_stun_nat_detect_result ()
 		{

@@ -10,6 +10,7 @@ using Java.IO;
 namespace Org.Meltedex.Jni {
     public partial class PjsuaJNI {
 
+        static IntPtr id_pj_stun_nat_detect_result_nat_type_name_get_JLorg_meltedex_jni_pj_stun_nat_detect_result_;
         [Register ("pj_stun_nat_detect_result_nat_type_name_get", "(JLorg/meltedex/jni/pj_stun_nat_detect_result;)Ljava/lang/String;", "")]
         public static unsafe string Pj_stun_nat_detect_result_nat_type_name_get (long p0, Pj_stun_nat_detect_result p1)
         {
@@ -35,6 +36,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_stun_nat_detect_result_nat_type_name_set_JLorg_meltedex_jni_pj_stun_nat_detect_result_Ljava_lang_String_;
         /// <summary>
         /// Setter for the nat_type_name field. The string crosses JNI as a java.lang.String, so the
         /// signature ends in Ljava/lang/String;)V.
@@ -62,6 +64,7 @@ namespace Org.Meltedex.Jni {
             }
         }
 
+        static IntPtr id_pj_stun_nat_detect_result_nat_type_set_JLorg_meltedex_jni_pj_stun_nat_detect_result_J;
         /// <summary>
         /// The nat_type value crosses as a Java long (J), not as an int, so p2 is a long here.
         /// </summary>
@@ -78,6 +81,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pj_stun_nat_detect_result_status_get_JLorg_meltedex_jni_pj_stun_nat_detect_result_;
         /// <summary>
         /// Status fields are exchanged as Java int (I) in both directions.
         /// </summary>
@@ -94,6 +98,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_stun_nat_detect_result_status_set_JLorg_meltedex_jni_pj_stun_nat_detect_result_I;
         [Register ("pj_stun_nat_detect_result_status_set", "(JLorg/meltedex/jni/pj_stun_nat_detect_result;I)V", "")]
         public static unsafe void Pj_stun_nat_detect_result_status_set (long p0, Pj_stun_nat_detect_result p1, int p2)
         {
@@ -107,6 +112,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pj_stun_nat_detect_result_status_text_get_JLorg_meltedex_jni_pj_stun_nat_detect_result_;
         [Register ("pj_stun_nat_detect_result_status_text_get", "(JLorg/meltedex/jni/pj_stun_nat_detect_result;)Ljava/lang/String;", "")]
         public static unsafe string Pj_stun_nat_detect_result_status_text_get (long p0, Pj_stun_nat_detect_result p1)
         {
@@ -120,6 +126,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_stun_nat_detect_result_status_text_set_JLorg_meltedex_jni_pj_stun_nat_detect_result_Ljava_lang_String_;
         [Register ("pj_stun_nat_detect_result_status_text_set", "(JLorg/meltedex/jni/pj_stun_nat_detect_result;Ljava/lang/String;)V", "")]
         public static unsafe void Pj_stun_nat_detect_result_status_text_set (long p0, Pj_stun_nat_detect_result p1, string p2)
         {
@@ -140,6 +147,7 @@ namespace Org.Meltedex.Jni {
             }
         }
 
+        static IntPtr id_pj_stun_resolve_result_addr_get_JLorg_meltedex_jni_pj_stun_resolve_result_;
         /// <summary>
         /// addr is returned as a Java long (J), not as an object. Callers receive a number, not a
         /// wrapper, and no local reference is involved.
@@ -157,6 +165,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_stun_resolve_result_addr_set_JLorg_meltedex_jni_pj_stun_resolve_result_J;
         [Register ("pj_stun_resolve_result_addr_set", "(JLorg/meltedex/jni/pj_stun_resolve_result;J)V", "")]
         public static unsafe void Pj_stun_resolve_result_addr_set (long p0, Pj_stun_resolve_result p1, long p2)
         {
@@ -170,6 +179,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pj_stun_resolve_result_name_get_JLorg_meltedex_jni_pj_stun_resolve_result_;
         /// <summary>
         /// name also comes back as a long (J) in this getter, even though the matching setter takes
         /// a pj_str_t object.
@@ -187,6 +197,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_stun_resolve_result_name_set_JLorg_meltedex_jni_pj_stun_resolve_result_JLorg_meltedex_jni_pj_str_t_;
         /// <summary>
         /// This setter takes two objects, the result wrapper p1 and the string wrapper p3. Both
         /// must stay reachable until the call ends, which is why there are two KeepAlive calls
@@ -210,6 +221,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p3);
         }
 
+        static IntPtr id_pj_stun_resolve_result_status_get_JLorg_meltedex_jni_pj_stun_resolve_result_;
         [Register ("pj_stun_resolve_result_status_get", "(JLorg/meltedex/jni/pj_stun_resolve_result;)I", "")]
         public static unsafe int Pj_stun_resolve_result_status_get (long p0, Pj_stun_resolve_result p1)
         {
@@ -223,6 +235,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_stun_resolve_result_status_set_JLorg_meltedex_jni_pj_stun_resolve_result_I;
         [Register ("pj_stun_resolve_result_status_set", "(JLorg/meltedex/jni/pj_stun_resolve_result;I)V", "")]
         public static unsafe void Pj_stun_resolve_result_status_set (long p0, Pj_stun_resolve_result p1, int p2)
         {
@@ -236,6 +249,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pj_stun_resolve_result_token_get_JLorg_meltedex_jni_pj_stun_resolve_result_;
         /// <summary>
         /// The token field crosses JNI as a Java byte[] ([B). Values are copied across the boundary
         /// rather than shared.
@@ -256,6 +270,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_stun_resolve_result_token_set_JLorg_meltedex_jni_pj_stun_resolve_result_arrayB;
         /// <summary>
         /// Setter for the token array. The array is marshalled into a fresh Java array before the
         /// call.
@@ -288,6 +303,7 @@ namespace Org.Meltedex.Jni {
             }
         }
 
+        static IntPtr id_pj_time_val_msec_get_JLorg_meltedex_jni_pj_time_val_;
         /// <summary>
         /// msec and sec are separate int fields of the time value. The caller keeps them
         /// consistent; for example, 1500 ms would be stored as sec 1 and msec 500.
@@ -305,6 +321,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_time_val_msec_set_JLorg_meltedex_jni_pj_time_val_I;
         [Register ("pj_time_val_msec_set", "(JLorg/meltedex/jni/pj_time_val;I)V", "")]
         public static unsafe void Pj_time_val_msec_set (long p0, Pj_time_val p1, int p2)
         {
@@ -318,6 +335,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pj_time_val_sec_get_JLorg_meltedex_jni_pj_time_val_;
         [Register ("pj_time_val_sec_get", "(JLorg/meltedex/jni/pj_time_val;)I", "")]
         public static unsafe int Pj_time_val_sec_get (long p0, Pj_time_val p1)
         {
@@ -331,6 +349,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pj_time_val_sec_set_JLorg_meltedex_jni_pj_time_val_I;
         [Register ("pj_time_val_sec_set", "(JLorg/meltedex/jni/pj_time_val;I)V", "")]
         public static unsafe void Pj_time_val_sec_set (long p0, Pj_time_val p1, int p2)
         {
@@ -344,6 +363,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pj_timer_fire_I;
         /// <summary>
         /// Takes and returns only primitives, so there is no wrapper object to keep alive and no
         /// local reference to release.
@@ -359,6 +379,7 @@ namespace Org.Meltedex.Jni {
             return JNIEnv.CallStaticIntMethod (class_ref, id_pj_timer_fire_I, args);
         }
 
+        static IntPtr id_pjmedia_jb_state_avg_burst_get_JLorg_meltedex_jni_pjmedia_jb_state_;
         /// <summary>
         /// Jitter buffer statistics cross JNI as Java long (J), so there is no narrowing on the
         /// managed side.
@@ -376,6 +397,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pjmedia_jb_state_avg_burst_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
         [Register ("pjmedia_jb_state_avg_burst_set", "(JLorg/meltedex/jni/pjmedia_jb_state;J)V", "")]
         public static unsafe void Pjmedia_jb_state_avg_burst_set (long p0, Pjmedia_jb_state p1, long p2)
         {
@@ -389,6 +411,7 @@ namespace Org.Meltedex.Jni {
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjmedia_jb_state_avg_delay_get_JLorg_meltedex_jni_pjmedia_jb_state_;
         /// <summary>
         /// Same pattern as avg_burst. The value travels as a Java long with the struct passed as
         /// both a native address and a wrapper.
@@ -406,6 +429,7 @@ namespace Org.Meltedex.Jni {
             return result;
         }
 
+        static IntPtr id_pjmedia_jb_state_avg_delay_set_JLorg_meltedex_jni_pjmedia_jb_state_J;
         [Register ("pjmedia_jb_state_avg_delay_set", "(JLorg/meltedex/jni/pjmedia_jb_state;J)V", "")]
         public static unsafe void Pjmedia_jb_state_avg_delay_set (long p0, Pjmedia_jb_state p1, long p2)
         {

@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni
 {
 	public partial class PjsuaJNI : global::Java.Lang.Object
 	{
+		static IntPtr id_pjsua_acc_config_timer_setting_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads the session timer setting of the account config; the returned long is a native
 		/// address paired with p0, not a managed object, and stays valid only while the native
@@ -31,6 +32,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_timer_setting_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pjsip_timer_setting_;
 		/// <summary>
 		/// p0 and p2 are native addresses of the config and the timer setting; p1 and p3 are their
 		/// Java wrappers, passed so the Java side can hold them during the copy.
@@ -52,6 +54,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p3);
 		}
 
+		static IntPtr id_pjsua_acc_config_transport_id_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Returns the transport id held by the account config as a plain int.
 		/// </summary>
@@ -68,6 +71,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_transport_id_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		/// <summary>
 		/// Writes the transport id straight into the native config; no range check is made here.
 		/// </summary>
@@ -84,6 +88,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_turn_cfg_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Returns the native address of the TURN settings stored inside the account config.
 		/// </summary>
@@ -100,6 +105,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_turn_cfg_set_JLorg_meltedex_jni_pjsua_acc_config_JLorg_meltedex_jni_pjsua_turn_config_;
 		/// <summary>
 		/// Copies the TURN settings addressed by p2 into the account config addressed by p0.
 		/// </summary>
@@ -118,6 +124,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p3);
 		}
 
+		static IntPtr id_pjsua_acc_config_turn_cfg_use_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads the TURN use flag of the account config as an int.
 		/// </summary>
@@ -134,6 +141,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_turn_cfg_use_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		/// <summary>
 		/// Writes the TURN use flag as an int with no checking on this side.
 		/// </summary>
@@ -150,6 +158,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_unpublish_max_wait_time_msec_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// The wait time is read as milliseconds, carried in a Java long.
 		/// </summary>
@@ -166,6 +175,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_unpublish_max_wait_time_msec_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		/// <summary>
 		/// Sets the unpublish wait time in milliseconds; the value is passed through unchanged, so
 		/// negative values reach the native side as given.
@@ -183,6 +193,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_unreg_timeout_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads the unregister timeout, carried in a Java long.
 		/// </summary>
@@ -199,6 +210,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_unreg_timeout_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		/// <summary>
 		/// Sets the unregister timeout; the value is passed through unchanged.
 		/// </summary>
@@ -215,6 +227,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_use_rfc5626_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads the use_rfc5626 field, returned as a long.
 		/// </summary>
@@ -231,6 +244,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_use_rfc5626_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		/// <summary>
 		/// Writes the use_rfc5626 field as a long with no checking here.
 		/// </summary>
@@ -247,6 +261,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_use_srtp_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads the SRTP mode of the account config as an int.
 		/// </summary>
@@ -263,6 +278,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_use_srtp_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		/// <summary>
 		/// Writes the SRTP mode as an int; values outside the native enum are not rejected here.
 		/// </summary>
@@ -279,6 +295,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_use_timer_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads the session timer use mode as an int.
 		/// </summary>
@@ -295,6 +312,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_use_timer_set_JLorg_meltedex_jni_pjsua_acc_config_I;
 		/// <summary>
 		/// Writes the session timer use mode as an int without validation.
 		/// </summary>
@@ -311,6 +329,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_user_data_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Returns the user data as a fresh managed copy; changing the returned array does not
 		/// change the native config.
@@ -331,6 +350,7 @@ namespace Org.Meltedex.Jni
 			return __rsval;
 		}
 
+		static IntPtr id_pjsua_acc_config_user_data_set_JLorg_meltedex_jni_pjsua_acc_config_arrayB;
 		/// <summary>
 		/// p2 is copied into a new Java byte array for the call and the Java contents are then
 		/// copied back into p2.
@@ -370,6 +390,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_pjsua_acc_config_vid_cap_dev_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads the video capture device id, carried in a long.
 		/// </summary>
@@ -386,6 +407,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_pjsua_acc_config_vid_cap_dev_set_JLorg_meltedex_jni_pjsua_acc_config_J;
 		/// <summary>
 		/// Writes the video capture device id unchanged into the config.
 		/// </summary>
@@ -402,6 +424,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive(p1);
 		}
 
+		static IntPtr id_pjsua_acc_config_vid_in_auto_show_get_JLorg_meltedex_jni_pjsua_acc_config_;
 		/// <summary>
 		/// Reads whether incoming video is shown automatically, as an int flag.
 		/// </summary>

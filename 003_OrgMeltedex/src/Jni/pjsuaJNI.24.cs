@@ -8,6 +8,7 @@ namespace Org.Meltedex.Jni
 	public partial class PjsuaJNI : global::Java.Lang.Object
 	{
 
+		static IntPtr id_pjsua_call_info_prov_media_cnt_set_JLorg_meltedex_jni_pjsua_call_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_prov_media_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_prov_media_cnt_set", "(JLorg/meltedex/jni/pjsua_call_info;J)V", "")]
 		public unsafe static void Pjsua_call_info_prov_media_cnt_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2)
@@ -35,6 +36,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_prov_media_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_prov_media_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_prov_media_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_prov_media_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -56,6 +58,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_prov_media_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pjsua_call_media_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_prov_media_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsua_call_media_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_prov_media_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pjsua_call_media_info;)V", "")]
 		public unsafe static void Pjsua_call_info_prov_media_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pjsua_call_media_info p3)
@@ -79,6 +82,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_rem_aud_cnt_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_rem_aud_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_rem_aud_cnt_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_rem_aud_cnt_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -95,6 +99,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_rem_aud_cnt_set_JLorg_meltedex_jni_pjsua_call_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_rem_aud_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_rem_aud_cnt_set", "(JLorg/meltedex/jni/pjsua_call_info;J)V", "")]
 		public unsafe static void Pjsua_call_info_rem_aud_cnt_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2)
@@ -111,6 +116,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_rem_offerer_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_rem_offerer_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_rem_offerer_get", "(JLorg/meltedex/jni/pjsua_call_info;)I", "")]
 		public unsafe static int Pjsua_call_info_rem_offerer_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -125,6 +131,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_rem_offerer_set_JLorg_meltedex_jni_pjsua_call_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_rem_offerer_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_rem_offerer_set", "(JLorg/meltedex/jni/pjsua_call_info;I)V", "")]
 		public unsafe static void Pjsua_call_info_rem_offerer_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, int p2)
@@ -139,6 +146,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_rem_vid_cnt_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_rem_vid_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_rem_vid_cnt_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_rem_vid_cnt_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -155,6 +163,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_rem_vid_cnt_set_JLorg_meltedex_jni_pjsua_call_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_rem_vid_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_rem_vid_cnt_set", "(JLorg/meltedex/jni/pjsua_call_info;J)V", "")]
 		public unsafe static void Pjsua_call_info_rem_vid_cnt_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2)
@@ -170,6 +179,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_remote_contact_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_remote_contact_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_remote_contact_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_remote_contact_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -186,6 +196,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_remote_contact_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_remote_contact_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_remote_contact_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_call_info_remote_contact_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -208,6 +219,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_remote_info_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_remote_info_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_remote_info_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_remote_info_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -224,6 +236,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_remote_info_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_remote_info_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_remote_info_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_call_info_remote_info_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -242,6 +255,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_role_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_role_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_role_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_role_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -258,6 +272,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_role_set_JLorg_meltedex_jni_pjsua_call_info_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_role_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='long']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_role_set", "(JLorg/meltedex/jni/pjsua_call_info;J)V", "")]
 		public unsafe static void Pjsua_call_info_role_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2)
@@ -273,6 +288,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_setting_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_setting_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_setting_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_setting_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -289,6 +305,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_setting_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pjsua_call_setting_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_setting_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='org.meltedex.jni.pjsua_call_setting']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_setting_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pjsua_call_setting;)V", "")]
 		public unsafe static void Pjsua_call_info_setting_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pjsua_call_setting p3)
@@ -311,6 +328,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_state_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_state_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_state_get", "(JLorg/meltedex/jni/pjsua_call_info;)I", "")]
 		public unsafe static int Pjsua_call_info_state_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -327,6 +345,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_state_set_JLorg_meltedex_jni_pjsua_call_info_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_state_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='int']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_state_set", "(JLorg/meltedex/jni/pjsua_call_info;I)V", "")]
 		public unsafe static void Pjsua_call_info_state_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, int p2)
@@ -343,6 +362,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p1);
 		}
 
+		static IntPtr id_pjsua_call_info_state_text_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_state_text_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_state_text_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_state_text_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -359,6 +379,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_state_text_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_str_t_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_state_text_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='org.meltedex.jni.pj_str_t']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_state_text_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_str_t;)V", "")]
 		public unsafe static void Pjsua_call_info_state_text_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -379,6 +400,7 @@ namespace Org.Meltedex.Jni
 			GC.KeepAlive (p3);
 		}
 
+		static IntPtr id_pjsua_call_info_total_duration_get_JLorg_meltedex_jni_pjsua_call_info_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_total_duration_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_total_duration_get", "(JLorg/meltedex/jni/pjsua_call_info;)J", "")]
 		public unsafe static long Pjsua_call_info_total_duration_get (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1)
@@ -395,6 +417,7 @@ namespace Org.Meltedex.Jni
 			return __ret;
 		}
 
+		static IntPtr id_pjsua_call_info_total_duration_set_JLorg_meltedex_jni_pjsua_call_info_JLorg_meltedex_jni_pj_time_val_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_call_info_total_duration_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_call_info'] and parameter[3][@type='org.meltedex.jni.pj_time_val']]"
 		[global::Android.Runtime.Register ("pjsua_call_info_total_duration_set", "(JLorg/meltedex/jni/pjsua_call_info;JLorg/meltedex/jni/pj_time_val;)V", "")]
 		public unsafe static void Pjsua_call_info_total_duration_set (long p0, global::Org.Meltedex.Jni.Pjsua_call_info p1, long p2, global::Org.Meltedex.Jni.Pj_time_val p3)

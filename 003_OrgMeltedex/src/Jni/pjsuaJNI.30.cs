@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni
 {
     public partial class PjsuaJNI : global::Java.Lang.Object
     {
+        static IntPtr id_pjsua_config_stun_srv_set_JLorg_meltedex_jni_pjsua_config_arrayJ;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_stun_srv_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config'] and parameter[3][@type='long[]']]"
         [global::Android.Runtime.Register("pjsua_config_stun_srv_set", "(JLorg/meltedex/jni/pjsua_config;[J)V", "")]
         public unsafe static void Pjsua_config_stun_srv_set(long p0, global::Org.Meltedex.Jni.Pjsua_config p1, long[] p2)
@@ -63,6 +64,7 @@ namespace Org.Meltedex.Jni
             }
         }
 
+        static IntPtr id_pjsua_config_thread_cnt_get_JLorg_meltedex_jni_pjsua_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_thread_cnt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config']]"
         [global::Android.Runtime.Register("pjsua_config_thread_cnt_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
         public unsafe static long Pjsua_config_thread_cnt_get(long p0, global::Org.Meltedex.Jni.Pjsua_config p1)
@@ -85,6 +87,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_config_thread_cnt_set_JLorg_meltedex_jni_pjsua_config_J;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_thread_cnt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config'] and parameter[3][@type='long']]"
         [global::Android.Runtime.Register("pjsua_config_thread_cnt_set", "(JLorg/meltedex/jni/pjsua_config;J)V", "")]
         public unsafe static void Pjsua_config_thread_cnt_set(long p0, global::Org.Meltedex.Jni.Pjsua_config p1, long p2)
@@ -102,6 +105,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_config_timer_setting_get_JLorg_meltedex_jni_pjsua_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_timer_setting_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config']]"
         [global::Android.Runtime.Register("pjsua_config_timer_setting_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
         public unsafe static long Pjsua_config_timer_setting_get(long p0, global::Org.Meltedex.Jni.Pjsua_config p1)
@@ -119,6 +123,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_config_timer_setting_set_JLorg_meltedex_jni_pjsua_config_JLorg_meltedex_jni_pjsip_timer_setting_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_timer_setting_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pjsip_timer_setting']]"
         [global::Android.Runtime.Register("pjsua_config_timer_setting_set", "(JLorg/meltedex/jni/pjsua_config;JLorg/meltedex/jni/pjsip_timer_setting;)V", "")]
         public unsafe static void Pjsua_config_timer_setting_set(long p0, global::Org.Meltedex.Jni.Pjsua_config p1, long p2, global::Org.Meltedex.Jni.Pjsip_timer_setting p3)
@@ -141,6 +146,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p3);
         }
 
+        static IntPtr id_pjsua_config_use_srtp_get_JLorg_meltedex_jni_pjsua_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_use_srtp_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config']]"
         [global::Android.Runtime.Register("pjsua_config_use_srtp_get", "(JLorg/meltedex/jni/pjsua_config;)I", "")]
         public unsafe static int Pjsua_config_use_srtp_get(long p0, global::Org.Meltedex.Jni.Pjsua_config p1)
@@ -155,6 +161,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_config_use_srtp_set_JLorg_meltedex_jni_pjsua_config_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_use_srtp_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config'] and parameter[3][@type='int']]"
         [global::Android.Runtime.Register("pjsua_config_use_srtp_set", "(JLorg/meltedex/jni/pjsua_config;I)V", "")]
         public unsafe static void Pjsua_config_use_srtp_set(long p0, global::Org.Meltedex.Jni.Pjsua_config p1, int p2)
@@ -170,6 +177,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_config_use_timer_get_JLorg_meltedex_jni_pjsua_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_use_timer_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config']]"
         [global::Android.Runtime.Register("pjsua_config_use_timer_get", "(JLorg/meltedex/jni/pjsua_config;)I", "")]
         public unsafe static int Pjsua_config_use_timer_get(long p0, global::Org.Meltedex.Jni.Pjsua_config p1)
@@ -185,6 +193,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_config_use_timer_set_JLorg_meltedex_jni_pjsua_config_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_use_timer_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config'] and parameter[3][@type='int']]"
         [global::Android.Runtime.Register("pjsua_config_use_timer_set", "(JLorg/meltedex/jni/pjsua_config;I)V", "")]
         public unsafe static void Pjsua_config_use_timer_set(long p0, global::Org.Meltedex.Jni.Pjsua_config p1, int p2)
@@ -200,6 +209,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_config_user_agent_get_JLorg_meltedex_jni_pjsua_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_user_agent_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config']]"
         [global::Android.Runtime.Register("pjsua_config_user_agent_get", "(JLorg/meltedex/jni/pjsua_config;)J", "")]
         public unsafe static long Pjsua_config_user_agent_get(long p0, global::Org.Meltedex.Jni.Pjsua_config p1)
@@ -217,6 +227,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_config_user_agent_set_JLorg_meltedex_jni_pjsua_config_JLorg_meltedex_jni_pj_str_t_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_config_user_agent_set' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_config'] and parameter[3][@type='long'] and parameter[4][@type='org.meltedex.jni.pj_str_t']]"
         [global::Android.Runtime.Register("pjsua_config_user_agent_set", "(JLorg/meltedex/jni/pjsua_config;JLorg/meltedex/jni/pj_str_t;)V", "")]
         public unsafe static void Pjsua_config_user_agent_set(long p0, global::Org.Meltedex.Jni.Pjsua_config p1, long p2, global::Org.Meltedex.Jni.Pj_str_t p3)
@@ -238,6 +249,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p3);
         }
 
+        static IntPtr id_pjsua_ice_config_enable_ice_get_JLorg_meltedex_jni_pjsua_ice_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_enable_ice_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config']]"
         [global::Android.Runtime.Register("pjsua_ice_config_enable_ice_get", "(JLorg/meltedex/jni/pjsua_ice_config;)I", "")]
         public unsafe static int Pjsua_ice_config_enable_ice_get(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1)
@@ -255,6 +267,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_ice_config_enable_ice_set_JLorg_meltedex_jni_pjsua_ice_config_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_enable_ice_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config'] and parameter[3][@type='int']]"
         [global::Android.Runtime.Register("pjsua_ice_config_enable_ice_set", "(JLorg/meltedex/jni/pjsua_ice_config;I)V", "")]
         public unsafe static void Pjsua_ice_config_enable_ice_set(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1, int p2)
@@ -270,6 +283,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_ice_config_ice_max_host_cands_get_JLorg_meltedex_jni_pjsua_ice_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_ice_max_host_cands_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config']]"
         [global::Android.Runtime.Register("pjsua_ice_config_ice_max_host_cands_get", "(JLorg/meltedex/jni/pjsua_ice_config;)I", "")]
         public unsafe static int Pjsua_ice_config_ice_max_host_cands_get(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1)
@@ -285,6 +299,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_ice_config_ice_max_host_cands_set_JLorg_meltedex_jni_pjsua_ice_config_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_ice_max_host_cands_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config'] and parameter[3][@type='int']]"
         [global::Android.Runtime.Register("pjsua_ice_config_ice_max_host_cands_set", "(JLorg/meltedex/jni/pjsua_ice_config;I)V", "")]
         public unsafe static void Pjsua_ice_config_ice_max_host_cands_set(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1, int p2)
@@ -300,6 +315,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_ice_config_ice_no_rtcp_get_JLorg_meltedex_jni_pjsua_ice_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_ice_no_rtcp_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config']]"
         [global::Android.Runtime.Register("pjsua_ice_config_ice_no_rtcp_get", "(JLorg/meltedex/jni/pjsua_ice_config;)I", "")]
         public unsafe static int Pjsua_ice_config_ice_no_rtcp_get(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1)
@@ -315,6 +331,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_ice_config_ice_no_rtcp_set_JLorg_meltedex_jni_pjsua_ice_config_I;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_ice_no_rtcp_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config'] and parameter[3][@type='int']]"
         [global::Android.Runtime.Register("pjsua_ice_config_ice_no_rtcp_set", "(JLorg/meltedex/jni/pjsua_ice_config;I)V", "")]
         public unsafe static void Pjsua_ice_config_ice_no_rtcp_set(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1, int p2)
@@ -331,6 +348,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_ice_config_ice_opt_get_JLorg_meltedex_jni_pjsua_ice_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_ice_opt_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config']]"
         [global::Android.Runtime.Register("pjsua_ice_config_ice_opt_get", "(JLorg/meltedex/jni/pjsua_ice_config;)J", "")]
         public unsafe static long Pjsua_ice_config_ice_opt_get(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1)
@@ -347,6 +365,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_ice_config_ice_opt_set_JLorg_meltedex_jni_pjsua_ice_config_J;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_ice_config_ice_opt_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_ice_config'] and parameter[3][@type='long']]"
         [global::Android.Runtime.Register("pjsua_ice_config_ice_opt_set", "(JLorg/meltedex/jni/pjsua_ice_config;J)V", "")]
         public unsafe static void Pjsua_ice_config_ice_opt_set(long p0, global::Org.Meltedex.Jni.Pjsua_ice_config p1, long p2)
@@ -362,6 +381,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_logging_config_cb_get_JLorg_meltedex_jni_pjsua_logging_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_logging_config_cb_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_logging_config']]"
         [global::Android.Runtime.Register("pjsua_logging_config_cb_get", "(JLorg/meltedex/jni/pjsua_logging_config;)J", "")]
         public unsafe static long Pjsua_logging_config_cb_get(long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1)
@@ -379,6 +399,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_logging_config_cb_set_JLorg_meltedex_jni_pjsua_logging_config_J;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_logging_config_cb_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_logging_config'] and parameter[3][@type='long']]"
         [global::Android.Runtime.Register("pjsua_logging_config_cb_set", "(JLorg/meltedex/jni/pjsua_logging_config;J)V", "")]
         public unsafe static void Pjsua_logging_config_cb_set(long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1, long p2)
@@ -395,6 +416,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_logging_config_console_level_get_JLorg_meltedex_jni_pjsua_logging_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_logging_config_console_level_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_logging_config']]"
         [global::Android.Runtime.Register("pjsua_logging_config_console_level_get", "(JLorg/meltedex/jni/pjsua_logging_config;)J", "")]
         public unsafe static long Pjsua_logging_config_console_level_get(long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1)
@@ -410,6 +432,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_logging_config_console_level_set_JLorg_meltedex_jni_pjsua_logging_config_J;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_logging_config_console_level_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_logging_config'] and parameter[3][@type='long']]"
         [global::Android.Runtime.Register("pjsua_logging_config_console_level_set", "(JLorg/meltedex/jni/pjsua_logging_config;J)V", "")]
         public unsafe static void Pjsua_logging_config_console_level_set(long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1, long p2)
@@ -425,6 +448,7 @@ namespace Org.Meltedex.Jni
             GC.KeepAlive (p1);
         }
 
+        static IntPtr id_pjsua_logging_config_decor_get_JLorg_meltedex_jni_pjsua_logging_config_;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_logging_config_decor_get' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_logging_config']]"
         [global::Android.Runtime.Register("pjsua_logging_config_decor_get", "(JLorg/meltedex/jni/pjsua_logging_config;)J", "")]
         public unsafe static long Pjsua_logging_config_decor_get(long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1)
@@ -440,6 +464,7 @@ namespace Org.Meltedex.Jni
             return __ret;
         }
 
+        static IntPtr id_pjsua_logging_config_decor_set_JLorg_meltedex_jni_pjsua_logging_config_J;
         // Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsuaJNI']/method[@name='pjsua_logging_config_decor_set' and count(parameter)=3 and parameter[1][@type='long'] and parameter[2][@type='org.meltedex.jni.pjsua_logging_config'] and parameter[3][@type='long']]"
         [global::Android.Runtime.Register("pjsua_logging_config_decor_set", "(JLorg/meltedex/jni/pjsua_logging_config;J)V", "")]
         public unsafe static void Pjsua_logging_config_decor_set(long p0, global::Org.Meltedex.Jni.Pjsua_logging_config p1, long p2)

@@ -5,6 +5,7 @@ namespace Org.Meltedex.Jni
 {
 	public partial class PjsuaJNI : Java.Lang.Object
 	{
+		static IntPtr id_call_send_request_IJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pjsua_msg_data_;
 		/// <summary>
 		/// The name and signature here must match the string passed to GetStaticMethodID below
 		/// character for character. The signature
@@ -46,6 +47,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_send_typing_ind_IIJLorg_meltedex_jni_pjsua_msg_data_;
 		[Register ("call_send_typing_ind", "(IIJLorg/meltedex/jni/pjsua_msg_data;)I", "")]
 		public static  unsafe int Call_send_typing_ind(int p0, int p1, long p2, Pjsua_msg_data p3)
 		{
@@ -64,6 +66,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_set_hold_IJLorg_meltedex_jni_pjsua_msg_data_;
 		[Register ("call_set_hold", "(IJLorg/meltedex/jni/pjsua_msg_data;)I", "")]
 		public static  unsafe int Call_set_hold(int p0, long p1, Pjsua_msg_data p2)
 		{
@@ -81,6 +84,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_set_user_data_IarrayB;
 		[Register ("call_set_user_data", "(I[B)I", "")]
 		public static  unsafe int Call_set_user_data(int p0, byte[] p1)
 		{
@@ -110,6 +114,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_set_vid_strm_IIJLorg_meltedex_jni_pjsua_call_vid_strm_op_param_;
 		[Register ("call_set_vid_strm", "(IIJLorg/meltedex/jni/pjsua_call_vid_strm_op_param;)I", "")]
 		public static  unsafe int Call_set_vid_strm(int p0, int p1, long p2, Pjsua_call_vid_strm_op_param p3)
 		{
@@ -128,6 +133,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_setting_default_JLorg_meltedex_jni_pjsua_call_setting_;
 		/// <summary>
 		/// This is a void method (V), so CallStaticVoidMethod is used and no result is returned.
 		/// Any effect is on the Java object wrapped by p1.
@@ -147,6 +153,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_update2_IJLorg_meltedex_jni_pjsua_call_setting_JLorg_meltedex_jni_pjsua_msg_data_;
 		[Register ("call_update2", "(IJLorg/meltedex/jni/pjsua_call_setting;JLorg/meltedex/jni/pjsua_msg_data;)I", "")]
 		public static  unsafe int Call_update2(int p0, long p1, Pjsua_call_setting p2, long p3, Pjsua_msg_data p4)
 		{
@@ -170,6 +177,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_update_IJJLorg_meltedex_jni_pjsua_msg_data_;
 		[Register ("call_update", "(IJJLorg/meltedex/jni/pjsua_msg_data;)I", "")]
 		public static  unsafe int Call_update(int p0, long p1, long p2, Pjsua_msg_data p3)
 		{
@@ -188,6 +196,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_vid_stream_is_running_III;
 		[Register ("call_vid_stream_is_running", "(III)I", "")]
 		public static  unsafe int Call_vid_stream_is_running(int p0, int p1, int p2)
 		{
@@ -203,6 +212,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_call_vid_strm_op_param_default_JLorg_meltedex_jni_pjsua_call_vid_strm_op_param_;
 		[Register ("call_vid_strm_op_param_default", "(JLorg/meltedex/jni/pjsua_call_vid_strm_op_param;)V", "")]
 		public static  unsafe void Call_vid_strm_op_param_default(long p0, Pjsua_call_vid_strm_op_param p1)
 		{
@@ -218,6 +228,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_xfer_IJLorg_meltedex_jni_pj_str_t_JLorg_meltedex_jni_pjsua_msg_data_;
 		[Register ("call_xfer", "(IJLorg/meltedex/jni/pj_str_t;JLorg/meltedex/jni/pjsua_msg_data;)I", "")]
 		public static  unsafe int Call_xfer(int p0, long p1, Pj_str_t p2, long p3, Pjsua_msg_data p4)
 		{
@@ -238,6 +249,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_call_xfer_replaces_IIJJLorg_meltedex_jni_pjsua_msg_data_;
 		[Register ("call_xfer_replaces", "(IIJJLorg/meltedex/jni/pjsua_msg_data;)I", "")]
 		public static  unsafe int Call_xfer_replaces(int p0, int p1, long p2, long p3, Pjsua_msg_data p4)
 		{
@@ -257,6 +269,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_cancel_stun_resolution_arrayBI;
 		[Register ("cancel_stun_resolution", "([BI)I", "")]
 		public static  unsafe int Cancel_stun_resolution(byte[] p0, int p1)
 		{
@@ -280,6 +293,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_cancel_timer_J;
 		/// <summary>
 		/// Only a long is passed. Java receives it as a plain 64-bit value, and no managed object's
 		/// lifetime is tied to it.
@@ -294,6 +308,7 @@ namespace Org.Meltedex.Jni
 			JNIEnv.CallStaticVoidMethod (class_ref, id_cancel_timer_J, __args);
 		}
 
+		static IntPtr id_codec_get_param_JLorg_meltedex_jni_pj_str_t_J;
 		[Register ("codec_get_param", "(JLorg/meltedex/jni/pj_str_t;J)I", "")]
 		public static  unsafe int Codec_get_param(long p0, Pj_str_t p1, long p2)
 		{
@@ -311,6 +326,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_codec_h264_set_profile_JJJJJJJ;
 		/// <summary>
 		/// All seven arguments are longs (the signature "(JJJJJJJ)I"). Their order here is the only
 		/// thing that ties each value to its Java parameter, so swapping two of them still compiles
@@ -333,6 +349,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_codec_opus_enable_fec_Z;
 		/// <summary>
 		/// A C# bool is marshalled as a JNI boolean (Z), so the Java side receives true or false
 		/// and nothing else.
@@ -347,6 +364,7 @@ namespace Org.Meltedex.Jni
 			JNIEnv.CallStaticVoidMethod (class_ref, id_codec_opus_enable_fec_Z, __args);
 		}
 
+		static IntPtr id_codec_set_frames_per_packet_JLorg_meltedex_jni_pj_str_t_I;
 		[Register ("codec_set_frames_per_packet", "(JLorg/meltedex/jni/pj_str_t;I)I", "")]
 		public static  unsafe int Codec_set_frames_per_packet(long p0, Pj_str_t p1, int p2)
 		{
@@ -364,6 +382,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_codec_set_param_JLorg_meltedex_jni_pj_str_t_J;
 		[Register ("codec_set_param", "(JLorg/meltedex/jni/pj_str_t;J)I", "")]
 		public static  unsafe int Codec_set_param(long p0, Pj_str_t p1, long p2)
 		{
@@ -381,6 +400,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_codec_set_priority_JLorg_meltedex_jni_pj_str_t_S;
 		/// <summary>
 		/// The priority is declared short (S) to match the Java method. A value outside
 		/// -32768..32767 has to be narrowed before it gets here, because the signature would not
@@ -403,6 +423,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_codec_vp8_set_arguments_JJ;
 		[Register ("codec_vp8_set_arguments", "(JJ)I", "")]
 		public static  unsafe int Codec_vp8_set_arguments(long p0, long p1)
 		{
@@ -415,6 +436,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_codecs_get_id_I;
 		/// <summary>
 		/// The Java method returns a long (J), so CallStaticLongMethod must be used here. Calling
 		/// the int variant would truncate the 64-bit value the Java side hands back.
@@ -430,6 +452,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_codecs_get_nbr;
 		/// <summary>
 		/// This call takes no arguments, so it uses the overload without an argument block and
 		/// needs no unsafe context.
@@ -443,6 +466,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_codecs_vid_get_id_I;
 		[Register ("codecs_vid_get_id", "(I)J", "")]
 		public static  unsafe long Codecs_vid_get_id(int p0)
 		{
@@ -454,6 +478,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_codecs_vid_get_nbr;
 		[Register ("codecs_vid_get_nbr", "()I", "")]
 		public static  int Codecs_vid_get_nbr()
 		{
@@ -463,6 +488,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_conf_add_port_JLorg_meltedex_jni_pj_pool_t_JLorg_meltedex_jni_pjmedia_port_arrayI;
 		[Register ("conf_add_port", "(JLorg/meltedex/jni/pj_pool_t;JLorg/meltedex/jni/pjmedia_port;[I)I", "")]
 		public static  unsafe int Conf_add_port(long p0, Pj_pool_t p1, long p2, Pjmedia_port p3, int[] p4)
 		{
@@ -494,6 +520,7 @@ namespace Org.Meltedex.Jni
 			}
 		}
 
+		static IntPtr id_conf_adjust_rx_level_IF;
 		/// <summary>
 		/// The level is a 32-bit float (F). A double passed by the caller is narrowed by the C#
 		/// call, not by JNI.
@@ -510,6 +537,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_conf_adjust_tx_level_IF;
 		[Register ("conf_adjust_tx_level", "(IF)I", "")]
 		public static  unsafe int Conf_adjust_tx_level(int p0, float p1)
 		{
@@ -522,6 +550,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_conf_connect_II;
 		/// <summary>
 		/// Both ports are plain ints, and the order is preserved as given. Swapping p0 and p1
 		/// reverses the direction that is being connected.
@@ -538,6 +567,7 @@ namespace Org.Meltedex.Jni
 			return __rm;
 		}
 
+		static IntPtr id_conf_disconnect_II;
 		[Register ("conf_disconnect", "(II)I", "")]
 		public static  unsafe int Conf_disconnect(int p0, int p1)
 		{

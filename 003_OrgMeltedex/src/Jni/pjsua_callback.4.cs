@@ -4,6 +4,8 @@ using Android.Runtime;
 namespace Org.Meltedex.Jni {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']"
 	public partial class Pjsua_callback : global::Java.Lang.Object {
+		static IntPtr id_getOn_create_media_transport;
+		static IntPtr id_setOn_create_media_transport_Lorg_meltedex_jni_SWIGTYPE_p_f_int_unsigned_int_p_pjmedia_transport_unsigned_int__p_pjmedia_transport_;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/field[@name='on_create_media_transport']"
 		public virtual unsafe global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_unsigned_int_p_pjmedia_transport_unsigned_int__p_pjmedia_transport On_create_media_transport {
 			// The JNI name and signature must match the Java accessor exactly, or lookup fails at
@@ -47,6 +49,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_dtmf_digit;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector named in the Register attribute of the On_dtmf_digit getter. It is found by
@@ -75,6 +78,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_dtmf_digit_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for the On_dtmf_digit setter. It follows the same caching rules as the getter
@@ -101,6 +105,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_dtmf_digit;
+		static IntPtr id_setOn_dtmf_digit_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int__void_;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/field[@name='on_dtmf_digit']"
 		public virtual unsafe global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_int__void On_dtmf_digit {
 			[Register ("getOn_dtmf_digit", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_int__void;", "GetGetOn_dtmf_digitHandler")]
@@ -129,6 +135,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_ice_transport_error;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for the On_ice_transport_error getter. The cached delegate has the same
@@ -152,6 +159,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_ice_transport_error_Lorg_meltedex_jni_SWIGTYPE_p_f_int_pj_ice_strans_op_int_p_void__void_;
 #pragma warning disable 0169
 		static Delegate GetSetOn_ice_transport_error_Lorg_meltedex_jni_SWIGTYPE_p_f_int_pj_ice_strans_op_int_p_void__void_Handler ()
 		{
@@ -172,6 +180,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_ice_transport_error;
+		static IntPtr id_setOn_ice_transport_error_Lorg_meltedex_jni_SWIGTYPE_p_f_int_pj_ice_strans_op_int_p_void__void_;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/field[@name='on_ice_transport_error']"
 		public virtual unsafe global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_pj_ice_strans_op_int_p_void__void On_ice_transport_error {
 			[Register ("getOn_ice_transport_error", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_pj_ice_strans_op_int_p_void__void;", "GetGetOn_ice_transport_errorHandler")]
@@ -199,6 +209,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_incoming_call;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for the On_incoming_call getter. Its name must match the Register attribute.
@@ -220,6 +231,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_incoming_call_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int_p_pjsip_rx_data__void_;
 #pragma warning disable 0169
 		static Delegate GetSetOn_incoming_call_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int_p_pjsip_rx_data__void_Handler ()
 		{
@@ -240,6 +252,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_incoming_call;
+		static IntPtr id_setOn_incoming_call_Lorg_meltedex_jni_SWIGTYPE_p_f_int_int_p_pjsip_rx_data__void_;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/field[@name='on_incoming_call']"
 		public virtual unsafe global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_int_p_pjsip_rx_data__void On_incoming_call {
 			[Register ("getOn_incoming_call", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_int_p_pjsip_rx_data__void;", "GetGetOn_incoming_callHandler")]
@@ -267,6 +281,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_incoming_subscribe;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for the On_incoming_subscribe getter.
@@ -285,6 +300,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_incoming_subscribe_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_srv_pres_int_p_q_const__pj_str_t_p_pjsip_rx_data_p_enum_pjsip_status_code_p_pj_str_t_p_pjsua_msg_data__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for the On_incoming_subscribe setter. Its long name is part of the lookup
@@ -309,6 +325,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_incoming_subscribe;
+		static IntPtr id_setOn_incoming_subscribe_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_srv_pres_int_p_q_const__pj_str_t_p_pjsip_rx_data_p_enum_pjsip_status_code_p_pj_str_t_p_pjsua_msg_data__void_;
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.meltedex.jni']/class[@name='pjsua_callback']/field[@name='on_incoming_subscribe']"
 		public virtual unsafe global::Org.Meltedex.Jni.SWIGTYPE_p_f_int_p_pjsua_srv_pres_int_p_q_const__pj_str_t_p_pjsip_rx_data_p_enum_pjsip_status_code_p_pj_str_t_p_pjsua_msg_data__void On_incoming_subscribe {
 			[Register ("getOn_incoming_subscribe", "()Lorg/meltedex/jni/SWIGTYPE_p_f_int_p_pjsua_srv_pres_int_p_q_const__pj_str_t_p_pjsip_rx_data_p_enum_pjsip_status_code_p_pj_str_t_p_pjsua_msg_data__void;", "GetGetOn_incoming_subscribeHandler")]
@@ -336,6 +354,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_log;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for the On_log getter, cached once per process.
@@ -357,6 +376,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_log_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__char_int__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Connector for the On_log setter.

@@ -3,6 +3,8 @@ using Android.Runtime;
 
 namespace Org.Meltedex.Jni {
 	public partial class Pjsua_callback : global::Java.Lang.Object {
+		static IntPtr id_getOn_log;
+		static IntPtr id_setOn_log_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__char_int__void_;
 		/// <summary>
 		/// Bridges the native getOn_log/setOn_log pair. The getter and setter both follow the same
 		/// rules as the other handler properties in this class.
@@ -54,6 +56,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_mwi_info;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate that Java's getOn_mwi_info dispatches to when a managed subclass
@@ -78,6 +81,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_mwi_info_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_mwi_info__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate that Java's setOn_mwi_info dispatches to for managed
@@ -103,6 +107,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_mwi_info;
+		static IntPtr id_setOn_mwi_info_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_mwi_info__void_;
 		/// <summary>
 		/// Bridges the native getOn_mwi_info/setOn_mwi_info pair. Its rules are identical to
 		/// On_log.
@@ -139,6 +145,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_mwi_state;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate for Java's getOn_mwi_state when a managed subclass
@@ -161,6 +168,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_mwi_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_evsub__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate that routes Java's setOn_mwi_state to managed code.
@@ -184,6 +192,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_mwi_state;
+		static IntPtr id_setOn_mwi_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsip_evsub__void_;
 		/// <summary>
 		/// Bridges the native getOn_mwi_state/setOn_mwi_state pair, with the same dispatch and
 		/// ownership rules as above.
@@ -217,6 +227,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_nat_detect;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate for Java's getOn_nat_detect when overridden in managed
@@ -239,6 +250,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_nat_detect_Lorg_meltedex_jni_SWIGTYPE_p_f_p_q_const__pj_stun_nat_detect_result__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate for Java's setOn_nat_detect.
@@ -261,6 +273,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_nat_detect;
+		static IntPtr id_setOn_nat_detect_Lorg_meltedex_jni_SWIGTYPE_p_f_p_q_const__pj_stun_nat_detect_result__void_;
 		/// <summary>
 		/// Bridges the native getOn_nat_detect/setOn_nat_detect pair, following the same pattern.
 		/// </summary>
@@ -292,6 +306,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_pager;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate for Java's getOn_pager.
@@ -312,6 +327,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_pager_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate for Java's setOn_pager. The name must equal the connector
@@ -335,6 +351,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_pager;
+		static IntPtr id_setOn_pager_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t__void_;
 		/// <summary>
 		/// Bridges the native getOn_pager/setOn_pager pair, with the same rules as the other
 		/// handler properties.
@@ -368,6 +386,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_pager2;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate for Java's getOn_pager2. Only the getter and setter
@@ -390,6 +409,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_pager2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_q_const__pj_str_t_p_pjsip_rx_data_int__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Supplies the cached delegate for Java's setOn_pager2. It must match the connector name

@@ -24,6 +24,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_reg_state2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_reg_info__void_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Returns the delegate the runtime binds to the Java native method for setOn_reg_state2.
@@ -56,6 +57,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_reg_state2;
+		static IntPtr id_setOn_reg_state2_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_reg_info__void_;
 		/// <summary>
 		/// The hook is an opaque native function pointer wrapped in a generated type. Getting and
 		/// setting it only moves that wrapper across JNI. Nothing is invoked or checked here, and
@@ -107,6 +110,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_snd_dev_operation;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same caching rule as the other handlers: the delegate stays rooted in a static field so
@@ -126,6 +130,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_snd_dev_operation_Lorg_meltedex_jni_SWIGTYPE_p_f_int__int_;
 #pragma warning disable 0169
 		static Delegate GetSetOn_snd_dev_operation_Lorg_meltedex_jni_SWIGTYPE_p_f_int__int_Handler ()
 		{
@@ -142,6 +147,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_snd_dev_operation;
+		static IntPtr id_setOn_snd_dev_operation_Lorg_meltedex_jni_SWIGTYPE_p_f_int__int_;
 		/// <summary>
 		/// The sound device hook uses the same JNI pattern as On_reg_state2. Its wrapper type is
 		/// distinct, and its JNI signature string must match the Java class exactly.
@@ -175,6 +182,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_srv_subscribe_state;
 #pragma warning disable 0169
 		static Delegate GetGetOn_srv_subscribe_stateHandler ()
 		{
@@ -190,6 +198,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_srv_subscribe_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_srv_pres_p_q_const__pj_str_t_pjsip_evsub_state_p_pjsip_event__void_;
 #pragma warning disable 0169
 		static Delegate GetSetOn_srv_subscribe_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_srv_pres_p_q_const__pj_str_t_pjsip_evsub_state_p_pjsip_event__void_Handler ()
 		{
@@ -206,6 +215,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_srv_subscribe_state;
+		static IntPtr id_setOn_srv_subscribe_state_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjsua_srv_pres_p_q_const__pj_str_t_pjsip_evsub_state_p_pjsip_event__void_;
 		/// <summary>
 		/// The presence-subscription hook follows the same get/set routing. The long type name is
 		/// part of the JNI signature and must stay identical in every string that mentions it.
@@ -240,6 +251,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_stream_created;
 #pragma warning disable 0169
 		static Delegate GetGetOn_stream_createdHandler ()
 		{
@@ -255,6 +267,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_stream_created_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_stream_unsigned_int_p_p_pjmedia_port__void_;
 #pragma warning disable 0169
 		static Delegate GetSetOn_stream_created_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_stream_unsigned_int_p_p_pjmedia_port__void_Handler ()
 		{
@@ -271,6 +284,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_stream_created;
+		static IntPtr id_setOn_stream_created_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_stream_unsigned_int_p_p_pjmedia_port__void_;
 		/// <summary>
 		/// Hook for stream creation. It is only stored and read here, and never called from managed
 		/// code.
@@ -303,6 +318,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_stream_destroyed;
 #pragma warning disable 0169
 		static Delegate GetGetOn_stream_destroyedHandler ()
 		{
@@ -318,6 +334,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_stream_destroyed_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_stream_unsigned_int__void_;
 #pragma warning disable 0169
 		static Delegate GetSetOn_stream_destroyed_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_stream_unsigned_int__void_Handler ()
 		{
@@ -334,6 +351,8 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_getOn_stream_destroyed;
+		static IntPtr id_setOn_stream_destroyed_Lorg_meltedex_jni_SWIGTYPE_p_f_int_p_pjmedia_stream_unsigned_int__void_;
 		/// <summary>
 		/// Hook for stream teardown, with the same pattern and ownership rules as
 		/// On_stream_created.
@@ -365,6 +384,7 @@ namespace Org.Meltedex.Jni {
 			}
 		}
 
+		static Delegate cb_getOn_transport_state;
 #pragma warning disable 0169
 		static Delegate GetGetOn_transport_stateHandler ()
 		{
@@ -383,6 +403,7 @@ namespace Org.Meltedex.Jni {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setOn_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_pjsip_tp_state_callback_;
 #pragma warning disable 0169
 		static Delegate GetSetOn_transport_state_Lorg_meltedex_jni_SWIGTYPE_p_pjsip_tp_state_callback_Handler ()
 		{

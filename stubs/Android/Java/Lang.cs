@@ -59,6 +59,8 @@ namespace Java.Lang
 		public static implicit operator Object (long value) => new Long (value);
 		public static implicit operator Object (bool value) => new Boolean (value);
 		public static implicit operator Object (string value) => value == null ? null : new String (value);
+
+		public static explicit operator int (Object value) => ((Integer) value).IntValue ();
 	}
 
 	public interface ICharSequence : IJavaObject { }
@@ -118,6 +120,7 @@ namespace Java.Lang
 		public Throwable () { }
 		public Throwable (string message) : base (message) { }
 		public Throwable (IntPtr javaReference, JniHandleOwnership transfer) { handle = javaReference; }
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; }
 		public IntPtr Handle => handle;
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
 		public virtual JniPeerMembers JniPeerMembers => null;

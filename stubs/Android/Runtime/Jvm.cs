@@ -43,6 +43,9 @@ namespace JniStandIn
 		public LocalValue (object value) { Value = value; }
 	}
 
+	/// <summary>The Java peer of a managed type's own Java class (an implementor), until the managed object takes its handle.</summary>
+	sealed class PeerSlot { }
+
 	sealed class JavaClassRef
 	{
 		public readonly string Name;
@@ -128,7 +131,7 @@ namespace JniStandIn
 		{
 			lock (gate) {
 				peers [handle] = peer;
-				if (!table.ContainsKey (handle)) {
+				if (!table.TryGetValue (handle, out var o) || o is PeerSlot) {
 					table [handle] = peer;
 					identities [peer] = handle;
 				}
@@ -349,7 +352,11 @@ namespace JniStandIn
 		/// <summary>Creates a Java-side instance of <paramref name="className"/> through its "&lt;init&gt;" of that signature.</summary>
 		public static IntPtr NewObject (string className, string sig, JValue [] args)
 		{
-			var type = StandInFor (className) ?? throw new MissingJavaMemberException (className, "<init>", sig);
+			var type = StandInFor (className);
+			if (type == null && BindingFor (className) != null)
+				return Ref (new PeerSlot ());
+			if (type == null)
+				throw new MissingJavaMemberException (className, "<init>", sig);
 			foreach (var ctor in type.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
 				foreach (var m in ctor.GetCustomAttributes<JavaMemberAttribute> ())
 					if (m.Name == "<init>" && m.Signature == sig)

@@ -99,7 +99,7 @@ namespace Org.Webrtc.Videoengine
         {
             VideoCaptureDeviceInfoAndroid __this = Java.Lang.Object.GetObject<VideoCaptureDeviceInfoAndroid>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             AndroidVideoCaptureDevice p0 = Java.Lang.Object.GetObject<AndroidVideoCaptureDevice>(native_p0, JniHandleOwnership.DoNotTransfer);
-            Camera.Parameters p1 = Java.Lang.Object.GetObject<Camera.Parameters>(native_p1, JniHandleOwnership.DoNotTransfer);
+            global::Android.Hardware.Camera.Parameters p1 = Java.Lang.Object.GetObject<global::Android.Hardware.Camera.Parameters>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.AddDeviceInfo(p0, p1);
         }
 
@@ -109,7 +109,7 @@ namespace Org.Webrtc.Videoengine
         /// the method ID lookup fails.
         /// </summary>
         [Register("AddDeviceInfo", "(Lorg/webrtc/videoengine/VideoCaptureDeviceInfoAndroid$AndroidVideoCaptureDevice;Landroid/hardware/Camera$Parameters;)V", "GetAddDeviceInfo_Lorg_webrtc_videoengine_VideoCaptureDeviceInfoAndroid_AndroidVideoCaptureDevice_Landroid_hardware_Camera_Parameters_Handler")]
-        public virtual unsafe void AddDeviceInfo(AndroidVideoCaptureDevice p0, Camera.Parameters p1)
+        public virtual unsafe void AddDeviceInfo(AndroidVideoCaptureDevice p0, global::Android.Hardware.Camera.Parameters p1)
         {
             // The method ID is looked up once against this class and reused for every later
             // virtual call.
@@ -458,7 +458,7 @@ namespace Org.Webrtc.Videoengine
         /// Returns the Java side's Camera.Parameters; a null Java result arrives as null.
         /// </summary>
         [Register("SearchOldFrontFacingCameras", "(Lorg/webrtc/videoengine/VideoCaptureDeviceInfoAndroid$AndroidVideoCaptureDevice;)Landroid/hardware/Camera$Parameters;", "GetSearchOldFrontFacingCameras_Lorg_webrtc_videoengine_VideoCaptureDeviceInfoAndroid_AndroidVideoCaptureDevice_Handler")]
-        public virtual unsafe Camera.Parameters SearchOldFrontFacingCameras(AndroidVideoCaptureDevice p0)
+        public virtual unsafe global::Android.Hardware.Camera.Parameters SearchOldFrontFacingCameras(AndroidVideoCaptureDevice p0)
         {
             if (id_SearchOldFrontFacingCameras_Lorg_webrtc_videoengine_VideoCaptureDeviceInfoAndroid_AndroidVideoCaptureDevice_ == IntPtr.Zero)
             {
@@ -466,14 +466,14 @@ namespace Org.Webrtc.Videoengine
             }
             JValue* __args = stackalloc JValue[1];
             __args[0] = new JValue(p0);
-            Camera.Parameters __ret;
+            global::Android.Hardware.Camera.Parameters __ret;
             if (GetType() == ThresholdType)
             {
-                __ret = Java.Lang.Object.GetObject<Camera.Parameters>(JNIEnv.CallObjectMethod(Handle, id_SearchOldFrontFacingCameras_Lorg_webrtc_videoengine_VideoCaptureDeviceInfoAndroid_AndroidVideoCaptureDevice_, __args), JniHandleOwnership.TransferLocalRef);
+                __ret = Java.Lang.Object.GetObject<global::Android.Hardware.Camera.Parameters>(JNIEnv.CallObjectMethod(Handle, id_SearchOldFrontFacingCameras_Lorg_webrtc_videoengine_VideoCaptureDeviceInfoAndroid_AndroidVideoCaptureDevice_, __args), JniHandleOwnership.TransferLocalRef);
             }
             else
             {
-                __ret = Java.Lang.Object.GetObject<Camera.Parameters>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SearchOldFrontFacingCameras", "(Lorg/webrtc/videoengine/VideoCaptureDeviceInfoAndroid$AndroidVideoCaptureDevice;)Landroid/hardware/Camera$Parameters;"), __args), JniHandleOwnership.TransferLocalRef);
+                __ret = Java.Lang.Object.GetObject<global::Android.Hardware.Camera.Parameters>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SearchOldFrontFacingCameras", "(Lorg/webrtc/videoengine/VideoCaptureDeviceInfoAndroid$AndroidVideoCaptureDevice;)Landroid/hardware/Camera$Parameters;"), __args), JniHandleOwnership.TransferLocalRef);
             }
             // Keeps the device wrapper alive until the Java call has finished with its reference.
             GC.KeepAlive(p0);

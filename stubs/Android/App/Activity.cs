@@ -1,0 +1,234 @@
+// Stand-in for Android.App.Activity: lifecycle driven by AndroidStandIn.Device, SetContentView inflating the
+// app's layout XML, FindViewById, RunOnUiThread, starting and finishing activities, window, fragments.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+using AndroidStandIn;
+using FragmentHost = AndroidStandIn.FragmentHost;
+
+namespace Android.App
+{
+	public enum Result
+	{
+		Canceled = 0,
+		FirstUser = 1,
+		Ok = -1,
+	}
+
+	public partial class Activity
+	{
+		enum State { New, Created, Started, Resumed, Paused, Stopped, Destroyed }
+
+		State state;
+		Window window;
+		FragmentManager fragmentManager;
+		internal Activity caller;
+		internal int requestCode = -1;
+		internal Result resultCode = Result.Canceled;
+		internal Intent resultData;
+
+		public virtual Intent Intent { get; set; }
+
+		public Application Application => Application.Instance;
+
+		public Window Window => window ??= new Window (this);
+
+		public virtual IWindowManager WindowManager => (IWindowManager) GetSystemService (WindowService);
+
+		public virtual LayoutInflater LayoutInflater => new LayoutInflater (this);
+
+		public virtual FragmentManager FragmentManager => fragmentManager ??= new FragmentManager (platformFragments ??= new FragmentHost (this));
+
+		/// <summary>The root of the view tree set by SetContentView.</summary>
+		public View ContentView { get; private set; }
+
+		public bool IsFinishing { get; private set; }
+
+		public bool IsDestroyed => state == State.Destroyed;
+
+		public virtual void SetContentView (int layoutResID) => SetContentView (LayoutInflater.Inflate (layoutResID, null));
+
+		public virtual void SetContentView (View view)
+		{
+			ContentView = view;
+		}
+
+		public virtual View FindViewById (int id) => ContentView?.FindViewById (id);
+
+		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
+
+		public void RunOnUiThread (Action action)
+		{
+			if (Device.IsUiThread)
+				action ();
+			else
+				Device.Post (action);
+		}
+
+		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
+
+		public virtual void StartActivityForResult (Intent intent, int requestCode)
+		{
+			intent.caller = this;
+			intent.requestCode = requestCode;
+			Device.Post (() => Device.Launch (intent, this, requestCode));
+		}
+
+		public virtual void StartActivityForResult (Type activityType, int requestCode) => StartActivityForResult (new Intent (this, activityType), requestCode);
+
+		public virtual void Finish ()
+		{
+			IsFinishing = true;
+			Device.Post (() => Device.Finish (this));
+		}
+
+		public virtual void FinishActivity (int requestCode) => Device.Post (() => Device.FinishActivity (this, requestCode));
+
+		public void SetResult (Result resultCode) => SetResult (resultCode, null);
+
+		public void SetResult (Result resultCode, Intent data)
+		{
+			this.resultCode = resultCode;
+			resultData = data;
+		}
+
+		public virtual void OnBackPressed () => Finish ();
+
+		public virtual void OnUserInteraction () { }
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [Android.Runtime.GeneratedEnum] Android.Content.PM.Permission [] grantResults) { }
+
+		protected virtual void OnCreate (Bundle savedInstanceState) { }
+		protected virtual void OnStart () { }
+		protected virtual void OnRestart () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnPause () { }
+		protected virtual void OnStop () { }
+		protected virtual void OnDestroy () { }
+		protected virtual void OnActivityResult (int requestCode, [Android.Runtime.GeneratedEnum] Result resultCode, Intent data) { }
+
+		// driven by AndroidStandIn.Device, on the UI thread
+		internal void PerformCreate (Bundle b)
+		{
+			state = State.Created;
+			OnCreate (b);
+			platformFragments?.MoveTo (FragmentHost.Created);
+			supportFragments?.MoveTo (FragmentHost.Created);
+		}
+
+		internal void PerformStart ()
+		{
+			if (state != State.Created && state != State.Stopped)
+				return;
+			state = State.Started;
+			OnStart ();
+			platformFragments?.MoveTo (FragmentHost.Started);
+			supportFragments?.MoveTo (FragmentHost.Started);
+		}
+
+		internal void PerformRestartIfStopped ()
+		{
+			if (state != State.Stopped)
+				return;
+			OnRestart ();
+			PerformStart ();
+		}
+
+		internal void PerformResume ()
+		{
+			if (state != State.Started && state != State.Paused)
+				return;
+			state = State.Resumed;
+			OnResume ();
+			platformFragments?.MoveTo (FragmentHost.Resumed);
+			supportFragments?.MoveTo (FragmentHost.Resumed);
+		}
+
+		internal void PerformPause ()
+		{
+			if (state != State.Resumed)
+				return;
+			state = State.Paused;
+			platformFragments?.MoveTo (FragmentHost.Started);
+			supportFragments?.MoveTo (FragmentHost.Started);
+			OnPause ();
+		}
+
+		internal void PerformStop ()
+		{
+			if (state != State.Paused && state != State.Started)
+				return;
+			state = State.Stopped;
+			platformFragments?.MoveTo (FragmentHost.Created);
+			supportFragments?.MoveTo (FragmentHost.Created);
+			OnStop ();
+		}
+
+		internal void PerformDestroy ()
+		{
+			if (state == State.Destroyed)
+				return;
+			IsFinishing = true;
+			platformFragments?.MoveTo (FragmentHost.Gone);
+			supportFragments?.MoveTo (FragmentHost.Gone);
+			state = State.Destroyed;
+			OnDestroy ();
+		}
+
+		internal void PerformActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
+
+		internal bool IsResumed => state == State.Resumed;
+		internal bool IsCreated => state != State.New && state != State.Destroyed;
+		internal int FragmentTarget => state switch {
+			State.Resumed => FragmentHost.Resumed,
+			State.Started or State.Paused => FragmentHost.Started,
+			State.Created or State.Stopped => FragmentHost.Created,
+			_ => FragmentHost.Gone,
+		};
+
+		// the support (AndroidX) fragments of a FragmentActivity share the lifecycle
+		internal FragmentHost platformFragments, supportFragments;
+	}
+
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public bool MainLauncher { get; set; }
+		public string Theme { get; set; }
+		public string Icon { get; set; }
+		public string RoundIcon { get; set; }
+		public string Name { get; set; }
+		public bool Exported { get; set; }
+		public bool NoHistory { get; set; }
+		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
+		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ServiceAttribute : Attribute
+	{
+		public string Name { get; set; }
+		public bool Exported { get; set; }
+		public bool Enabled { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ApplicationAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public string Icon { get; set; }
+		public string Theme { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
+	public sealed class IntentFilterAttribute : Attribute
+	{
+		public IntentFilterAttribute (string [] actions) { Actions = actions; }
+		public string [] Actions { get; }
+		public string [] Categories { get; set; }
+	}
+}

@@ -1,0 +1,296 @@
+// Stand-in for Android.Views.View and ViewGroup (with LayoutParams and MarginLayoutParams): views that keep
+// their state (id, visibility, enabled, colours, layout params, tag) and raise Click when the host taps them.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Graphics;
+using Android.Graphics.Drawables;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	public enum ViewStates
+	{
+		Visible = 0,
+		Invisible = 4,
+		Gone = 8,
+	}
+
+	public partial class View
+	{
+		ViewStates visibility = ViewStates.Visible;
+
+		public View (Context context) { Context = context; }
+
+		public View (Context context, Android.Util.IAttributeSet attrs) : this (context) { }
+
+		public View (Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this (context) { }
+
+		public Context Context { get; }
+
+		public virtual int Id { get; set; } = -1;
+
+		public virtual ViewStates Visibility {
+			get => visibility;
+			set => visibility = value;
+		}
+
+		public virtual bool Enabled { get; set; } = true;
+
+		public virtual bool Clickable { get; set; }
+
+		public virtual bool Focusable { get; set; }
+
+		public virtual Java.Lang.Object Tag { get; set; }
+
+		public virtual float Alpha { get; set; } = 1;
+
+		public virtual float Rotation { get; set; }
+
+		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
+
+		public IViewParent Parent { get; internal set; }
+
+		public virtual Drawable Background { get; set; }
+
+		/// <summary>The background colour set by SetBackgroundColor (null if none).</summary>
+		public Color? BackgroundColor { get; private set; }
+
+		public int PaddingLeft { get; private set; }
+		public int PaddingTop { get; private set; }
+		public int PaddingRight { get; private set; }
+		public int PaddingBottom { get; private set; }
+
+		public int Width => LayoutParameters?.Width > 0 ? LayoutParameters.Width : 0;
+		public int Height => LayoutParameters?.Height > 0 ? LayoutParameters.Height : 0;
+		public int Left => (LayoutParameters as ViewGroup.MarginLayoutParams)?.LeftMargin ?? 0;
+		public int Top => (LayoutParameters as ViewGroup.MarginLayoutParams)?.TopMargin ?? 0;
+
+		public bool IsFocused { get; private set; }
+
+		/// <summary>True when this view and all its ancestors are visible.</summary>
+		public bool IsShown {
+			get {
+				for (View v = this; v != null; v = v.Parent as View)
+					if (v.Visibility != ViewStates.Visible)
+						return false;
+				return true;
+			}
+		}
+
+		public Android.OS.IBinder WindowToken => null;
+
+		public event EventHandler Click;
+
+		public event EventHandler<TouchEventArgs> Touch;
+
+		public event EventHandler<LongClickEventArgs> LongClick;
+
+		public virtual void SetBackgroundColor (Color color)
+		{
+			BackgroundColor = color;
+			Background = new ColorDrawable (color);
+		}
+
+		public virtual void SetBackgroundResource (int resid) => Background = resid == 0 ? null : Context.Resources.GetDrawable (resid);
+
+		[Obsolete]
+		public virtual void SetBackgroundDrawable (Drawable background) => Background = background;
+
+		public virtual void SetPadding (int left, int top, int right, int bottom)
+		{
+			PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom;
+		}
+
+		public virtual bool RequestFocus ()
+		{
+			IsFocused = true;
+			return true;
+		}
+
+		public virtual void ClearFocus () => IsFocused = false;
+
+		public virtual void Invalidate () { }
+
+		public virtual void BringToFront () { }
+
+		/// <summary>A tap: Click handlers run if the view is enabled (as Android's performClick).</summary>
+		public virtual bool PerformClick ()
+		{
+			if (!Enabled)
+				return false;
+			var handler = Click;
+			handler?.Invoke (this, EventArgs.Empty);
+			return handler != null;
+		}
+
+		public bool Post (Action action)
+		{
+			AndroidStandIn.Device.Post (action);
+			return true;
+		}
+
+		public bool PostDelayed (Action action, long delayMillis) => new Android.OS.Handler (Android.OS.Looper.MainLooper).PostDelayed (action, delayMillis);
+
+		public virtual View FindViewById (int id) => id == Id && id != -1 ? this : null;
+
+		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
+
+		public override string ToString () => GetType ().Name + (Id > 0 ? "#" + (AndroidStandIn.Device.ResourceName (Id) ?? Id.ToString ()) : "");
+
+		public class TouchEventArgs : EventArgs
+		{
+			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
+			public bool Handled { get; set; }
+			public MotionEvent Event { get; }
+		}
+
+		public class LongClickEventArgs : EventArgs
+		{
+			public LongClickEventArgs (bool handled) { Handled = handled; }
+			public bool Handled { get; set; }
+		}
+	}
+
+	public interface IViewParent : IJavaObject { }
+
+	public interface IViewManager : IJavaObject
+	{
+		void AddView (View view, ViewGroup.LayoutParams @params);
+		void RemoveView (View view);
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed class MotionEvent : Java.Lang.Object
+	{
+		public MotionEventActions Action { get; set; }
+	}
+
+	public enum MotionEventActions
+	{
+		Down = 0,
+		Up = 1,
+		Move = 2,
+		Cancel = 3,
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract class ViewGroup : View, IViewParent, IViewManager
+	{
+		readonly List<View> children = new List<View> ();
+
+		protected ViewGroup (Context context) : base (context) { }
+
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		internal IReadOnlyList<View> Children => children;
+
+		public int ChildCount => children.Count;
+
+		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
+
+		public virtual void AddView (View child) => AddView (child, -1);
+
+		public virtual void AddView (View child, int index)
+		{
+			if (child.Parent != null)
+				throw new Java.Lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
+			child.Parent = this;
+			if (child.LayoutParameters == null)
+				child.LayoutParameters = GenerateLayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
+			if (index < 0 || index > children.Count)
+				children.Add (child);
+			else
+				children.Insert (index, child);
+		}
+
+		public virtual void AddView (View child, LayoutParams @params)
+		{
+			child.LayoutParameters = @params;
+			AddView (child, -1);
+		}
+
+		public virtual void AddView (View child, int width, int height) => AddView (child, GenerateLayoutParams (width, height));
+
+		public virtual void RemoveView (View view)
+		{
+			if (children.Remove (view))
+				view.Parent = null;
+		}
+
+		public virtual void RemoveAllViews ()
+		{
+			foreach (var c in children)
+				c.Parent = null;
+			children.Clear ();
+		}
+
+		public override View FindViewById (int id)
+		{
+			var self = base.FindViewById (id);
+			if (self != null)
+				return self;
+			foreach (var c in children) {
+				var v = c.FindViewById (id);
+				if (v != null)
+					return v;
+			}
+			return null;
+		}
+
+		internal virtual LayoutParams GenerateLayoutParams (int width, int height) => new LayoutParams (width, height);
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public class LayoutParams : Java.Lang.Object
+		{
+			public const int MatchParent = -1;
+			public const int FillParent = -1;
+			public const int WrapContent = -2;
+
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+
+			public LayoutParams (LayoutParams source) { Width = source.Width; Height = source.Height; }
+
+			public int Width { get; set; }
+			public int Height { get; set; }
+		}
+
+		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
+		public class MarginLayoutParams : LayoutParams
+		{
+			public MarginLayoutParams (int width, int height) : base (width, height) { }
+
+			public MarginLayoutParams (LayoutParams source) : base (source)
+			{
+				if (source is MarginLayoutParams m) {
+					LeftMargin = m.LeftMargin; TopMargin = m.TopMargin; RightMargin = m.RightMargin; BottomMargin = m.BottomMargin;
+				}
+			}
+
+			public int LeftMargin { get; set; }
+			public int TopMargin { get; set; }
+			public int RightMargin { get; set; }
+			public int BottomMargin { get; set; }
+
+			public void SetMargins (int left, int top, int right, int bottom)
+			{
+				LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom;
+			}
+		}
+	}
+
+	[Flags]
+	public enum GravityFlags
+	{
+		NoGravity = 0,
+		Left = 3,
+		Right = 5,
+		Top = 48,
+		Bottom = 80,
+		CenterVertical = 16,
+		CenterHorizontal = 1,
+		Center = 17,
+		Start = 8388611,
+		End = 8388613,
+	}
+}
