@@ -780,7 +780,6 @@ namespace ElveLor
             tmrActivePlayers.Elapsed += new ElapsedEventHandler(ActivePlayersTimer);
             tmrActivePlayers.Interval = 10000;
 
-            tmrStartCamera.Enabled = true;
             tmrTestConnection.Enabled = true;
             tmrActive.Enabled = true;
             tmrActiveLanguage.Enabled = true;
@@ -934,8 +933,9 @@ namespace ElveLor
         }
 
         /// <summary>
-        /// Registers the panel's SIP account once: sip_accId stays -1 until OnRegistered reports
-        /// the account, and GetEntryDataT sets it back to -1 when the password changes.
+        /// Registers the panel's SIP account (its SIP password is the panel password) once:
+        /// sip_accId stays -1 until OnRegistered reports the account, and GetEntryDataT sets it back
+        /// to -1 when the password changes.
         /// </summary>
         private void RegisterSIP()
         {
@@ -944,6 +944,10 @@ namespace ElveLor
 
             try
             {
+                var config = GlobalClass.ralvotraPhone.Config;
+                config.SipServer = GlobalClass.sipServer;
+                config.SipUser = GlobalClass.sipUser;
+                config.SipPassword = GlobalClass.pwd;
                 GlobalClass.ralvotraPhone.Register();
             }
             catch (Exception e)

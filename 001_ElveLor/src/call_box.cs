@@ -409,6 +409,9 @@ namespace ElveLor
 		
 		public void StopAnimation()
 		{
+			// LoadAnimation finds the views only when an animation file was downloaded.
+			if (animationView == null)
+				return;
 			try {
 				this.RunOnUiThread(() =>
 				{

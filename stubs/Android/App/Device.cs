@@ -636,6 +636,9 @@ namespace AndroidStandIn
 			var candidates = element.Contains ('.')
 				? new [] { element }
 				: new [] { "android.widget." + element, "android.view." + element, "android.webkit." + element };
+			// A view library that the app references is loaded only once code that names it runs: load it now.
+			foreach (var name in AppAssembly?.GetReferencedAssemblies () ?? Array.Empty<AssemblyName> ())
+				try { Assembly.Load (name); } catch (IOException) { }
 			var types = AppDomain.CurrentDomain.GetAssemblies ()
 				.Where (a => !a.IsDynamic)
 				.SelectMany (a => { try { return a.GetTypes (); } catch (ReflectionTypeLoadException x) { return x.Types.Where (y => y != null); } })

@@ -18,6 +18,9 @@ namespace JavaSide.Beldaza
 		readonly int [] inputs = new int [3];
 		readonly BlockingCollection<long> cards = new BlockingCollection<long> ();
 		readonly List<string> switched = new List<string> ();
+		readonly List<string> wiegandSent = new List<string> ();
+		int ldr;
+		int irLed;
 
 		[JavaMember ("getInstance", "()Lcom/beldaza/r29/sdk/DeviceV3;")]
 		static DeviceV3 GetInstance () => Device;
@@ -46,6 +49,29 @@ namespace JavaSide.Beldaza
 
 		[JavaMember ("setWiegandRecv", "(I)I")]
 		int SetWiegandRecv (int fd) => fd == IdCardFd ? 0 : -1;
+
+		[JavaMember ("setWiegandSend", "(I)I")]
+		int SetWiegandSend (int fd) => fd == IdCardFd ? 0 : -1;
+
+		[JavaMember ("sendWiegandCard", "(I[S)I")]
+		int SendWiegandCard (int fd, short [] card)
+		{
+			if (fd != IdCardFd)
+				return -1;
+			lock (wiegandSent)
+				wiegandSent.Add (string.Join (" ", Array.ConvertAll (card, b => b.ToString ("X2"))));
+			return card.Length;
+		}
+
+		[JavaMember ("getIRSensorLDR", "()I")]
+		int GetIRSensorLDR () => ldr;
+
+		[JavaMember ("setIRSensorLed", "(I)I")]
+		int SetIRSensorLed (int on)
+		{
+			irLed = on;
+			return 0;
+		}
 
 		/// <summary>
 		/// Waits up to <paramref name="timeoutMs"/> for a card on the reader and writes its number into
@@ -80,6 +106,20 @@ namespace JavaSide.Beldaza
 		{
 			lock (inputs)
 				inputs [input] = level;
+		}
+
+		/// <summary>The light sensor's reading; the IR LED as the app last set it.</summary>
+		public int LightLevel { get => ldr; set => ldr = value; }
+		public int IRLed => irLed;
+
+		/// <summary>The cards sent out on the Wiegand port since the last call, as hex bytes.</summary>
+		public List<string> TakeWiegandSent ()
+		{
+			lock (wiegandSent) {
+				var r = new List<string> (wiegandSent);
+				wiegandSent.Clear ();
+				return r;
+			}
 		}
 
 		/// <summary>The relay switches since the last call, oldest first.</summary>
