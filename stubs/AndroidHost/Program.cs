@@ -79,27 +79,8 @@ namespace AndroidHost
 				Device.StorageRoot = ownRoot;
 			}
 
-			// The panel's password, as the device was provisioned with it (the app reads it at its start).
-			if (panelPassword != null) {
-				var pictures = Android.OS.Environment.GetExternalStoragePublicDirectory (Android.OS.Environment.DirectoryPictures).ToString ();
-				Directory.CreateDirectory (pictures);
-				File.WriteAllText (Path.Combine (pictures, "conatconf.dat"), panelPassword);
-			}
-
-			server = new IntercomServer.CloudServer ();
-			server.Start (apiPort > 0 ? apiPort : FreePort (), streamPort > 0 ? streamPort : FreePort (), dataFile,
-				Path.Combine (Device.StorageRoot, "server-uploads"));
-			Environment.SetEnvironmentVariable ("ELVELOR_API", server.ApiUrl);
-			Environment.SetEnvironmentVariable ("ELVELOR_STREAM", server.StreamAddress);
-			Print ($"server stand-in: ELVELOR_API={server.ApiUrl} ELVELOR_STREAM={server.StreamAddress}");
-
-			var app = typeof (ElveLor.MainActivity).Assembly;
-			Device.AppAssembly = app;
-			var launcher = Device.LauncherActivity (app);
-			Print ("start " + launcher.Name);
 			try {
-				Device.Start (launcher);
-				WaitForFirstSync ();
+				Boot (apiPort, streamPort, dataFile, panelPassword);
 			} catch (Exception e) {
 				Fail (e);
 			}
@@ -143,6 +124,36 @@ namespace AndroidHost
 			// The app's own threads (RFID reader, sync timers) never end by themselves.
 			Environment.Exit (failures + crashes > 0 ? 1 : 0);
 			return 0;
+		}
+
+		/// <summary>
+		/// The device's start: the server stand-in on loopback, the app pointed at it, the panel's
+		/// password as the device was provisioned with it, the launcher activity started, the first sync.
+		/// </summary>
+		public static IntercomServer.CloudServer Boot (int apiPort, int streamPort, string dataFile, string panelPassword)
+		{
+			output ??= TextWriter.Null;
+			// The panel's password, as the device was provisioned with it (the app reads it at its start).
+			if (panelPassword != null) {
+				var pictures = Android.OS.Environment.GetExternalStoragePublicDirectory (Android.OS.Environment.DirectoryPictures).ToString ();
+				Directory.CreateDirectory (pictures);
+				File.WriteAllText (Path.Combine (pictures, "conatconf.dat"), panelPassword);
+			}
+
+			server = new IntercomServer.CloudServer ();
+			server.Start (apiPort > 0 ? apiPort : FreePort (), streamPort > 0 ? streamPort : FreePort (), dataFile,
+				Path.Combine (Device.StorageRoot, "server-uploads"));
+			Environment.SetEnvironmentVariable ("ELVELOR_API", server.ApiUrl);
+			Environment.SetEnvironmentVariable ("ELVELOR_STREAM", server.StreamAddress);
+			Print ($"server stand-in: ELVELOR_API={server.ApiUrl} ELVELOR_STREAM={server.StreamAddress}");
+
+			var app = typeof (ElveLor.MainActivity).Assembly;
+			Device.AppAssembly = app;
+			var launcher = Device.LauncherActivity (app);
+			Print ("start " + launcher.Name);
+			Device.Start (launcher);
+			WaitForFirstSync ();
+			return server;
 		}
 
 		static int FreePort ()
@@ -238,7 +249,7 @@ namespace AndroidHost
 
 		/// <summary>Renders the text as a QR code with ZXing.Net in the middle of a white 640x480 frame, holds it
 		/// before the camera long enough for one scan (the scanner waits 1 s after a hit), then takes it away.</summary>
-		static void ShowQr (string text)
+		public static void ShowQr (string text)
 		{
 			const int width = 640, height = 480, size = 320;
 			var writer = new ZXing.BarcodeWriterPixelData {
@@ -277,7 +288,7 @@ namespace AndroidHost
 		}
 
 		/// <summary>Waits until the UI thread is idle and nothing that the report shows has changed for quietMillis.</summary>
-		static void Settle (int quietMillis, int timeoutMillis)
+		public static void Settle (int quietMillis, int timeoutMillis)
 		{
 			var end = DateTime.UtcNow.AddMilliseconds (timeoutMillis);
 			string last = null;
