@@ -6,8 +6,9 @@
 // screen and the hardware:
 //
 //   tap <id|text>            tap the visible view with that id name (or that text, or that dialog button)
+//   longtap <id|text>        a long press on that view
 //   item <listId> <n>        tap row n (from 0) of the list view with that id name
-//   type <id> <text>         type text into the text field with that id name
+//   type <id|dialog> <text>  type text into the text field with that id name, or the dialog's field
 //   back                     press Back
 //   wait <ms>                let that many milliseconds pass
 //   card <number>            put a card with that number on the door controller's reader
@@ -184,6 +185,9 @@ namespace AndroidHost
 			switch (words [0]) {
 			case "tap":
 				Device.Tap (Rest (1));
+				break;
+			case "longtap":
+				Device.LongTap (Rest (1));
 				break;
 			case "item":
 				Device.TapItem (words [1], int.Parse (words [2]));

@@ -32,6 +32,11 @@ namespace Tests.App
 				Settle ();
 			}
 			Assert.IsType<ElveLor.MainActivity> (Device.Top);
+			// A door released by the test before is closed again, and its notice gone (while it shows, a call hangs up).
+			if (Door.Relay (0) == 1 || Door.Relay (1) == 1) {
+				WaitFor (() => Door.Relay (0) == 0 && Door.Relay (1) == 0, 15000);
+				Thread.Sleep (1000);
+			}
 			Door.TakeSwitched ();
 			requestsSeen = Server.Received.Count;
 			lock (Android.Media.MediaPlayer.Played)

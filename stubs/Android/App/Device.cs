@@ -409,6 +409,17 @@ namespace AndroidStandIn
 			Idle ();
 		}
 
+		/// <summary>A long press on the visible view with that id name or text.</summary>
+		public static void LongTap (string idNameOrText)
+		{
+			RunOnUi (() => {
+				var view = FindVisible (idNameOrText) ?? throw new InvalidOperationException ("No visible view '" + idNameOrText + "'");
+				Top?.OnUserInteraction ();
+				view.PerformLongClick ();
+			});
+			Idle ();
+		}
+
 		/// <summary>Taps row `position` of the list view with that id name (ItemClick).</summary>
 		public static void TapItem (string idName, int position)
 		{
@@ -421,11 +432,11 @@ namespace AndroidStandIn
 			Idle ();
 		}
 
-		/// <summary>Types text into the visible text field with that id name (appending, as the keyboard does).</summary>
+		/// <summary>Types text into the visible text field with that id name, or into the dialog's field for "dialog" (appending, as the keyboard does).</summary>
 		public static void Type (string idName, string text)
 		{
 			RunOnUi (() => {
-				if (FindVisible (idName) is not TextView field)
+				if ((idName == "dialog" ? Dialog?.ContentView : FindVisible (idName)) is not TextView field)
 					throw new InvalidOperationException ("No visible text field '" + idName + "'");
 				Top?.OnUserInteraction ();
 				field.Text = (field.Text ?? "") + text;

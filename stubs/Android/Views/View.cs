@@ -124,6 +124,16 @@ namespace Android.Views
 			return handler != null;
 		}
 
+		/// <summary>A long press: LongClick handlers run if the view is enabled.</summary>
+		public virtual bool PerformLongClick ()
+		{
+			if (!Enabled)
+				return false;
+			var handler = LongClick;
+			handler?.Invoke (this, new LongClickEventArgs (true));
+			return handler != null;
+		}
+
 		public bool Post (Action action)
 		{
 			AndroidStandIn.Device.Post (action);
