@@ -431,16 +431,7 @@ namespace JniStandIn
 			throw new MissingJavaMemberException (className, name, sig);
 		}
 
-		static RegisterAttribute RegisterOf (MethodInfo m)
-		{
-			var r = m.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
-			if (r != null)
-				return r;
-			foreach (var p in m.DeclaringType.GetProperties (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
-				if (p.GetMethod == m || p.SetMethod == m)
-					return m.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
-			return null;
-		}
+		static RegisterAttribute RegisterOf (MethodInfo m) => m.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
 
 		static Type FindType (string name)
 		{
