@@ -1201,9 +1201,7 @@ namespace ElveLor
         private async Task<string> ApartmentMonitorIds(int apartment_id)
         {
             var rows = await conn.QueryAsync<Database.monitors>("Select * From monitors Where apartment_id = ?", apartment_id);
-            var ids = new List<string>();
-            foreach (var m in rows) ids.Add(m.id.ToString());
-            return string.Join(",", ids);
+            return string.Join(",", rows.ConvertAll(m => m.id));
         }
 
         /// <summary>
@@ -1213,9 +1211,7 @@ namespace ElveLor
         private async Task<string> ResidentMonitorIds(int resident_id)
         {
             var rows = await conn.QueryAsync<Database.monitors>("Select monitors.* From monitors Join residents On residents.apartment_id = monitors.apartment_id Where residents.id = ?", resident_id);
-            var ids = new List<string>();
-            foreach (var m in rows) ids.Add(m.id.ToString());
-            return string.Join(",", ids);
+            return string.Join(",", rows.ConvertAll(m => m.id));
         }
 
         /// <summary>

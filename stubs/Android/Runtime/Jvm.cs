@@ -324,6 +324,9 @@ namespace JniStandIn
 
 		// ---- dispatch ----
 
+		/// <summary>What a Java or managed member throws reaches the caller as it is thrown.</summary>
+		const BindingFlags Unwrapped = BindingFlags.DoNotWrapExceptions;
+
 		internal static unsafe JValue [] Args (JValue* args, string sig)
 		{
 			var n = ParseSignature (sig).parameters.Length;
@@ -360,7 +363,7 @@ namespace JniStandIn
 			foreach (var ctor in type.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
 				foreach (var m in ctor.GetCustomAttributes<JavaMemberAttribute> ())
 					if (m.Name == "<init>" && m.Signature == sig)
-						return Ref (ctor.Invoke (ConvertArgs (ctor.GetParameters (), sig, args)));
+						return Ref (ctor.Invoke (Unwrapped, null, ConvertArgs (ctor.GetParameters (), sig, args), null));
 			throw new MissingJavaMemberException (className, "<init>", sig);
 		}
 
@@ -381,13 +384,7 @@ namespace JniStandIn
 					foreach (var jm in m.GetCustomAttributes<JavaMemberAttribute> ()) {
 						if (jm.Name != name || jm.Signature != sig)
 							continue;
-						object r;
-						try {
-							r = m.Invoke (target, ConvertArgs (m.GetParameters (), sig, args));
-						} catch (TargetInvocationException e) when (e.InnerException != null) {
-							System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-							throw;
-						}
+						var r = m.Invoke (target, Unwrapped, null, ConvertArgs (m.GetParameters (), sig, args), null);
 						return ToJni (r, ParseSignature (sig).ret);
 					}
 				}
@@ -420,12 +417,7 @@ namespace JniStandIn
 					var descs = ParseSignature (sig).parameters;
 					for (int i = 2; i < dps.Length; i++)
 						dargs [i] = ToManaged (args [i - 2], descs [i - 2], dps [i].ParameterType);
-					try {
-						return ToJni (d.DynamicInvoke (dargs), ret);
-					} catch (TargetInvocationException e) when (e.InnerException != null) {
-						System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-						throw;
-					}
+					return ToJni (d.Method.Invoke (d.Target, Unwrapped, null, dargs, null), ret);
 				}
 			}
 			throw new MissingJavaMemberException (className, name, sig);
@@ -530,12 +522,7 @@ namespace JniStandIn
 					?? throw new InvalidCastException ($"no invoker for {requested.FullName}");
 			var ctor = type.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new InvalidCastException ($"{type.FullName} has no (IntPtr, JniHandleOwnership) constructor");
-			try {
-				return ctor.Invoke (new object [] { handle, JniHandleOwnership.DoNotTransfer });
-			} catch (TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			return ctor.Invoke (Unwrapped, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
 		}
 	}
 }
