@@ -20,13 +20,18 @@
 //   dtmf [callId] <digit>    the far end sends a DTMF digit
 //   hangup [callId]          the far end hangs up
 //   incoming <from>          a SIP call from <from> reaches the panel
+//   agora video|audio|mute|leave <uid>
+//                            the far end of the call's Agora channel starts its video, starts its audio,
+//                            mutes its video, or leaves
+//   server down|up           the server stand-in stops answering and closes the panel's stream / listens again
+//   data <file>              from the next device_connect.php on, the server serves that installation file
 //   screen                   print the screen (every command does so anyway)
 //   # ...                    a comment, echoed; blank lines are skipped
 //   (callId left out: the panel's latest call)
 //
 // After each command it waits until the app is quiet, then prints the top activity and its visible views
 // (one line each: #id, type, "text", [image]; like views with only an id share a line), then "recorded:"
-// lines for what the stand-ins saw since the last print: relays switched, SIP calls (state, last code,
+// lines for what the stand-ins saw since the last print: relays switched, Wiegand frames sent, SIP calls (state, last code,
 // tones sent), requests the server received, sounds played, toasts, external intents, processes, and
 // uncaught exceptions.
 // The app's and the stand-ins' own log lines go to standard error; standard output holds only this report.
@@ -231,6 +236,27 @@ namespace AndroidHost
 			case "incoming":
 				Phone.IncomingCall (Rest (1));
 				break;
+			case "agora":
+				int uid = int.Parse (words [2]);
+				bool inChannel = words [1] switch {
+					"video" => DT.Xamarin.Agora.RtcEngine.RemoteVideoStarts (uid, 640, 360),
+					"audio" => DT.Xamarin.Agora.RtcEngine.RemoteAudioStarts (uid),
+					"mute" => DT.Xamarin.Agora.RtcEngine.RemoteVideoMuted (uid, true),
+					"leave" => DT.Xamarin.Agora.RtcEngine.RemoteUserLeaves (uid),
+					_ => throw new ArgumentException ("agora video|audio|mute|leave <uid>"),
+				};
+				if (!inChannel)
+					throw new InvalidOperationException ("the app is in no Agora channel");
+				break;
+			case "server":
+				if (words [1] == "down")
+					server.Stop ();
+				else
+					server.Listen ();
+				break;
+			case "data":
+				server.LoadData (Rest (1));
+				break;
 			case "screen":
 				break;
 			default:
@@ -374,6 +400,8 @@ namespace AndroidHost
 			var recorded = new List<string> ();
 			foreach (var s in DeviceV3.Device.TakeSwitched ())
 				recorded.Add (s);
+			foreach (var w in DeviceV3.Device.TakeWiegandSent ())
+				recorded.Add ("wiegand sent " + w);
 			foreach (var c in RalvotraPhone.Current?.Calls ?? new List<SipCall> ()) {
 				var d = Describe (c);
 				if (!callsSeen.TryGetValue (c.Id, out var before) || before != d)

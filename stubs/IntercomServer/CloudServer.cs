@@ -61,13 +61,18 @@ namespace IntercomServer
 
         public void Start(int apiPort = 18080, int streamPort = 18081, string dataFile = null, string uploadDir = null)
         {
-            data = JsonNode.Parse(File.ReadAllText(dataFile ?? DefaultDataFile)).AsObject();
+            LoadData(dataFile ?? DefaultDataFile);
             this.uploadDir = uploadDir ?? Path.Combine(AppContext.BaseDirectory, "uploads");
             Directory.CreateDirectory(this.uploadDir);
             this.streamPort = streamPort;
             ApiUrl = $"http://127.0.0.1:{apiPort}/";
             StreamAddress = $"127.0.0.1:{streamPort}";
+            Listen();
+        }
 
+        /// <summary>Listens (again, after Stop) on the ports given to Start.</summary>
+        public void Listen()
+        {
             http = new HttpListener();
             http.Prefixes.Add(ApiUrl);
             http.Start();
@@ -86,6 +91,13 @@ namespace IntercomServer
                 foreach (var c in clients) c.Close();
                 clients.Clear();
             }
+        }
+
+        /// <summary>From the next device_connect.php on, serves that installation file instead.</summary>
+        public void LoadData(string dataFile)
+        {
+            var next = JsonNode.Parse(File.ReadAllText(dataFile)).AsObject();
+            lock (gate) data = next;
         }
 
         void Record(string path, Dictionary<string, string> fields)

@@ -323,8 +323,6 @@ namespace AndroidStandIn
 			foreach (var a in BackStack)
 				if (a.caller == caller && a.requestCode == requestCode)
 					Finish (a);
-			lock (ExternalIntents)
-				ExternalIntents.RemoveAll (i => i.requestCode == requestCode && i.caller == caller);
 		}
 
 		// ---------------------------------------------------------------- services
