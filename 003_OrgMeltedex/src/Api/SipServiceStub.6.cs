@@ -1,6 +1,7 @@
 // Core of the binding of org.meltedex.api.ISipService$Stub (the pieces SipServiceStub.cs to .5 lacked), written
 // as SipConfigurationStub, its full sibling, has them: class_ref, constructors, getDefaultImpl/setDefaultImpl,
-// asBinder, asInterface, onTransact, and the abstract ISipService members with their cb_ fields and handlers.
+// asBinder, asInterface, onTransact, and the abstract ISipService members with the cb_ fields and the one
+// handler (n_SendNotify) that the handlers of those pieces use.
 using System;
 using Android.Runtime;
 
@@ -66,22 +67,6 @@ namespace Org.Meltedex.Api
 			}
 		}
 
-		static Delegate cb_asBinder;
-#pragma warning disable 0169
-		static Delegate GetAsBinderHandler ()
-		{
-			if (cb_asBinder == null)
-				cb_asBinder = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_AsBinder);
-			return cb_asBinder;
-		}
-
-		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
-		}
-#pragma warning restore 0169
-
 		static IntPtr id_asBinder;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='asBinder' and count(parameter)=0]"
 		[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler")]
@@ -114,25 +99,6 @@ namespace Org.Meltedex.Api
 			} finally {
 			}
 		}
-
-		static Delegate cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
-#pragma warning disable 0169
-		static Delegate GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler ()
-		{
-			if (cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I == null)
-				cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr, IntPtr, int, bool>) n_OnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I);
-			return cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
-		}
-
-		static bool n_OnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, IntPtr native_p2, int p3)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Parcel p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Parcel p2 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnTransact (p0, p1, p2, p3);
-			return __ret;
-		}
-#pragma warning restore 0169
 
 		static IntPtr id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='onTransact' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='android.os.Parcel'] and parameter[3][@type='android.os.Parcel'] and parameter[4][@type='int']]"
@@ -173,43 +139,11 @@ namespace Org.Meltedex.Api
 			}
 		}
 
-		static Delegate cb_getActiveCallIdInProgress;
-#pragma warning disable 0169
-		static Delegate GetGetActiveCallIdInProgressHandler ()
-		{
-			if (cb_getActiveCallIdInProgress == null)
-				cb_getActiveCallIdInProgress = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetActiveCallIdInProgress);
-			return cb_getActiveCallIdInProgress;
-		}
-
-		static int n_GetActiveCallIdInProgress (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.ActiveCallIdInProgress;
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='getActiveCallIdInProgress']"
 		public abstract int ActiveCallIdInProgress {
 			[Register ("getActiveCallIdInProgress", "()I", "GetGetActiveCallIdInProgressHandler")]
 			get;
 		}
-
-		static Delegate cb_getCurrentMediaState;
-#pragma warning disable 0169
-		static Delegate GetGetCurrentMediaStateHandler ()
-		{
-			if (cb_getCurrentMediaState == null)
-				cb_getCurrentMediaState = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCurrentMediaState);
-			return cb_getCurrentMediaState;
-		}
-
-		static IntPtr n_GetCurrentMediaState (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.CurrentMediaState);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='getCurrentMediaState']"
 		public abstract global::Org.Meltedex.Api.MediaState CurrentMediaState {
@@ -217,43 +151,11 @@ namespace Org.Meltedex.Api
 			get;
 		}
 
-		static Delegate cb_isCreated;
-#pragma warning disable 0169
-		static Delegate GetIsCreatedHandler ()
-		{
-			if (cb_isCreated == null)
-				cb_isCreated = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsCreated);
-			return cb_isCreated;
-		}
-
-		static bool n_IsCreated (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.IsCreated;
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='isCreated']"
 		public abstract bool IsCreated {
 			[Register ("isCreated", "()Z", "GetIsCreatedHandler")]
 			get;
 		}
-
-		static Delegate cb_getVersion;
-#pragma warning disable 0169
-		static Delegate GetGetVersionHandler ()
-		{
-			if (cb_getVersion == null)
-				cb_getVersion = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetVersion);
-			return cb_getVersion;
-		}
-
-		static int n_GetVersion (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.Version;
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='getVersion']"
 		public abstract int Version {
@@ -261,56 +163,13 @@ namespace Org.Meltedex.Api
 			get;
 		}
 
-		static Delegate cb_addAccount_Lorg_meltedex_api_SipProfile_;
-#pragma warning disable 0169
-		static Delegate GetAddAccount_Lorg_meltedex_api_SipProfile_Handler ()
-		{
-			if (cb_addAccount_Lorg_meltedex_api_SipProfile_ == null)
-				cb_addAccount_Lorg_meltedex_api_SipProfile_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, int>) n_AddAccount_Lorg_meltedex_api_SipProfile_);
-			return cb_addAccount_Lorg_meltedex_api_SipProfile_;
-		}
-
-		static int n_AddAccount_Lorg_meltedex_api_SipProfile_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Org.Meltedex.Api.SipProfile p0 = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipProfile> (native_p0, JniHandleOwnership.DoNotTransfer);
-			return __this.AddAccount (p0);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='addAccount']"
 		[Register ("addAccount", "(Lorg/meltedex/api/SipProfile;)I", "GetAddAccount_Lorg_meltedex_api_SipProfile_Handler")]
 		public abstract int AddAccount (global::Org.Meltedex.Api.SipProfile p0);
 
-		static Delegate cb_addAllAccounts;
-#pragma warning disable 0169
-		static Delegate GetAddAllAccountsHandler ()
-		{
-			if (cb_addAllAccounts == null)
-				cb_addAllAccounts = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_AddAllAccounts);
-			return cb_addAllAccounts;
-		}
-
-		static void n_AddAllAccounts (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.AddAllAccounts ();
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='addAllAccounts']"
 		[Register ("addAllAccounts", "()V", "GetAddAllAccountsHandler")]
 		public abstract void AddAllAccounts ();
-
-		static Delegate cb_addBuddy_Ljava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetAddBuddy_Ljava_lang_String_Handler ()
-		{
-			if (cb_addBuddy_Ljava_lang_String_ == null)
-				cb_addBuddy_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AddBuddy_Ljava_lang_String_);
-			return cb_addBuddy_Ljava_lang_String_;
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='addBuddy']"
 		[Register ("addBuddy", "(Ljava/lang/String;)V", "GetAddBuddy_Ljava_lang_String_Handler")]
@@ -590,545 +449,109 @@ namespace Org.Meltedex.Api
 		[Register ("sendNotify", "(Ljava/lang/String;Ljava/lang/String;JLjava/lang/String;)V", "GetSendNotify_Ljava_lang_String_Ljava_lang_String_JLjava_lang_String_Handler")]
 		public abstract void SendNotify (string p0, string p1, long p2, string p3);
 
-		static Delegate cb_setAccountRegistration_JI;
-#pragma warning disable 0169
-		static Delegate GetSetAccountRegistration_JIHandler ()
-		{
-			if (cb_setAccountRegistration_JI == null)
-				cb_setAccountRegistration_JI = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, long, int>) n_SetAccountRegistration_JI);
-			return cb_setAccountRegistration_JI;
-		}
-
-		static void n_SetAccountRegistration_JI (IntPtr jnienv, IntPtr native__this, long p0, int p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetAccountRegistration (p0, p1);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setAccountRegistration']"
 		[Register ("setAccountRegistration", "(JI)V", "GetSetAccountRegistration_JIHandler")]
 		public abstract void SetAccountRegistration (long p0, int p1);
-
-		static Delegate cb_setBluetoothOn_Z;
-#pragma warning disable 0169
-		static Delegate GetSetBluetoothOn_ZHandler ()
-		{
-			if (cb_setBluetoothOn_Z == null)
-				cb_setBluetoothOn_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetBluetoothOn_Z);
-			return cb_setBluetoothOn_Z;
-		}
-
-		static void n_SetBluetoothOn_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetBluetoothOn (p0);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setBluetoothOn']"
 		[Register ("setBluetoothOn", "(Z)V", "GetSetBluetoothOn_ZHandler")]
 		public abstract void SetBluetoothOn (bool p0);
 
-		static Delegate cb_setCurrentCall_I;
-#pragma warning disable 0169
-		static Delegate GetSetCurrentCall_IHandler ()
-		{
-			if (cb_setCurrentCall_I == null)
-				cb_setCurrentCall_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, bool>) n_SetCurrentCall_I);
-			return cb_setCurrentCall_I;
-		}
-
-		static bool n_SetCurrentCall_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SetCurrentCall (p0);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setCurrentCall']"
 		[Register ("setCurrentCall", "(I)Z", "GetSetCurrentCall_IHandler")]
 		public abstract bool SetCurrentCall (int p0);
-
-		static Delegate cb_setEchoCancellation_Z;
-#pragma warning disable 0169
-		static Delegate GetSetEchoCancellation_ZHandler ()
-		{
-			if (cb_setEchoCancellation_Z == null)
-				cb_setEchoCancellation_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetEchoCancellation_Z);
-			return cb_setEchoCancellation_Z;
-		}
-
-		static void n_SetEchoCancellation_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetEchoCancellation (p0);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setEchoCancellation']"
 		[Register ("setEchoCancellation", "(Z)V", "GetSetEchoCancellation_ZHandler")]
 		public abstract void SetEchoCancellation (bool p0);
 
-		static Delegate cb_setMicrophoneMute_Z;
-#pragma warning disable 0169
-		static Delegate GetSetMicrophoneMute_ZHandler ()
-		{
-			if (cb_setMicrophoneMute_Z == null)
-				cb_setMicrophoneMute_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetMicrophoneMute_Z);
-			return cb_setMicrophoneMute_Z;
-		}
-
-		static void n_SetMicrophoneMute_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetMicrophoneMute (p0);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setMicrophoneMute']"
 		[Register ("setMicrophoneMute", "(Z)V", "GetSetMicrophoneMute_ZHandler")]
 		public abstract void SetMicrophoneMute (bool p0);
-
-		static Delegate cb_setPresence_ILjava_lang_String_J;
-#pragma warning disable 0169
-		static Delegate GetSetPresence_ILjava_lang_String_JHandler ()
-		{
-			if (cb_setPresence_ILjava_lang_String_J == null)
-				cb_setPresence_ILjava_lang_String_J = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr, long>) n_SetPresence_ILjava_lang_String_J);
-			return cb_setPresence_ILjava_lang_String_J;
-		}
-
-		static void n_SetPresence_ILjava_lang_String_J (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, long p2)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.SetPresence (p0, p1, p2);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setPresence']"
 		[Register ("setPresence", "(ILjava/lang/String;J)V", "GetSetPresence_ILjava_lang_String_JHandler")]
 		public abstract void SetPresence (int p0, string p1, long p2);
 
-		static Delegate cb_setSendingRtpAudio_IZ;
-#pragma warning disable 0169
-		static Delegate GetSetSendingRtpAudio_IZHandler ()
-		{
-			if (cb_setSendingRtpAudio_IZ == null)
-				cb_setSendingRtpAudio_IZ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, bool>) n_SetSendingRtpAudio_IZ);
-			return cb_setSendingRtpAudio_IZ;
-		}
-
-		static void n_SetSendingRtpAudio_IZ (IntPtr jnienv, IntPtr native__this, int p0, bool p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetSendingRtpAudio (p0, p1);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setSendingRtpAudio']"
 		[Register ("setSendingRtpAudio", "(IZ)V", "GetSetSendingRtpAudio_IZHandler")]
 		public abstract void SetSendingRtpAudio (int p0, bool p1);
-
-		static Delegate cb_setSendingRtpVideo_IZ;
-#pragma warning disable 0169
-		static Delegate GetSetSendingRtpVideo_IZHandler ()
-		{
-			if (cb_setSendingRtpVideo_IZ == null)
-				cb_setSendingRtpVideo_IZ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, bool>) n_SetSendingRtpVideo_IZ);
-			return cb_setSendingRtpVideo_IZ;
-		}
-
-		static void n_SetSendingRtpVideo_IZ (IntPtr jnienv, IntPtr native__this, int p0, bool p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetSendingRtpVideo (p0, p1);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setSendingRtpVideo']"
 		[Register ("setSendingRtpVideo", "(IZ)V", "GetSetSendingRtpVideo_IZHandler")]
 		public abstract void SetSendingRtpVideo (int p0, bool p1);
 
-		static Delegate cb_setSpeakerphoneOn_Z;
-#pragma warning disable 0169
-		static Delegate GetSetSpeakerphoneOn_ZHandler ()
-		{
-			if (cb_setSpeakerphoneOn_Z == null)
-				cb_setSpeakerphoneOn_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, bool>) n_SetSpeakerphoneOn_Z);
-			return cb_setSpeakerphoneOn_Z;
-		}
-
-		static void n_SetSpeakerphoneOn_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetSpeakerphoneOn (p0);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setSpeakerphoneOn']"
 		[Register ("setSpeakerphoneOn", "(Z)V", "GetSetSpeakerphoneOn_ZHandler")]
 		public abstract void SetSpeakerphoneOn (bool p0);
-
-		static Delegate cb_setVideoMuteOn_IZ;
-#pragma warning disable 0169
-		static Delegate GetSetVideoMuteOn_IZHandler ()
-		{
-			if (cb_setVideoMuteOn_IZ == null)
-				cb_setVideoMuteOn_IZ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, bool>) n_SetVideoMuteOn_IZ);
-			return cb_setVideoMuteOn_IZ;
-		}
-
-		static void n_SetVideoMuteOn_IZ (IntPtr jnienv, IntPtr native__this, int p0, bool p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SetVideoMuteOn (p0, p1);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='setVideoMuteOn']"
 		[Register ("setVideoMuteOn", "(IZ)V", "GetSetVideoMuteOn_IZHandler")]
 		public abstract void SetVideoMuteOn (int p0, bool p1);
 
-		static Delegate cb_showCallInfosDialog_I;
-#pragma warning disable 0169
-		static Delegate GetShowCallInfosDialog_IHandler ()
-		{
-			if (cb_showCallInfosDialog_I == null)
-				cb_showCallInfosDialog_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_ShowCallInfosDialog_I);
-			return cb_showCallInfosDialog_I;
-		}
-
-		static IntPtr n_ShowCallInfosDialog_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.ShowCallInfosDialog (p0));
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='showCallInfosDialog']"
 		[Register ("showCallInfosDialog", "(I)Ljava/lang/String;", "GetShowCallInfosDialog_IHandler")]
 		public abstract string ShowCallInfosDialog (int p0);
-
-		static Delegate cb_sipStart;
-#pragma warning disable 0169
-		static Delegate GetSipStartHandler ()
-		{
-			if (cb_sipStart == null)
-				cb_sipStart = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_SipStart);
-			return cb_sipStart;
-		}
-
-		static void n_SipStart (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SipStart ();
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='sipStart']"
 		[Register ("sipStart", "()V", "GetSipStartHandler")]
 		public abstract void SipStart ();
 
-		static Delegate cb_sipStop;
-#pragma warning disable 0169
-		static Delegate GetSipStopHandler ()
-		{
-			if (cb_sipStop == null)
-				cb_sipStop = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_SipStop);
-			return cb_sipStop;
-		}
-
-		static void n_SipStop (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SipStop ();
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='sipStop']"
 		[Register ("sipStop", "()V", "GetSipStopHandler")]
 		public abstract void SipStop ();
-
-		static Delegate cb_startForeground;
-#pragma warning disable 0169
-		static Delegate GetStartForegroundHandler ()
-		{
-			if (cb_startForeground == null)
-				cb_startForeground = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_StartForeground);
-			return cb_startForeground;
-		}
-
-		static void n_StartForeground (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.StartForeground ();
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='startForeground']"
 		[Register ("startForeground", "()V", "GetStartForegroundHandler")]
 		public abstract void StartForeground ();
 
-		static Delegate cb_startLoopbackTest;
-#pragma warning disable 0169
-		static Delegate GetStartLoopbackTestHandler ()
-		{
-			if (cb_startLoopbackTest == null)
-				cb_startLoopbackTest = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_StartLoopbackTest);
-			return cb_startLoopbackTest;
-		}
-
-		static int n_StartLoopbackTest (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.StartLoopbackTest ();
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='startLoopbackTest']"
 		[Register ("startLoopbackTest", "()I", "GetStartLoopbackTestHandler")]
 		public abstract int StartLoopbackTest ();
-
-		static Delegate cb_startRecording_ILjava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetStartRecording_ILjava_lang_String_Handler ()
-		{
-			if (cb_startRecording_ILjava_lang_String_ == null)
-				cb_startRecording_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_StartRecording_ILjava_lang_String_);
-			return cb_startRecording_ILjava_lang_String_;
-		}
-
-		static void n_StartRecording_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.StartRecording (p0, p1);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='startRecording']"
 		[Register ("startRecording", "(ILjava/lang/String;)V", "GetStartRecording_ILjava_lang_String_Handler")]
 		public abstract void StartRecording (int p0, string p1);
 
-		static Delegate cb_stopForeground;
-#pragma warning disable 0169
-		static Delegate GetStopForegroundHandler ()
-		{
-			if (cb_stopForeground == null)
-				cb_stopForeground = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_StopForeground);
-			return cb_stopForeground;
-		}
-
-		static void n_StopForeground (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.StopForeground ();
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='stopForeground']"
 		[Register ("stopForeground", "()V", "GetStopForegroundHandler")]
 		public abstract void StopForeground ();
-
-		static Delegate cb_stopLoopbackTest;
-#pragma warning disable 0169
-		static Delegate GetStopLoopbackTestHandler ()
-		{
-			if (cb_stopLoopbackTest == null)
-				cb_stopLoopbackTest = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_StopLoopbackTest);
-			return cb_stopLoopbackTest;
-		}
-
-		static int n_StopLoopbackTest (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.StopLoopbackTest ();
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='stopLoopbackTest']"
 		[Register ("stopLoopbackTest", "()I", "GetStopLoopbackTestHandler")]
 		public abstract int StopLoopbackTest ();
 
-		static Delegate cb_stopRecording_I;
-#pragma warning disable 0169
-		static Delegate GetStopRecording_IHandler ()
-		{
-			if (cb_stopRecording_I == null)
-				cb_stopRecording_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_StopRecording_I);
-			return cb_stopRecording_I;
-		}
-
-		static void n_StopRecording_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.StopRecording (p0);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='stopRecording']"
 		[Register ("stopRecording", "(I)V", "GetStopRecording_IHandler")]
 		public abstract void StopRecording (int p0);
-
-		static Delegate cb_stopWaveFile_I;
-#pragma warning disable 0169
-		static Delegate GetStopWaveFile_IHandler ()
-		{
-			if (cb_stopWaveFile_I == null)
-				cb_stopWaveFile_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_StopWaveFile_I);
-			return cb_stopWaveFile_I;
-		}
-
-		static void n_StopWaveFile_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.StopWaveFile (p0);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='stopWaveFile']"
 		[Register ("stopWaveFile", "(I)V", "GetStopWaveFile_IHandler")]
 		public abstract void StopWaveFile (int p0);
 
-		static Delegate cb_switchCameraToFront_IZ;
-#pragma warning disable 0169
-		static Delegate GetSwitchCameraToFront_IZHandler ()
-		{
-			if (cb_switchCameraToFront_IZ == null)
-				cb_switchCameraToFront_IZ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, bool, bool>) n_SwitchCameraToFront_IZ);
-			return cb_switchCameraToFront_IZ;
-		}
-
-		static bool n_SwitchCameraToFront_IZ (IntPtr jnienv, IntPtr native__this, int p0, bool p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.SwitchCameraToFront (p0, p1);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='switchCameraToFront']"
 		[Register ("switchCameraToFront", "(IZ)Z", "GetSwitchCameraToFront_IZHandler")]
 		public abstract bool SwitchCameraToFront (int p0, bool p1);
-
-		static Delegate cb_switchToAutoAnswer;
-#pragma warning disable 0169
-		static Delegate GetSwitchToAutoAnswerHandler ()
-		{
-			if (cb_switchToAutoAnswer == null)
-				cb_switchToAutoAnswer = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_SwitchToAutoAnswer);
-			return cb_switchToAutoAnswer;
-		}
-
-		static void n_SwitchToAutoAnswer (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.SwitchToAutoAnswer ();
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='switchToAutoAnswer']"
 		[Register ("switchToAutoAnswer", "()V", "GetSwitchToAutoAnswerHandler")]
 		public abstract void SwitchToAutoAnswer ();
 
-		static Delegate cb_updateCallOptions_ILandroid_os_Bundle_;
-#pragma warning disable 0169
-		static Delegate GetUpdateCallOptions_ILandroid_os_Bundle_Handler ()
-		{
-			if (cb_updateCallOptions_ILandroid_os_Bundle_ == null)
-				cb_updateCallOptions_ILandroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int, IntPtr>) n_UpdateCallOptions_ILandroid_os_Bundle_);
-			return cb_updateCallOptions_ILandroid_os_Bundle_;
-		}
-
-		static void n_UpdateCallOptions_ILandroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Bundle p1 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.UpdateCallOptions (p0, p1);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='updateCallOptions']"
 		[Register ("updateCallOptions", "(ILandroid/os/Bundle;)V", "GetUpdateCallOptions_ILandroid_os_Bundle_Handler")]
 		public abstract void UpdateCallOptions (int p0, global::Android.OS.Bundle p1);
-
-		static Delegate cb_xfer_ILjava_lang_String_;
-#pragma warning disable 0169
-		static Delegate GetXfer_ILjava_lang_String_Handler ()
-		{
-			if (cb_xfer_ILjava_lang_String_ == null)
-				cb_xfer_ILjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr, int>) n_Xfer_ILjava_lang_String_);
-			return cb_xfer_ILjava_lang_String_;
-		}
-
-		static int n_Xfer_ILjava_lang_String_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			return __this.Xfer (p0, p1);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='xfer']"
 		[Register ("xfer", "(ILjava/lang/String;)I", "GetXfer_ILjava_lang_String_Handler")]
 		public abstract int Xfer (int p0, string p1);
 
-		static Delegate cb_xferReplace_III;
-#pragma warning disable 0169
-		static Delegate GetXferReplace_IIIHandler ()
-		{
-			if (cb_xferReplace_III == null)
-				cb_xferReplace_III = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, int, int>) n_XferReplace_III);
-			return cb_xferReplace_III;
-		}
-
-		static int n_XferReplace_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return __this.XferReplace (p0, p1, p2);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='xferReplace']"
 		[Register ("xferReplace", "(III)I", "GetXferReplace_IIIHandler")]
 		public abstract int XferReplace (int p0, int p1, int p2);
 
-		static Delegate cb_zrtpSASRevoke_I;
-#pragma warning disable 0169
-		static Delegate GetZrtpSASRevoke_IHandler ()
-		{
-			if (cb_zrtpSASRevoke_I == null)
-				cb_zrtpSASRevoke_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_ZrtpSASRevoke_I);
-			return cb_zrtpSASRevoke_I;
-		}
-
-		static void n_ZrtpSASRevoke_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.ZrtpSASRevoke (p0);
-		}
-#pragma warning restore 0169
-
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='zrtpSASRevoke']"
 		[Register ("zrtpSASRevoke", "(I)V", "GetZrtpSASRevoke_IHandler")]
 		public abstract void ZrtpSASRevoke (int p0);
-
-		static Delegate cb_zrtpSASVerified_I;
-#pragma warning disable 0169
-		static Delegate GetZrtpSASVerified_IHandler ()
-		{
-			if (cb_zrtpSASVerified_I == null)
-				cb_zrtpSASVerified_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_ZrtpSASVerified_I);
-			return cb_zrtpSASVerified_I;
-		}
-
-		static void n_ZrtpSASVerified_I (IntPtr jnienv, IntPtr native__this, int p0)
-		{
-			global::Org.Meltedex.Api.SipServiceStub __this = global::Java.Lang.Object.GetObject<global::Org.Meltedex.Api.SipServiceStub> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.ZrtpSASVerified (p0);
-		}
-#pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.meltedex.api']/interface[@name='ISipService.Stub']/method[@name='zrtpSASVerified']"
 		[Register ("zrtpSASVerified", "(I)V", "GetZrtpSASVerified_IHandler")]
@@ -1141,40 +564,12 @@ namespace Org.Meltedex.Api
 			static Delegate cb_addAccount_Lorg_meltedex_api_SipProfile_;
 			static Delegate cb_addAllAccounts;
 			static Delegate cb_addBuddy_Ljava_lang_String_;
-			static Delegate cb_addMessenger_Landroid_content_Intent_;
-			static Delegate cb_adjustVolume_Lorg_meltedex_api_SipCallSession_II;
-			static Delegate cb_answer_IIZ;
 			static Delegate cb_asBinder;
-			static Delegate cb_askThreadedRestart;
-			static Delegate cb_callUpdate_IZZ;
-			static Delegate cb_canRecord_I;
-			static Delegate cb_confAdjustRxLevel_IF;
-			static Delegate cb_confAdjustTxLevel_IF;
-			static Delegate cb_confGetRxLevel_I;
-			static Delegate cb_confGetRxTxLevel_I;
-			static Delegate cb_confGetTxLevel_I;
-			static Delegate cb_createTransports;
-			static Delegate cb_destroy;
-			static Delegate cb_forceStopService;
 			static Delegate cb_getActiveCallIdInProgress;
-			static Delegate cb_getCallInfo_I;
-			static Delegate cb_getCalls;
 			static Delegate cb_getCurrentMediaState;
 			static Delegate cb_getInterfaceDescriptor;
-			static Delegate cb_getLocalWndId_I;
-			static Delegate cb_getPresenceStatus_J;
-			static Delegate cb_getPresence_J;
-			static Delegate cb_getSipProfileState_J;
 			static Delegate cb_getVersion;
-			static Delegate cb_hangup_II;
-			static Delegate cb_hold_I;
-			static Delegate cb_ignoreNextOutgoingCallFor_Ljava_lang_String_;
-			static Delegate cb_initialize;
 			static Delegate cb_isCreated;
-			static Delegate cb_isRecording_I;
-			static Delegate cb_joinAllCallsToConf;
-			static Delegate cb_makeCallWithOptions_Ljava_lang_String_JLandroid_os_Bundle_;
-			static Delegate cb_makeCall_Ljava_lang_String_J;
 			static Delegate cb_stopLoopbackTest;
 			static Delegate cb_stopRecording_I;
 			static Delegate cb_stopWaveFile_I;
