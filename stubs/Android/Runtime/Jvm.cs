@@ -3,7 +3,9 @@
 // [JavaClass]) or for a managed peer (a C# object deriving from Java.Lang.Object). Calls are
 // dispatched by JNI class name, member name and signature: to the Java-side stand-in's member
 // marked [JavaMember(name, signature)], or, for a managed peer, to the member whose [Register]
-// carries that name and signature, through its connector as the Android runtime would.
+// carries that name and signature, through its connector as the Android runtime would. In a
+// [JavaClass] or [JavaMember] name or signature '*' stands for any text: one stand-in class then
+// serves a family of JNI classes or members.
 // A call that reaches no member throws MissingJavaMemberException naming class, member and signature.
 using System;
 using System.Collections.Generic;
@@ -21,7 +23,10 @@ namespace JniStandIn
 		public string Name { get; }
 	}
 
-	/// <summary>Marks a member as the Java side of the method, constructor ("&lt;init&gt;") or field with this name and JNI signature.</summary>
+	/// <summary>
+	/// Marks a member as the Java side of the method, constructor ("&lt;init&gt;") or field with this name and JNI signature.
+	/// A method or constructor whose name or signature holds '*' takes (JNI class, member name, signature, arguments as object[]).
+	/// </summary>
 	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = true)]
 	public sealed class JavaMemberAttribute : Attribute
 	{
@@ -204,8 +209,13 @@ namespace JniStandIn
 		{
 			if (standIns == null || !standIns.ContainsKey (className))
 				ScanTypes ();
-			return standIns.TryGetValue (className, out var t) ? t : null;
+			return standIns.TryGetValue (className, out var t) ? t : standIns.FirstOrDefault (s => Fits (className, s.Key)).Value;
 		}
+
+		/// <summary>Whether a JNI class, member name or signature fits a [JavaClass] or [JavaMember] one, in which '*' stands for any text.</summary>
+		static bool Fits (string value, string pattern) => pattern.Contains ('*')
+			? System.Text.RegularExpressions.Regex.IsMatch (value, "^" + System.Text.RegularExpressions.Regex.Escape (pattern).Replace ("\\*", ".*") + "$")
+			: value == pattern;
 
 		/// <summary>The binding type that [Register]s this JNI class name, or null.</summary>
 		internal static Type BindingFor (string className)
@@ -356,14 +366,14 @@ namespace JniStandIn
 		public static IntPtr NewObject (string className, string sig, JValue [] args)
 		{
 			var type = StandInFor (className);
-			if (type == null && BindingFor (className) != null)
+			if (type == null && BindingFor (className)?.GetCustomAttributes<RegisterAttribute> (false).Any (r => r.DoNotGenerateAcw) == false)
 				return Ref (new PeerSlot ());
 			if (type == null)
 				throw new MissingJavaMemberException (className, "<init>", sig);
 			foreach (var ctor in type.GetConstructors (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
 				foreach (var m in ctor.GetCustomAttributes<JavaMemberAttribute> ())
-					if (m.Name == "<init>" && m.Signature == sig)
-						return Ref (ctor.Invoke (Unwrapped, null, ConvertArgs (ctor.GetParameters (), sig, args), null));
+					if (m.Name == "<init>" && Fits (sig, m.Signature))
+						return Ref (ctor.Invoke (Unwrapped, null, Arguments (ctor, m, className, "<init>", sig, args), null));
 			throw new MissingJavaMemberException (className, "<init>", sig);
 		}
 
@@ -376,15 +386,23 @@ namespace JniStandIn
 			return values;
 		}
 
+		static object [] Arguments (MethodBase m, JavaMemberAttribute jm, string className, string name, string sig, JValue [] args)
+		{
+			if (!(jm.Name + jm.Signature).Contains ('*'))
+				return ConvertArgs (m.GetParameters (), sig, args);
+			var descs = ParseSignature (sig).parameters;
+			return new object [] { className, name, sig, descs.Select ((d, i) => ToManaged (args [i], d, typeof (object))).ToArray () };
+		}
+
 		static JValue Invoke (Type type, object target, string className, string name, string sig, JValue [] args)
 		{
 			var flags = BindingFlags.Public | BindingFlags.NonPublic | (target == null ? BindingFlags.Static : BindingFlags.Instance);
 			for (var t = type; t != null; t = t.BaseType) {
 				foreach (var m in t.GetMethods (flags | BindingFlags.DeclaredOnly)) {
 					foreach (var jm in m.GetCustomAttributes<JavaMemberAttribute> ()) {
-						if (jm.Name != name || jm.Signature != sig)
+						if (!Fits (name, jm.Name) || !Fits (sig, jm.Signature))
 							continue;
-						var r = m.Invoke (target, Unwrapped, null, ConvertArgs (m.GetParameters (), sig, args), null);
+						var r = m.Invoke (target, Unwrapped, null, Arguments (m, jm, className, name, sig, args), null);
 						return ToJni (r, ParseSignature (sig).ret);
 					}
 				}
