@@ -617,6 +617,7 @@ namespace ElveLor
 
             GlobalClass.dataDir = FilesDir.AbsolutePath;
             GlobalClass.cacheDir = CacheDir.AbsolutePath;
+            GlobalClass.dlPath = CacheDir.AbsolutePath + "/";
             GlobalClass.current_language = "en";
             GlobalClass.SetMainActivity(this);
             GlobalClass.WriteLine("MainActivity.OnCreate");
@@ -1301,6 +1302,8 @@ namespace ElveLor
                 GlobalClass.WriteLine("SetInstallationSettings - Error: " + e.Message);
             }
 
+            // The SIP account registers once sipUser is loaded, so that a call reaches the panel from the start.
+            RegisterSIP();
             SetupButtons(false);
             ResetScreenSaver();
         }
@@ -1314,18 +1317,18 @@ namespace ElveLor
             GlobalClass.currentLogo = type;
         }
 
-        internal static string GetVersion()
+        private string GetVersion()
         {
             String version = "";
             try
             {
-                version = Android.App.Application.Context.PackageManager.GetPackageInfo(Android.App.Application.Context.PackageName, 0).VersionName;
+                version = this.PackageManager.GetPackageInfo(this.PackageName, 0).VersionName;
             }
             catch { }
             return version;
         }
 
-        internal static string GetOSVersion()
+        private string GetOSVersion()
         {
             String version = "";
             try
@@ -1336,7 +1339,7 @@ namespace ElveLor
             return version;
         }
 
-        internal static string GetFirmwareVersion()
+        private string GetFirmwareVersion()
         {
             String version = "";
             try
@@ -1508,6 +1511,9 @@ namespace ElveLor
             {
                 var rows = await conn.QueryAsync<Database.device_info>("Select * From device_info");
                 if (rows.Count == 0 || rows[0].apk_url == null || rows[0].apk_url == "") return;
+                // Read from the row: SetInstallationSettings, posted to the UI thread, may not have run yet,
+                // and the download's end passes this version on to StartVersionUpdate.
+                GlobalClass.latest_software_version = rows[0].latest_software_version ?? "";
 
                 if (System.Version.TryParse(GlobalClass.latest_software_version, out System.Version latest) &&
                     System.Version.TryParse(GetVersion(), out System.Version current) && latest > current)

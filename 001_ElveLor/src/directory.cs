@@ -222,8 +222,7 @@ namespace ElveLor
                 call_box_activity.PutExtra("resident_phone", "ATA" + selected_item.apartment_id.ToString() + "I" + GlobalClass.installation_id.ToString());
             }
 
-            // Board and position go out as strings here, while DoCallAll sends them as numbers;
-            // the receiving screen may read them by type.
+            // Board and position go out as strings here and in DoCallAll, as call_box reads them.
             if (GlobalClass.atrc_enabled && GlobalClass.atrc_callup_duration > 0)
             {
                 call_box_activity.PutExtra("atrc_boards", selected_item.atrc_board.ToString());
@@ -272,8 +271,8 @@ namespace ElveLor
 
             if (GlobalClass.atrc_enabled && GlobalClass.atrc_callup_duration > 0)
             {
-                call_box_activity.PutExtra("atrc_boards", selected_item.atrc_board);
-                call_box_activity.PutExtra("atrc_positions", selected_item.atrc_position);
+                call_box_activity.PutExtra("atrc_boards", selected_item.atrc_board.ToString());
+                call_box_activity.PutExtra("atrc_positions", selected_item.atrc_position.ToString());
                 call_box_activity.PutExtra("atrc_apartment_id", selected_item.apartment_id);
                 call_box_activity.PutExtra("atrc_resident_id", selected_item.resident_id);
             }

@@ -16,7 +16,6 @@ using SQLite;
 using System.ComponentModel;
 using System.Linq;
 using System.Collections.Generic;
-using static ElveLor.MainActivity;
 
 namespace ElveLor
 {
@@ -311,6 +310,26 @@ namespace ElveLor
 			tmrBack.Enabled = false;
 			Finish();
 		}
+		private string GetVersion()
+		{
+			String version = "";
+			try
+			{
+				version = this.PackageManager.GetPackageInfo(this.PackageName, 0).VersionName;
+			}
+			catch { }
+			return version;
+		}
+		private string GetOSVersion()
+		{
+			String version = "";
+			try
+			{
+				version = Android.OS.Build.VERSION.Release;
+			}
+			catch { }
+			return version;
+		}
 
 		private void cmdRebootDevice_Click(object sender, EventArgs e)
 		{
@@ -508,6 +527,33 @@ namespace ElveLor
         {
 			ResetBackTimer();
         }
+		private string GetFirmwareVersion()
+		{
+			String version = "";
+			try
+			{
+				var hardwareVersion = "/app/version.conf";
+				if (new Java.IO.File(hardwareVersion).Exists())
+				{
+					StreamReader sr = new StreamReader(hardwareVersion);
+					version = sr.ReadToEnd();
+					sr.Close();
+					version = version.Replace("\n", " ");
+					if (version.IndexOf("Romversion=") == 0)
+					{
+						version = version.Substring(11);
+					}
+
+					version = version.Trim();
+				}
+			}
+            catch (Exception ex)
+            {
+				GlobalClass.WriteLine("GetFirmwareVersion - Error: " + ex.Message);
+            }
+			return version;
+		}
+
 		private void cmdAndroidSettings_Click(object sender, EventArgs e)
 		{
 			ResetBackTimer();

@@ -1,7 +1,8 @@
 // Stand-in for the intercom cloud API that the app posts to (GlobalClass.apiUrl + device_connect.php,
-// log_event_v2.php, log_image_upload_v2.php, sendNotification.php, logError) and for the message
-// stream server that MainActivity.SendStream writes to. It listens on loopback only, answers the
-// installation held in a data file (installation.json beside this file) and records what it receives.
+// log_event_v2.php, log_image_upload_v2.php, sendNotification.php, logError; the update packages *.apk that
+// apk_url names) and for the message stream server that MainActivity.SendStream writes to. It listens on
+// loopback only, answers the installation held in a data file (installation.json beside this file) and records
+// what it receives.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -167,6 +168,10 @@ namespace IntercomServer
                         break;
                     case "logError":
                         answer = new JsonObject { ["status"] = true };
+                        break;
+                    case var apk when apk.EndsWith(".apk"):
+                        // An update package (the data file's apk_url): the app only stores it and hands it to the installer.
+                        answer = new JsonObject { ["package"] = apk };
                         break;
                     default:
                         code = 404;

@@ -123,7 +123,7 @@ namespace AndroidStandIn
 
 		/// <summary>The app's package name; default: the package of Properties/AndroidManifest.xml next to the app.</summary>
 		public static string PackageName {
-			get => packageName ??= ReadManifestPackage () ?? AppAssembly?.GetName ().Name?.ToLowerInvariant () ?? "app";
+			get => packageName ??= ReadManifest ("package") ?? AppAssembly?.GetName ().Name?.ToLowerInvariant () ?? "app";
 			set => packageName = value;
 		}
 		static string packageName;
@@ -207,7 +207,8 @@ namespace AndroidStandIn
 			}
 		}
 
-		static string ReadManifestPackage ()
+		/// <summary>An attribute of the manifest element of the app's Properties/AndroidManifest.xml (e.g. "android:versionName").</summary>
+		internal static string ReadManifest (string attribute)
 		{
 			try {
 				if (AppAssembly == null)
@@ -217,7 +218,7 @@ namespace AndroidStandIn
 					return null;
 				var doc = new XmlDocument ();
 				doc.Load (path);
-				var p = doc.DocumentElement?.GetAttribute ("package");
+				var p = doc.DocumentElement?.GetAttribute (attribute);
 				return string.IsNullOrEmpty (p) ? null : p;
 			} catch (Exception) {
 				return null;

@@ -1,5 +1,6 @@
 // Stand-in for Android.Content.Res.Resources and Android.Content.PM.PackageManager: resource ids by name
-// (from the app's Resource class) and drawables; the app's package info (version from its assembly).
+// (from the app's Resource class) and drawables; the app's package info (versionName from its manifest, else
+// from its assembly).
 using System;
 using Android.Graphics.Drawables;
 using AndroidStandIn;
@@ -51,7 +52,7 @@ namespace Android.Content.PM
 		public PackageInfo GetPackageInfo (string packageName, int flags)
 		{
 			var v = Device.AppAssembly?.GetName ().Version ?? new Version (1, 0);
-			return new PackageInfo { PackageName = packageName, VersionName = v.Major + "." + v.Minor + (v.Build > 0 ? "." + v.Build : ""), VersionCode = v.Major * 10000 + v.Minor * 100 + Math.Max (v.Build, 0) };
+			return new PackageInfo { PackageName = packageName, VersionName = Device.ReadManifest ("android:versionName") ?? v.Major + "." + v.Minor + (v.Build > 0 ? "." + v.Build : ""), VersionCode = v.Major * 10000 + v.Minor * 100 + Math.Max (v.Build, 0) };
 		}
 	}
 
