@@ -678,8 +678,9 @@ namespace ElveLor
         }
 
         /// <summary>
-        /// Back on the welcome screen: the camera is started again (tmrStartCamera) and the relays
-        /// that pin_access or scanner handed over in GlobalClass.processRelays are released.
+        /// Back on the welcome screen: the camera is started again (tmrStartCamera), the relays
+        /// that pin_access or scanner handed over in GlobalClass.processRelays are released and
+        /// the codes they accepted or refused are logged.
         /// </summary>
         protected override void OnResume()
         {
@@ -696,6 +697,28 @@ namespace ElveLor
                 GlobalClass.processRelays = "";
             }
             GlobalClass.scannerOn = false;
+
+            // What pin_access and scanner kept for the log (-1 and "X" for a refused code) is logged
+            // once with the visitor photo, then cleared.
+            if (GlobalClass.logAccessCode_apartment_id == -1)
+                LogAccessEvent("panel_access_code_denied", "Access Code Denied", 0, 0, 0);
+            else if (GlobalClass.logAccessCode_apartment_id != 0)
+                LogAccessEvent("panel_access_code_access", "Access Code Access", GlobalClass.logAccessCode_resident_id, GlobalClass.logAccessCode_apartment_id, GlobalClass.logAccessCode_email_id);
+            if (GlobalClass.logQR_UID_apartment_id != 0)
+                LogAccessEvent("panel_qr_uid_access", "QR UID Access", GlobalClass.logQR_UID_resident_id, GlobalClass.logQR_UID_apartment_id, GlobalClass.logQR_UID_email_id);
+            if (GlobalClass.processQRCode == "X")
+                LogAccessEvent("panel_qr_code_denied", "QR Code Denied", 0, 0, 0);
+            else if (GlobalClass.processQRCode != "")
+                LogAccessEvent("panel_qr_code_access", "QR Code Access (" + GlobalClass.processQRCode + ")", 0, GlobalClass.logQRCode_apartment_id, 0);
+            GlobalClass.logAccessCode_apartment_id = GlobalClass.logAccessCode_resident_id = GlobalClass.logAccessCode_email_id = 0;
+            GlobalClass.logQR_UID_apartment_id = GlobalClass.logQR_UID_resident_id = GlobalClass.logQR_UID_email_id = 0;
+            GlobalClass.processQRCode = "";
+            GlobalClass.logQRCode_apartment_id = 0;
+        }
+
+        private void LogAccessEvent(string event_type, string event_description, int resident_id, int apartment_id, int email_id)
+        {
+            ThreadPool.QueueUserWorkItem(o => GlobalClass.LogEvent(event_type, event_description, resident_id, apartment_id, email_id, GlobalClass.tempLogPhoto));
         }
 
         private void CreateTables()
@@ -984,6 +1007,12 @@ namespace ElveLor
             {
                 GlobalClass.WriteLine("TestConnection - back online");
                 GetEntryData_Check();
+
+                // The events queued while offline are sent again with the time they happened.
+                var queued = GlobalClass.logEvent_Queue;
+                GlobalClass.logEvent_Queue = new List<LogEvent_Queue>();
+                foreach (var q in queued)
+                    GlobalClass.LogEvent(q.event_type, q.event_description, q.entity_id, q.apartment_id, q.email_id, q.fileHash, q.filePath, q.dateTime);
             }
         }
 
@@ -1295,6 +1324,26 @@ namespace ElveLor
                     GlobalClass.camera_exposure = d.camera_exposure;
                     GlobalClass.resident_access_enabled_panel = d.resident_access_enabled;
                 }
+
+                GlobalClass.facial_recognition = (await conn.QueryAsync<Database.active_addons>("Select * From active_addons Where name = ?", "facial_recognition")).Count > 0;
+
+                // The translations rows (keys 1-6 the button captions, 10-13 the resident, residents,
+                // apartment and building words) go into each language that a row has text for.
+                if (LanguageClass.english.Count == 0) LanguageClass.SetupLists();
+                foreach (var t in await conn.Table<Database.translations>().ToListAsync())
+                {
+                    SetTranslation(t.key, t.EN, LanguageClass.english, ref LanguageClass.resident_english, ref LanguageClass.residents_english, ref LanguageClass.apartment_english, ref LanguageClass.building_english);
+                    SetTranslation(t.key, t.NL, LanguageClass.dutch, ref LanguageClass.resident_dutch, ref LanguageClass.residents_dutch, ref LanguageClass.apartment_dutch, ref LanguageClass.building_dutch);
+                    SetTranslation(t.key, t.FR, LanguageClass.french, ref LanguageClass.resident_french, ref LanguageClass.residents_french, ref LanguageClass.apartment_french, ref LanguageClass.building_french);
+                    SetTranslation(t.key, t.SP, LanguageClass.spanish, ref LanguageClass.resident_spanish, ref LanguageClass.residents_spanish, ref LanguageClass.apartment_spanish, ref LanguageClass.building_spanish);
+                    SetTranslation(t.key, t.RU, LanguageClass.russian, ref LanguageClass.resident_russian, ref LanguageClass.residents_russian, ref LanguageClass.apartment_russian, ref LanguageClass.building_russian);
+                    SetTranslation(t.key, t.GE, LanguageClass.german, ref LanguageClass.resident_german, ref LanguageClass.residents_german, ref LanguageClass.apartment_german, ref LanguageClass.building_german);
+                    SetTranslation(t.key, t.ZH_TW, LanguageClass.chinese, ref LanguageClass.resident_chinese, ref LanguageClass.residents_chinese, ref LanguageClass.apartment_chinese, ref LanguageClass.building_chinese);
+                    SetTranslation(t.key, t.KO, LanguageClass.korean, ref LanguageClass.resident_korean, ref LanguageClass.residents_korean, ref LanguageClass.apartment_korean, ref LanguageClass.building_korean);
+                    SetTranslation(t.key, t.JA, LanguageClass.japanese, ref LanguageClass.resident_japanese, ref LanguageClass.residents_japanese, ref LanguageClass.apartment_japanese, ref LanguageClass.building_japanese);
+                    SetTranslation(t.key, t.PL, LanguageClass.polish, ref LanguageClass.resident_polish, ref LanguageClass.residents_polish, ref LanguageClass.apartment_polish, ref LanguageClass.building_polish);
+                    SetTranslation(t.key, t.VI, LanguageClass.vietnamese, ref LanguageClass.resident_vietnamese, ref LanguageClass.residents_vietnamese, ref LanguageClass.apartment_vietnamese, ref LanguageClass.building_vietnamese);
+                }
             }
             catch (Exception e)
             {
@@ -1303,6 +1352,21 @@ namespace ElveLor
 
             SetupButtons(false);
             ResetScreenSaver();
+        }
+
+        /// <summary>
+        /// A caption (key 1-6) goes into the language's slot 11 + key, which SetupButtons reads
+        /// before the database caption; keys 10-13 are the resident, residents, apartment and
+        /// building words.
+        /// </summary>
+        private void SetTranslation(int key, string text, List<string> list, ref string resident, ref string residents, ref string apartment, ref string building)
+        {
+            if (string.IsNullOrEmpty(text)) return;
+            if (key >= 1 && key <= 6) list[11 + key] = text;
+            else if (key == 10) resident = text;
+            else if (key == 11) residents = text;
+            else if (key == 12) apartment = text;
+            else if (key == 13) building = text;
         }
 
         /// <summary>

@@ -14,9 +14,11 @@ namespace Tests.App
 
 		static bool MainDoorOpened () => AppFixture.WaitFor (() => AppFixture.Door.Relay (0) == 1, 8000);
 
+		bool Logged (string eventType) => AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "log_event_v2.php" && r.Fields ["event_type"] == eventType));
+
 		void EnterCode (string code)
 		{
-			Device.Tap ("Access Code");
+			Device.Tap ("cmd_access_code");
 			app.Settle ();
 			foreach (var digit in code)
 				Device.Tap ("cmdPin" + digit);
@@ -30,6 +32,7 @@ namespace Tests.App
 			EnterCode ("1234");
 			Assert.True (MainDoorOpened ());
 			Assert.IsType<ElveLor.MainActivity> (Device.Top);
+			Assert.True (Logged ("panel_access_code_access"));
 		}
 
 		[Fact]
@@ -47,12 +50,13 @@ namespace Tests.App
 			// The third wrong code closes the keypad.
 			Assert.IsType<ElveLor.MainActivity> (Device.Top);
 			Assert.DoesNotContain ("relay 0 on", AppFixture.Door.TakeSwitched ());
+			Assert.True (Logged ("panel_access_code_denied"));
 		}
 
 		[Fact]
 		public void VisitorsQrKeyOpensTheMainDoorAndAnExpiredOneDoesNot ()
 		{
-			Device.Tap ("Scan Virtual Key");
+			Device.Tap ("cmd_scan_virtual_key");
 			app.Settle ();
 			AndroidHost.Program.ShowQr ("1001_QRH802EXPIRED_902");
 			app.Settle ();
@@ -61,6 +65,7 @@ namespace Tests.App
 
 			AndroidHost.Program.ShowQr ("1001_QRH801VISITOR_901");
 			Assert.True (MainDoorOpened ());
+			Assert.True (Logged ("panel_qr_code_access"));
 		}
 
 		[Fact]

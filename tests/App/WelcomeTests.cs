@@ -24,8 +24,8 @@ namespace Tests.App
 		public void EachKindOfButtonOpensItsScreen ()
 		{
 			foreach (var (button, screen) in new [] {
-				("Directory", typeof (ElveLor.directory)), ("Access Code", typeof (ElveLor.pin_access)),
-				("Scan Virtual Key", typeof (ElveLor.scanner)), ("Front Desk", typeof (ElveLor.call_box)) }) {
+				("Directory", typeof (ElveLor.directory)), ("cmd_access_code", typeof (ElveLor.pin_access)),
+				("cmd_scan_virtual_key", typeof (ElveLor.scanner)), ("Front Desk", typeof (ElveLor.call_box)) }) {
 				Device.Tap (button);
 				app.Settle ();
 				Assert.IsType (screen, Device.Top);

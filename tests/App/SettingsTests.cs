@@ -1,0 +1,81 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json.Nodes;
+using System.Threading;
+using AndroidStandIn;
+using Xunit;
+
+namespace Tests.App
+{
+	/// <summary>What the sync and the connection test leave for the welcome screen: queued events, add-ons, translations.</summary>
+	[Collection ("app")]
+	public class SettingsTests
+	{
+		readonly AppFixture app;
+		public SettingsTests (AppFixture app) { this.app = app; app.Home (); }
+
+		bool Logged (string eventType) => AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "log_event_v2.php" && r.Fields ["event_type"] == eventType));
+
+		[Fact]
+		public void EventQueuedWhileTheServerIsDownIsSentWithItsDateOnceItIsBack ()
+		{
+			app.Server.Stop ();
+			bool down = true;
+			try {
+				// The keypad's button tests the connection: the panel is offline when the code is logged.
+				Device.Tap ("cmd_access_code");
+				app.Settle ();
+				foreach (var digit in "1234")
+					Device.Tap ("cmdPin" + digit);
+				Device.Tap ("cmdPinOK");
+				app.Settle ();
+				Assert.True (AppFixture.WaitFor (() => AppFixture.Door.Relay (0) == 1, 8000));
+				// The code is logged off the UI thread: it is queued once the pool has run it.
+				AppFixture.WaitFor (() => ThreadPool.PendingWorkItemCount == 0);
+				app.Settle ();
+
+				app.Server.Listen ();
+				down = false;
+				Device.Tap ("Directory");   // the next press finds the panel back online
+				Assert.True (AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "log_event_v2.php"
+					&& r.Fields ["event_type"] == "panel_access_code_access" && r.Fields.ContainsKey ("event_date"))));
+			} finally {
+				if (down)
+					app.Server.Listen ();
+			}
+		}
+
+		[Fact]
+		public void FaceButtonGivesAFacialCheckEvent ()
+		{
+			Device.Tap ("cmd_facial");
+			Assert.True (Logged ("panel_facial_check"));
+		}
+
+		[Fact]
+		public void ButtonShowsItsFrenchCaptionWithFrenchAsTheInstallationsLanguage ()
+		{
+			var data = JsonNode.Parse (File.ReadAllText (IntercomServer.CloudServer.DefaultDataFile));
+			data ["device_info"] ["default_language"] = "fr";
+			var french = Path.Combine (Device.StorageRoot, "installation-fr.json");
+			File.WriteAllText (french, data.ToJsonString ());
+			try {
+				app.Server.LoadData (french);
+				Sync ();
+				Assert.True (AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Accueil")));
+			} finally {
+				app.Server.LoadData (IntercomServer.CloudServer.DefaultDataFile);
+				Sync ();
+				AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Front Desk"));
+			}
+		}
+
+		/// <summary>
+		/// The app's own sync (GetEntryData). An online panel resyncs only when the server asks it to over the
+		/// stream, which the app doesn't read yet; so the test starts it as that request would.
+		/// </summary>
+		static void Sync () =>
+			typeof (ElveLor.MainActivity).GetMethod ("GetEntryData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (Device.Top, null);
+	}
+}
