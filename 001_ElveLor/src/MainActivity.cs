@@ -582,7 +582,7 @@ namespace ElveLor
         private int facial_icon_resourceId = 0;
 
         // The open connection to the stream server; SendStream writes to it and its reader notes
-        // each message from the server in lastPingReceived.
+        // each message from the server in lastPingReceived and carries it out (StreamCommand).
         private System.Net.Sockets.TcpClient streamClient;
 
         /// <summary>
@@ -1020,15 +1020,29 @@ namespace ElveLor
             }
         }
 
+        /// <summary>
+        /// Splits what the server sends into messages as StreamMessage frames them and hands each,
+        /// split into its command and fields, to StreamCommand.
+        /// </summary>
         private void ReadStream(System.Net.Sockets.TcpClient client)
         {
             byte[] buffer = new byte[4096];
+            char[] chars = new char[4096];
+            var decoder = System.Text.Encoding.UTF8.GetDecoder();
+            string text = "";
             try
             {
                 var networkStream = client.GetStream();
-                while (networkStream.Read(buffer, 0, buffer.Length) > 0)
+                int count, end;
+                while ((count = networkStream.Read(buffer, 0, buffer.Length)) > 0)
                 {
                     lastPingReceived = DateTime.Now.Add(GlobalClass.timeOffset);
+                    text += new string(chars, 0, decoder.GetChars(buffer, 0, count, chars, 0));
+                    while ((end = text.IndexOf(GlobalClass.termStr, StringComparison.Ordinal)) >= 0)
+                    {
+                        StreamCommand(text.Substring(0, end).Split(GlobalClass.sepChar));
+                        text = text.Substring(end + GlobalClass.termStr.Length);
+                    }
                 }
             }
             catch (Exception e)
@@ -1036,6 +1050,34 @@ namespace ElveLor
                 GlobalClass.WriteLine("ReadStream - Error: " + e.Message);
             }
             client.Close();
+        }
+
+        /// <summary>
+        /// The server's messages: who answered or ended the call (call_box polls these fields once a
+        /// second), a door released by a monitor, and a request to sync (its data a password hash,
+        /// or empty).
+        /// </summary>
+        private void StreamCommand(string[] message)
+        {
+            switch (message[0])
+            {
+                case "ANSR": GlobalClass.callAnsweredByApp_resident_id = Convert.ToInt32(message[1]); break;
+                case "ANSM": GlobalClass.callAnsweredByMonitor_Agora_apartment_id = Convert.ToInt32(message[1]); break;
+                case "ANMV": GlobalClass.callAnsweredByMonitor_VoIP_apartment_id = Convert.ToInt32(message[1]); break;
+                case "ANSA": GlobalClass.callAnsweredByStaffStation_Agora_id = Convert.ToInt32(message[1]); break;
+                case "ANSV": GlobalClass.callAnsweredByStaffStation_VoIP_id = Convert.ToInt32(message[1]); break;
+                case "ENDC": GlobalClass.callEndedByMonitor_apartment_id = Convert.ToInt32(message[1]); break;
+                case "ENDS": GlobalClass.callEndedByStaffStation_id = Convert.ToInt32(message[1]); break;
+                case "RELM":
+                    GlobalClass.doorReleasedByMonitor_releaseNum = Convert.ToInt32(message[1]);
+                    ProcessRelays(message[1], Convert.ToInt32(message[2]), false, false);
+                    break;
+                case "SYNC":
+                    if (message[1] != "")
+                        GlobalClass.temp_password_hash = message[1];
+                    GetEntryData();
+                    break;
+            }
         }
 
         /// <summary>

@@ -25,6 +25,9 @@
 //                            mutes its video, or leaves
 //   server down|up           the server stand-in stops answering and closes the panel's stream / listens again
 //   data <file>              from the next device_connect.php on, the server serves that installation file
+//   push <command> [field ...]
+//                            the server stand-in sends the panel a stream message: the command, then the
+//                            fields joined by '\0' as its data (e.g. push ANSA 601, push SYNC)
 //   screen                   print the screen (every command does so anyway)
 //   # ...                    a comment, echoed; blank lines are skipped
 //   (callId left out: the panel's latest call)
@@ -256,6 +259,10 @@ namespace AndroidHost
 				break;
 			case "data":
 				server.LoadData (Rest (1));
+				break;
+			case "push":
+				if (server.Push (words [1], string.Join (IntercomServer.CloudServer.SepChar, words.Skip (2))) == 0)
+					throw new InvalidOperationException ("the panel has no stream open");
 				break;
 			case "screen":
 				break;

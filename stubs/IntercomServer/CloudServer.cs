@@ -1,7 +1,8 @@
 // Stand-in for the intercom cloud API that the app posts to (GlobalClass.apiUrl + device_connect.php,
 // log_event_v2.php, log_image_upload_v2.php, sendNotification.php, logError) and for the message
-// stream server that MainActivity.SendStream writes to. It listens on loopback only, answers the
-// installation held in a data file (installation.json beside this file) and records what it receives.
+// stream server that MainActivity.SendStream writes to and that sends the panel the server's own messages
+// (Push). It listens on loopback only, answers the installation held in a data file (installation.json
+// beside this file) and records what it receives.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -336,6 +337,21 @@ namespace IntercomServer
             if (text.Length > 0) RecordMessage(text.ToString());
             lock (gate) clients.Remove(client);
             client.Close();
+        }
+
+        /// <summary>
+        /// Sends a message to the panels connected to the stream, framed as the app frames its own:
+        /// command, '\0', data, ":tATStr". Returns how many panels it reached.
+        /// </summary>
+        public int Push(string command, string data)
+        {
+            byte[] message = Encoding.UTF8.GetBytes(command + SepChar + data + TermStr);
+            lock (gate)
+            {
+                foreach (var c in clients)
+                    c.GetStream().Write(message, 0, message.Length);
+                return clients.Count;
+            }
         }
 
         void RecordMessage(string message)

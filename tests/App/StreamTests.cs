@@ -1,0 +1,42 @@
+using System.IO;
+using AndroidStandIn;
+using IntercomServer;
+using Xunit;
+
+namespace Tests.App
+{
+	[Collection ("app")]
+	public class StreamTests
+	{
+		readonly AppFixture app;
+		public StreamTests (AppFixture app) { this.app = app; app.Home (); }
+
+		[Fact]
+		public void MonitorAnswersAndEndsTheCallOverTheStream ()
+		{
+			Device.Tap ("Apt 101");
+			app.Settle ();
+			Assert.Equal (1, app.Server.Push ("ANSM", "101"));
+			app.Settle ();
+			app.Server.Push ("ENDC", "101");
+			Assert.True (AppFixture.WaitFor (() => Device.Top is ElveLor.MainActivity));
+			Assert.Contains (app.Requests, r => r.Path == "log_event_v2.php" && r.Fields ["event_description"] == "Call Answered by Monitor");
+		}
+
+		[Fact]
+		public void SyncRequestShowsTheServersNewData ()
+		{
+			string changed = Path.Combine (Path.GetTempPath (), "elvelor-stream-test.json");
+			File.WriteAllText (changed, File.ReadAllText (CloudServer.DefaultDataFile).Replace ("\"Front Desk\"", "\"Reception\""));
+			try {
+				app.Server.LoadData (changed);
+				app.Server.Push ("SYNC", "");
+				Assert.True (AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Reception")));
+			} finally {
+				app.Server.LoadData (CloudServer.DefaultDataFile);
+				app.Server.Push ("SYNC", "");
+				AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Front Desk"));
+			}
+		}
+	}
+}
