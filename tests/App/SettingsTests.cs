@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.Json.Nodes;
 using System.Threading;
 using AndroidStandIn;
@@ -62,20 +61,13 @@ namespace Tests.App
 			File.WriteAllText (french, data.ToJsonString ());
 			try {
 				app.Server.LoadData (french);
-				Sync ();
+				app.Server.Push ("SYNC", "");
 				Assert.True (AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Accueil")));
 			} finally {
 				app.Server.LoadData (IntercomServer.CloudServer.DefaultDataFile);
-				Sync ();
+				app.Server.Push ("SYNC", "");
 				AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Front Desk"));
 			}
 		}
-
-		/// <summary>
-		/// The app's own sync (GetEntryData). An online panel resyncs only when the server asks it to over the
-		/// stream, which the app doesn't read yet; so the test starts it as that request would.
-		/// </summary>
-		static void Sync () =>
-			typeof (ElveLor.MainActivity).GetMethod ("GetEntryData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (Device.Top, null);
 	}
 }
