@@ -1829,7 +1829,7 @@ namespace ElveLor
 
         public void LogWiegandSend()
         {
-            ThreadPool.QueueUserWorkItem(o => GlobalClass.LogEvent("panel_wiegand_sent", "Wiegand Card Sent", 0, 0, 0, GlobalClass.tempLogPhoto));
+            LogAccessEvent("panel_wiegand_sent", "Wiegand Card Sent", 0, 0, 0);
         }
 
         /// <summary>
