@@ -14,8 +14,6 @@ namespace Tests.App
 
 		static bool MainDoorOpened () => AppFixture.WaitFor (() => AppFixture.Door.Relay (0) == 1, 8000);
 
-		bool Logged (string eventType) => AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "log_event_v2.php" && r.Fields ["event_type"] == eventType));
-
 		void EnterCode (string code)
 		{
 			Device.Tap ("cmd_access_code");
@@ -32,7 +30,7 @@ namespace Tests.App
 			EnterCode ("1234");
 			Assert.True (MainDoorOpened ());
 			Assert.IsType<ElveLor.MainActivity> (Device.Top);
-			Assert.True (Logged ("panel_access_code_access"));
+			Assert.True (app.Logged ("panel_access_code_access"));
 		}
 
 		[Fact]
@@ -50,7 +48,7 @@ namespace Tests.App
 			// The third wrong code closes the keypad.
 			Assert.IsType<ElveLor.MainActivity> (Device.Top);
 			Assert.DoesNotContain ("relay 0 on", AppFixture.Door.TakeSwitched ());
-			Assert.True (Logged ("panel_access_code_denied"));
+			Assert.True (app.Logged ("panel_access_code_denied"));
 		}
 
 		[Fact]
@@ -65,7 +63,7 @@ namespace Tests.App
 
 			AndroidHost.Program.ShowQr ("1001_QRH801VISITOR_901");
 			Assert.True (MainDoorOpened ());
-			Assert.True (Logged ("panel_qr_code_access"));
+			Assert.True (app.Logged ("panel_qr_code_access"));
 		}
 
 		[Fact]

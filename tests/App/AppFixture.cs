@@ -59,6 +59,9 @@ namespace Tests.App
 		/// <summary>Requests that the server received since Home.</summary>
 		public List<IntercomServer.Request> Requests => Server.Received.Skip (requestsSeen).ToList ();
 
+		/// <summary>Waits for an event of this type among the requests since Home.</summary>
+		public bool Logged (string eventType) => WaitFor (() => Requests.Any (r => r.Path == "log_event_v2.php" && r.Fields ["event_type"] == eventType));
+
 		/// <summary>Sounds played since Home.</summary>
 		public List<string> Sounds {
 			get {

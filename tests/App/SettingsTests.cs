@@ -14,8 +14,6 @@ namespace Tests.App
 		readonly AppFixture app;
 		public SettingsTests (AppFixture app) { this.app = app; app.Home (); }
 
-		bool Logged (string eventType) => AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "log_event_v2.php" && r.Fields ["event_type"] == eventType));
-
 		[Fact]
 		public void EventQueuedWhileTheServerIsDownIsSentWithItsDateOnceItIsBack ()
 		{
@@ -49,7 +47,7 @@ namespace Tests.App
 		public void FaceButtonGivesAFacialCheckEvent ()
 		{
 			Device.Tap ("cmd_facial");
-			Assert.True (Logged ("panel_facial_check"));
+			Assert.True (app.Logged ("panel_facial_check"));
 		}
 
 		[Fact]

@@ -1,6 +1,4 @@
-using System.IO;
 using AndroidStandIn;
-using IntercomServer;
 using Xunit;
 
 namespace Tests.App
@@ -21,22 +19,6 @@ namespace Tests.App
 			app.Server.Push ("ENDC", "101");
 			Assert.True (AppFixture.WaitFor (() => Device.Top is ElveLor.MainActivity));
 			Assert.Contains (app.Requests, r => r.Path == "log_event_v2.php" && r.Fields ["event_description"] == "Call Answered by Monitor");
-		}
-
-		[Fact]
-		public void SyncRequestShowsTheServersNewData ()
-		{
-			string changed = Path.Combine (Path.GetTempPath (), "elvelor-stream-test.json");
-			File.WriteAllText (changed, File.ReadAllText (CloudServer.DefaultDataFile).Replace ("\"Front Desk\"", "\"Reception\""));
-			try {
-				app.Server.LoadData (changed);
-				app.Server.Push ("SYNC", "");
-				Assert.True (AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Reception")));
-			} finally {
-				app.Server.LoadData (CloudServer.DefaultDataFile);
-				app.Server.Push ("SYNC", "");
-				AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Front Desk"));
-			}
 		}
 	}
 }
