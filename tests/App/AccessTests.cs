@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Threading;
 using AndroidStandIn;
 using Xunit;
@@ -72,7 +71,7 @@ namespace Tests.App
 			Thread.Sleep (3100);   // the reader handles one card in 3 s
 			AppFixture.Door.PutCard (12345678);
 			Assert.True (MainDoorOpened ());
-			Assert.True (AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "log_event_v2.php" && r.Fields ["event_type"] == "panel_proximity_access")));
+			Assert.True (app.Logged ("panel_proximity_access"));
 
 			AppFixture.WaitFor (() => AppFixture.Door.Relay (0) == 0, 8000);
 			app.Home ();
