@@ -1,7 +1,6 @@
 // Stand-in for Android.App.Activity: lifecycle driven by AndroidStandIn.Device, SetContentView inflating the
 // app's layout XML, FindViewById, RunOnUiThread, starting and finishing activities, window, fragments.
 using System;
-using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
 using Android.Views;
@@ -10,13 +9,6 @@ using FragmentHost = AndroidStandIn.FragmentHost;
 
 namespace Android.App
 {
-	public enum Result
-	{
-		Canceled = 0,
-		FirstUser = 1,
-		Ok = -1,
-	}
-
 	public partial class Activity
 	{
 		enum State { New, Created, Started, Resumed, Paused, Stopped, Destroyed }
@@ -26,8 +18,6 @@ namespace Android.App
 		FragmentManager fragmentManager;
 		internal Activity caller;
 		internal int requestCode = -1;
-		internal Result resultCode = Result.Canceled;
-		internal Intent resultData;
 
 		public virtual Intent Intent { get; set; }
 
@@ -35,16 +25,12 @@ namespace Android.App
 
 		public Window Window => window ??= new Window (this);
 
-		public virtual IWindowManager WindowManager => (IWindowManager) GetSystemService (WindowService);
-
 		public virtual LayoutInflater LayoutInflater => new LayoutInflater (this);
 
 		public virtual FragmentManager FragmentManager => fragmentManager ??= new FragmentManager (platformFragments ??= new FragmentHost (this));
 
 		/// <summary>The root of the view tree set by SetContentView.</summary>
 		public View ContentView { get; private set; }
-
-		public bool IsFinishing { get; private set; }
 
 		public bool IsDestroyed => state == State.Destroyed;
 
@@ -67,47 +53,27 @@ namespace Android.App
 				Device.Post (action);
 		}
 
-		public void RunOnUiThread (Java.Lang.IRunnable action) => RunOnUiThread (action.Run);
-
 		public virtual void StartActivityForResult (Intent intent, int requestCode)
 		{
-			intent.caller = this;
-			intent.requestCode = requestCode;
 			Device.Post (() => Device.Launch (intent, this, requestCode));
 		}
 
-		public virtual void StartActivityForResult (Type activityType, int requestCode) => StartActivityForResult (new Intent (this, activityType), requestCode);
-
 		public virtual void Finish ()
 		{
-			IsFinishing = true;
 			Device.Post (() => Device.Finish (this));
 		}
 
 		public virtual void FinishActivity (int requestCode) => Device.Post (() => Device.FinishActivity (this, requestCode));
 
-		public void SetResult (Result resultCode) => SetResult (resultCode, null);
-
-		public void SetResult (Result resultCode, Intent data)
-		{
-			this.resultCode = resultCode;
-			resultData = data;
-		}
-
 		public virtual void OnBackPressed () => Finish ();
-
-		public virtual void OnUserInteraction () { }
 
 		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, [Android.Runtime.GeneratedEnum] Android.Content.PM.Permission [] grantResults) { }
 
 		protected virtual void OnCreate (Bundle savedInstanceState) { }
 		protected virtual void OnStart () { }
-		protected virtual void OnRestart () { }
 		protected virtual void OnResume () { }
 		protected virtual void OnPause () { }
 		protected virtual void OnStop () { }
-		protected virtual void OnDestroy () { }
-		protected virtual void OnActivityResult (int requestCode, [Android.Runtime.GeneratedEnum] Result resultCode, Intent data) { }
 
 		// driven by AndroidStandIn.Device, on the UI thread
 		internal void PerformCreate (Bundle b)
@@ -115,7 +81,6 @@ namespace Android.App
 			state = State.Created;
 			OnCreate (b);
 			platformFragments?.MoveTo (FragmentHost.Created);
-			supportFragments?.MoveTo (FragmentHost.Created);
 		}
 
 		internal void PerformStart ()
@@ -125,14 +90,12 @@ namespace Android.App
 			state = State.Started;
 			OnStart ();
 			platformFragments?.MoveTo (FragmentHost.Started);
-			supportFragments?.MoveTo (FragmentHost.Started);
 		}
 
 		internal void PerformRestartIfStopped ()
 		{
 			if (state != State.Stopped)
 				return;
-			OnRestart ();
 			PerformStart ();
 		}
 
@@ -143,7 +106,6 @@ namespace Android.App
 			state = State.Resumed;
 			OnResume ();
 			platformFragments?.MoveTo (FragmentHost.Resumed);
-			supportFragments?.MoveTo (FragmentHost.Resumed);
 		}
 
 		internal void PerformPause ()
@@ -152,7 +114,6 @@ namespace Android.App
 				return;
 			state = State.Paused;
 			platformFragments?.MoveTo (FragmentHost.Started);
-			supportFragments?.MoveTo (FragmentHost.Started);
 			OnPause ();
 		}
 
@@ -162,7 +123,6 @@ namespace Android.App
 				return;
 			state = State.Stopped;
 			platformFragments?.MoveTo (FragmentHost.Created);
-			supportFragments?.MoveTo (FragmentHost.Created);
 			OnStop ();
 		}
 
@@ -170,17 +130,10 @@ namespace Android.App
 		{
 			if (state == State.Destroyed)
 				return;
-			IsFinishing = true;
 			platformFragments?.MoveTo (FragmentHost.Gone);
-			supportFragments?.MoveTo (FragmentHost.Gone);
 			state = State.Destroyed;
-			OnDestroy ();
 		}
 
-		internal void PerformActivityResult (int requestCode, Result resultCode, Intent data) => OnActivityResult (requestCode, resultCode, data);
-
-		internal bool IsResumed => state == State.Resumed;
-		internal bool IsCreated => state != State.New && state != State.Destroyed;
 		internal int FragmentTarget => state switch {
 			State.Resumed => FragmentHost.Resumed,
 			State.Started or State.Paused => FragmentHost.Started,
@@ -188,8 +141,7 @@ namespace Android.App
 			_ => FragmentHost.Gone,
 		};
 
-		// the support (AndroidX) fragments of a FragmentActivity share the lifecycle
-		internal FragmentHost platformFragments, supportFragments;
+		internal FragmentHost platformFragments;
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]
@@ -197,38 +149,8 @@ namespace Android.App
 	{
 		public string Label { get; set; }
 		public bool MainLauncher { get; set; }
-		public string Theme { get; set; }
-		public string Icon { get; set; }
-		public string RoundIcon { get; set; }
-		public string Name { get; set; }
-		public bool Exported { get; set; }
-		public bool NoHistory { get; set; }
-		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
-		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
-		public Android.Content.PM.LaunchMode LaunchMode { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]
-	public sealed class ServiceAttribute : Attribute
-	{
-		public string Name { get; set; }
-		public bool Exported { get; set; }
-		public bool Enabled { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.Class)]
-	public sealed class ApplicationAttribute : Attribute
-	{
-		public string Label { get; set; }
-		public string Icon { get; set; }
-		public string Theme { get; set; }
-	}
-
-	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class IntentFilterAttribute : Attribute
-	{
-		public IntentFilterAttribute (string [] actions) { Actions = actions; }
-		public string [] Actions { get; }
-		public string [] Categories { get; set; }
-	}
+	public sealed class ServiceAttribute : Attribute { }
 }

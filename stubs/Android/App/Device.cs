@@ -23,11 +23,9 @@ namespace AndroidStandIn
 		public string IdName { get; internal set; }
 		public string TypeName { get; internal set; }
 		public string Text { get; internal set; }
-		public ViewStates Visibility { get; internal set; }
 		public bool Enabled { get; internal set; }
 		public string Image { get; internal set; }
 		public int Depth { get; internal set; }
-		public View View { get; internal set; }
 		public override string ToString ()
 		{
 			var sb = new StringBuilder ();
@@ -43,9 +41,6 @@ namespace AndroidStandIn
 	public static class Device
 	{
 		// ---------------------------------------------------------------- UI thread
-
-		/// <summary>The app's UI thread (the main looper).</summary>
-		public static Looper MainLooper => Looper.MainLooper;
 
 		public static bool IsUiThread => Looper.MainLooper.IsCurrentThread;
 
@@ -309,8 +304,6 @@ namespace AndroidStandIn
 			if (wasTop) {
 				var next = Top;
 				if (next != null) {
-					if (activity.requestCode >= 0 && activity.caller == next)
-						next.PerformActivityResult (activity.requestCode, activity.resultCode, activity.resultData);
 					next.PerformRestartIfStopped ();
 					next.PerformResume ();
 				}
@@ -330,9 +323,6 @@ namespace AndroidStandIn
 
 		static readonly Dictionary<Type, Service> services = new Dictionary<Type, Service> ();
 		static int startId;
-
-		/// <summary>The running services of the app.</summary>
-		public static IReadOnlyList<Service> Services { get { lock (services) return services.Values.ToArray (); } }
 
 		internal static void StartService (Intent intent)
 		{
@@ -386,13 +376,6 @@ namespace AndroidStandIn
 
 		// ---------------------------------------------------------------- the person at the screen
 
-		/// <summary>The view with that id name on screen (dialog, overlays, then the top activity), or null.</summary>
-		public static View Find (string idName)
-		{
-			var id = GetIdentifier (idName, "id");
-			return RunOnUi (() => Roots ().Select (r => Search (r, v => id != 0 && v.Id == id)).FirstOrDefault (v => v != null));
-		}
-
 		/// <summary>Taps the visible view with that id name (or, failing that, the visible view or dialog button with that text).</summary>
 		public static void Tap (string idNameOrText)
 		{
@@ -402,7 +385,6 @@ namespace AndroidStandIn
 				var view = FindVisible (idNameOrText);
 				if (view == null)
 					throw new InvalidOperationException ("No visible view '" + idNameOrText + "' on screen:\n" + Dump ());
-				Top?.OnUserInteraction ();
 				view.PerformClick ();
 			});
 			Idle ();
@@ -413,7 +395,6 @@ namespace AndroidStandIn
 		{
 			RunOnUi (() => {
 				var view = FindVisible (idNameOrText) ?? throw new InvalidOperationException ("No visible view '" + idNameOrText + "'");
-				Top?.OnUserInteraction ();
 				view.PerformLongClick ();
 			});
 			Idle ();
@@ -425,7 +406,6 @@ namespace AndroidStandIn
 			RunOnUi (() => {
 				if (FindVisible (idName) is not AdapterView list)
 					throw new InvalidOperationException ("No visible list '" + idName + "'");
-				Top?.OnUserInteraction ();
 				list.PerformItemClick (position);
 			});
 			Idle ();
@@ -437,7 +417,6 @@ namespace AndroidStandIn
 			RunOnUi (() => {
 				if ((idName == "dialog" ? Dialog?.ContentView : FindVisible (idName)) is not TextView field)
 					throw new InvalidOperationException ("No visible text field '" + idName + "'");
-				Top?.OnUserInteraction ();
 				field.Text = (field.Text ?? "") + text;
 			});
 			Idle ();
@@ -499,11 +478,9 @@ namespace AndroidStandIn
 				IdName = v.Id > 0 ? ResourceName (v.Id) : null,
 				TypeName = v.GetType ().Name,
 				Text = (v as TextView)?.Text,
-				Visibility = v.Visibility,
 				Enabled = v.Enabled,
 				Image = (v as ImageView)?.ImageName,
 				Depth = depth,
-				View = v,
 			});
 			if (v is ViewGroup g)
 				foreach (var c in g.Children)
@@ -645,7 +622,7 @@ namespace AndroidStandIn
 		{
 			var candidates = element.Contains ('.')
 				? new [] { element }
-				: new [] { "android.widget." + element, "android.view." + element, "android.webkit." + element };
+				: new [] { "android.widget." + element, "android.view." + element };
 			// A view library that the app references is loaded only once code that names it runs: load it now.
 			foreach (var name in AppAssembly?.GetReferencedAssemblies () ?? Array.Empty<AssemblyName> ())
 				try { Assembly.Load (name); } catch (IOException) { }

@@ -13,12 +13,6 @@ namespace Android.Content
 		public DialogClickEventArgs (int which) { Which = which; }
 		public int Which { get; }
 	}
-
-	public interface IDialogInterface : Android.Runtime.IJavaObject
-	{
-		void Dismiss ();
-		void Cancel ();
-	}
 }
 
 namespace Android.App
@@ -26,28 +20,18 @@ namespace Android.App
 	public enum DialogButtonType
 	{
 		Negative = -2,
-		Neutral = -3,
 		Positive = -1,
 	}
 
 	[Android.Runtime.Register ("android/app/Dialog", DoNotGenerateAcw = true)]
-	public class Dialog : Java.Lang.Object, IDialogInterface
+	public class Dialog : Java.Lang.Object
 	{
 		readonly Dictionary<DialogButtonType, (string text, EventHandler<DialogClickEventArgs> handler)> buttons = new Dictionary<DialogButtonType, (string, EventHandler<DialogClickEventArgs>)> ();
 		string [] items;
 		EventHandler<DialogClickEventArgs> itemHandler;
 
-		public Dialog (Context context) { Context = context; }
-
-		public Context Context { get; }
 		public string Title { get; set; }
-		public string Message { get; set; }
 		public View ContentView { get; set; }
-		public bool Cancelable { get; set; } = true;
-		public bool IsShowing => AndroidStandIn.Device.Dialog == this;
-
-		public void SetTitle (string title) => Title = title;
-		public void SetCancelable (bool flag) => Cancelable = flag;
 
 		internal void SetButton (DialogButtonType which, string text, EventHandler<DialogClickEventArgs> handler) => buttons [which] = (text, handler);
 
@@ -69,15 +53,9 @@ namespace Android.App
 				AndroidStandIn.Device.Dialog = null;
 		}
 
-		public virtual void Cancel () => Dismiss ();
-
-		public virtual void Hide () => Dismiss ();
-
 		internal string Describe ()
 		{
 			var parts = new List<string> { "[dialog] \"" + Title + "\"" };
-			if (Message != null)
-				parts.Add ("\"" + Message + "\"");
 			if (items != null)
 				parts.Add ("items: " + string.Join (" | ", items));
 			parts.AddRange (buttons.OrderBy (b => b.Key).Select (b => "[" + b.Value.text + "]"));
@@ -106,23 +84,20 @@ namespace Android.App
 	[Android.Runtime.Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
 	public class AlertDialog : Dialog
 	{
-		internal AlertDialog (Context context) : base (context) { }
+		internal AlertDialog () { }
 
 		[Android.Runtime.Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
 		public class Builder : Java.Lang.Object
 		{
 			readonly AlertDialog dialog;
 
-			public Builder (Context context) { dialog = new AlertDialog (context); }
+			public Builder (Context context) { dialog = new AlertDialog (); }
 
 			public virtual Builder SetTitle (string title) { dialog.Title = title; return this; }
-			public virtual Builder SetMessage (string message) { dialog.Message = message; return this; }
 			public virtual Builder SetView (View view) { dialog.ContentView = view; return this; }
-			public virtual Builder SetCancelable (bool cancelable) { dialog.Cancelable = cancelable; return this; }
 			public virtual Builder SetItems (string [] items, EventHandler<DialogClickEventArgs> handler) { dialog.SetItems (items, handler); return this; }
 			public virtual Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton (DialogButtonType.Positive, text, handler); return this; }
 			public virtual Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton (DialogButtonType.Negative, text, handler); return this; }
-			public virtual Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton (DialogButtonType.Neutral, text, handler); return this; }
 			public virtual AlertDialog Create () => dialog;
 			public virtual AlertDialog Show () { dialog.Show (); return dialog; }
 		}

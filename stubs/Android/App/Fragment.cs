@@ -3,25 +3,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Android.Content;
 using Android.OS;
 using Android.Views;
 
 namespace AndroidStandIn
 {
-	/// <summary>What a fragment (platform or AndroidX) offers its host.</summary>
-	internal interface IHostedFragment
-	{
-		int Level { get; set; }
-		void Attach (Android.App.Activity activity);
-		View CreateView (ViewGroup container);
-		void Start ();
-		void Resume ();
-		void Pause ();
-		void Stop ();
-		void Destroy ();
-	}
-
 	/// <summary>The fragments of one activity, moved through their lifecycle with it.</summary>
 	internal sealed class FragmentHost
 	{
@@ -29,9 +15,9 @@ namespace AndroidStandIn
 
 		sealed class Entry
 		{
-			public IHostedFragment Fragment;
+			public Android.App.Fragment Fragment;
 			public int ContainerId;
-			public string Tag;
+			public int Level;
 			public View View;
 			public ViewGroup Container;
 		}
@@ -41,28 +27,24 @@ namespace AndroidStandIn
 
 		public FragmentHost (Android.App.Activity activity) { this.activity = activity; }
 
-		public IHostedFragment FindByTag (string tag) => entries.FirstOrDefault (e => e.Tag == tag)?.Fragment;
+		public bool Contains (Android.App.Fragment f) => entries.Any (e => e.Fragment == f);
 
-		public IHostedFragment FindById (int id) => entries.LastOrDefault (e => e.ContainerId == id)?.Fragment;
-
-		public bool Contains (IHostedFragment f) => entries.Any (e => e.Fragment == f);
-
-		public void Add (int containerId, IHostedFragment fragment, string tag)
+		public void Add (int containerId, Android.App.Fragment fragment)
 		{
 			if (Contains (fragment))
 				return;
-			var e = new Entry { Fragment = fragment, ContainerId = containerId, Tag = tag };
+			var e = new Entry { Fragment = fragment, ContainerId = containerId };
 			entries.Add (e);
 			fragment.Attach (activity);
-			e.Container = containerId == 0 ? null : activity.FindViewById (containerId) as ViewGroup;
+			e.Container = activity.FindViewById (containerId) as ViewGroup;
 			e.View = fragment.CreateView (e.Container);
 			if (e.View != null && e.Container != null)
 				e.Container.AddView (e.View);
-			fragment.Level = Created;
+			e.Level = Created;
 			Move (e, activity.FragmentTarget);
 		}
 
-		public void Remove (IHostedFragment fragment)
+		public void Remove (Android.App.Fragment fragment)
 		{
 			var e = entries.FirstOrDefault (x => x.Fragment == fragment);
 			if (e == null)
@@ -71,11 +53,11 @@ namespace AndroidStandIn
 			entries.Remove (e);
 		}
 
-		public void Replace (int containerId, IHostedFragment fragment, string tag)
+		public void Replace (int containerId, Android.App.Fragment fragment)
 		{
 			foreach (var e in entries.Where (x => x.ContainerId == containerId && x.Fragment != fragment).ToArray ())
 				Remove (e.Fragment);
-			Add (containerId, fragment, tag);
+			Add (containerId, fragment);
 		}
 
 		public void MoveTo (int level)
@@ -87,97 +69,48 @@ namespace AndroidStandIn
 		void Move (Entry e, int level)
 		{
 			var f = e.Fragment;
-			while (f.Level < level && f.Level >= Created) {
-				if (f.Level == Created) { f.Start (); f.Level = Started; } else { f.Resume (); f.Level = Resumed; }
+			while (e.Level < level && e.Level >= Created) {
+				if (e.Level == Created) e.Level = Started; else { f.OnResume (); e.Level = Resumed; }
 			}
-			while (f.Level > level) {
-				if (f.Level == Resumed) { f.Pause (); f.Level = Started; }
-				else if (f.Level == Started) { f.Stop (); f.Level = Created; }
+			while (e.Level > level) {
+				if (e.Level == Resumed) { f.OnPause (); e.Level = Started; }
+				else if (e.Level == Started) e.Level = Created;
 				else {
 					if (e.View != null)
 						e.Container?.RemoveView (e.View);
 					f.Destroy ();
-					f.Level = Gone;
+					e.Level = Gone;
 					if (level == Gone)
 						entries.Remove (e);
 				}
 			}
 		}
 
-		public void Run (IEnumerable<Action<FragmentHost>> ops, bool now)
+		public void Run (IEnumerable<Action<FragmentHost>> ops)
 		{
 			var list = ops.ToArray ();
-			Action run = () => { foreach (var op in list) op (this); };
-			if (now)
-				run ();
-			else
-				Device.Post (run);
+			Device.Post (() => { foreach (var op in list) op (this); });
 		}
 	}
 }
 
 namespace Android.App
 {
-	public partial class Fragment : AndroidStandIn.IHostedFragment
+	public partial class Fragment
 	{
 		Activity activity;
-		View view;
-		int level;
 
 		public Activity Activity => activity;
-		public Context Context => activity;
-		public View View => view;
-		public Bundle Arguments { get; set; }
-		public bool IsAdded => activity != null && level > 0;
-		public bool IsResumed => level == AndroidStandIn.FragmentHost.Resumed;
-		public bool RetainInstance { get; set; }
-		public Android.Content.Res.Resources Resources => activity?.Resources ?? throw new Java.Lang.IllegalStateException ("Fragment " + this + " not attached to Activity");
-		public FragmentManager FragmentManager => activity?.FragmentManager;
 
-		public virtual void OnAttach (Context context) { }
-		public virtual void OnCreate (Bundle savedInstanceState) { }
 		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
-		public virtual void OnViewCreated (View view, Bundle savedInstanceState) { }
-		public virtual void OnActivityCreated (Bundle savedInstanceState) { }
-		public virtual void OnStart () { }
 		public virtual void OnResume () { }
 		public virtual void OnPause () { }
-		public virtual void OnStop () { }
-		public virtual void OnDestroyView () { }
-		public virtual void OnDestroy () { }
-		public virtual void OnDetach () { }
 
-		int AndroidStandIn.IHostedFragment.Level { get => level; set => level = value; }
+		internal void Attach (Activity a) => activity = a;
 
-		void AndroidStandIn.IHostedFragment.Attach (Activity a)
-		{
-			activity = a;
-			OnAttach (a);
-			OnCreate (null);
-		}
+		internal View CreateView (ViewGroup container) => OnCreateView (activity.LayoutInflater, container, null);
 
-		View AndroidStandIn.IHostedFragment.CreateView (ViewGroup container)
-		{
-			view = OnCreateView (activity.LayoutInflater, container, null);
-			if (view != null)
-				OnViewCreated (view, null);
-			OnActivityCreated (null);
-			return view;
-		}
-
-		void AndroidStandIn.IHostedFragment.Start () => OnStart ();
-		void AndroidStandIn.IHostedFragment.Resume () => OnResume ();
-		void AndroidStandIn.IHostedFragment.Pause () => OnPause ();
-		void AndroidStandIn.IHostedFragment.Stop () => OnStop ();
-
-		void AndroidStandIn.IHostedFragment.Destroy ()
-		{
-			OnDestroyView ();
-			view = null;
-			OnDestroy ();
-			OnDetach ();
-			activity = null;
-		}
+		internal void Destroy () => activity = null;
 	}
 
 	[Android.Runtime.Register ("android/app/FragmentManager", DoNotGenerateAcw = true)]
@@ -188,10 +121,6 @@ namespace Android.App
 		internal FragmentManager (AndroidStandIn.FragmentHost host) { this.host = host; }
 
 		public virtual FragmentTransaction BeginTransaction () => new FragmentTransaction (host);
-
-		public virtual Fragment FindFragmentByTag (string tag) => host.FindByTag (tag) as Fragment;
-
-		public virtual Fragment FindFragmentById (int id) => host.FindById (id) as Fragment;
 	}
 
 	[Android.Runtime.Register ("android/app/FragmentTransaction", DoNotGenerateAcw = true)]
@@ -202,15 +131,7 @@ namespace Android.App
 
 		internal FragmentTransaction (AndroidStandIn.FragmentHost host) { this.host = host; }
 
-		public virtual FragmentTransaction Add (int containerViewId, Fragment fragment) => Add (containerViewId, fragment, null);
-		public virtual FragmentTransaction Add (int containerViewId, Fragment fragment, string tag) { ops.Add (h => h.Add (containerViewId, fragment, tag)); return this; }
-		public virtual FragmentTransaction Add (Fragment fragment, string tag) => Add (0, fragment, tag);
-		public virtual FragmentTransaction Replace (int containerViewId, Fragment fragment) => Replace (containerViewId, fragment, null);
-		public virtual FragmentTransaction Replace (int containerViewId, Fragment fragment, string tag) { ops.Add (h => h.Replace (containerViewId, fragment, tag)); return this; }
-		public virtual FragmentTransaction Remove (Fragment fragment) { ops.Add (h => h.Remove (fragment)); return this; }
-		public virtual FragmentTransaction AddToBackStack (string name) => this;
-		public virtual int Commit () { host.Run (ops, false); return 0; }
-		public virtual int CommitAllowingStateLoss () => Commit ();
-		public virtual void CommitNow () => host.Run (ops, true);
+		public virtual FragmentTransaction Replace (int containerViewId, Fragment fragment) { ops.Add (h => h.Replace (containerViewId, fragment)); return this; }
+		public virtual int Commit () { host.Run (ops); return 0; }
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Android.App.Service: started by Context.StartService (OnCreate once, then OnStartCommand on the
-// UI thread), stopped by StopSelf/StopService (OnDestroy).
+// UI thread), stopped by StopSelf (OnDestroy).
 using System;
 using Android.Content;
 using Android.OS;
@@ -8,17 +8,13 @@ namespace Android.App
 {
 	public enum StartCommandResult
 	{
-		StickyCompatibility = 0,
 		Sticky = 1,
-		NotSticky = 2,
 		RedeliverIntent = 3,
 	}
 
 	[Flags]
 	public enum StartCommandFlags
 	{
-		Redelivery = 1,
-		Retry = 2,
 	}
 
 	public abstract partial class Service
@@ -34,7 +30,5 @@ namespace Android.App
 		public virtual void OnDestroy () { }
 
 		public void StopSelf () => AndroidStandIn.Device.Post (() => AndroidStandIn.Device.StopService (GetType ()));
-
-		public Application Application => Application.Instance;
 	}
 }

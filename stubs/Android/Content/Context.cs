@@ -18,11 +18,7 @@ namespace Android.Content
 		public const string AudioService = "audio";
 		public const string CameraService = "camera";
 		public const string InputMethodService = "input_method";
-		public const string LayoutInflaterService = "layout_inflater";
 		public const string WindowService = "window";
-		public const string PowerService = "power";
-		public const string ConnectivityService = "connectivity";
-		public const string WifiService = "wifi";
 
 		static readonly System.Collections.Generic.Dictionary<string, Java.Lang.Object> systemServices = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> ();
 
@@ -36,10 +32,9 @@ namespace Android.Content
 					CameraService => new Android.Hardware.Camera2.CameraManager (),
 					InputMethodService => new Android.Views.InputMethods.InputMethodManager (),
 					WindowService => new Android.Views.WindowManagerImpl (),
-					LayoutInflaterService => new Android.Views.LayoutInflater (this),
 					_ => null,
 				};
-				if (s != null && name != LayoutInflaterService)
+				if (s != null)
 					systemServices [name] = s;
 				return s;
 			}
@@ -66,23 +61,12 @@ namespace Android.Content
 			return service.ComponentType == null ? null : new ComponentName (PackageName, service.ComponentType.FullName);
 		}
 
-		public virtual bool StopService (Intent service) => service.ComponentType != null && Device.StopService (service.ComponentType);
-
 		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => Resources.GetDrawable (id);
 
-		public virtual void SetTheme (int resid) { Theme = resid; }
-
-		internal int Theme { get; private set; }
+		public virtual void SetTheme (int resid) { }
 
 		public virtual Java.IO.File FilesDir => new Java.IO.File (Device.StoragePath ("data", "data", PackageName, "files"));
 
 		public virtual Java.IO.File CacheDir => new Java.IO.File (Device.StoragePath ("data", "data", PackageName, "cache"));
-
-		public virtual Java.IO.File DataDir => new Java.IO.File (Device.StoragePath ("data", "data", PackageName));
-
-		public virtual Java.IO.File GetExternalFilesDir (string type)
-			=> new Java.IO.File (type == null
-				? Device.StoragePath ("sdcard", "Android", "data", PackageName, "files")
-				: Device.StoragePath ("sdcard", "Android", "data", PackageName, "files", type));
 	}
 }

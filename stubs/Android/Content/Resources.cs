@@ -29,12 +29,9 @@ namespace Android.Content.Res
 			}
 		}
 
-		public string GetResourceEntryName (int id) => Device.ResourceName (id) ?? throw new NotFoundException ("Unable to find resource ID #0x" + id.ToString ("x"));
-
 		[Android.Runtime.Register ("android/content/res/Resources$NotFoundException", DoNotGenerateAcw = true)]
 		public class NotFoundException : Java.Lang.Exception
 		{
-			public NotFoundException () { }
 			public NotFoundException (string message) : base (message) { }
 		}
 	}
@@ -47,63 +44,20 @@ namespace Android.Content.PM
 	{
 		internal static readonly PackageManager Instance = new PackageManager ();
 
-		public PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags) => GetPackageInfo (packageName, (int) flags);
-
 		public PackageInfo GetPackageInfo (string packageName, int flags)
 		{
 			var v = Device.AppAssembly?.GetName ().Version ?? new Version (1, 0);
-			return new PackageInfo { PackageName = packageName, VersionName = Device.ReadManifest ("android:versionName") ?? v.Major + "." + v.Minor + (v.Build > 0 ? "." + v.Build : ""), VersionCode = v.Major * 10000 + v.Minor * 100 + Math.Max (v.Build, 0) };
+			return new PackageInfo { VersionName = Device.ReadManifest ("android:versionName") ?? v.Major + "." + v.Minor + (v.Build > 0 ? "." + v.Build : "") };
 		}
 	}
 
 	[Android.Runtime.Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
 	public class PackageInfo : Java.Lang.Object
 	{
-		public string PackageName { get; set; }
 		public string VersionName { get; set; }
-		public int VersionCode { get; set; }
-	}
-
-	[Flags]
-	public enum PackageInfoFlags
-	{
-		Activities = 1,
-		MetaData = 128,
 	}
 
 	public enum Permission
 	{
-		Denied = -1,
-		Granted = 0,
-	}
-
-	public enum ScreenOrientation
-	{
-		Unspecified = -1,
-		Landscape = 0,
-		Portrait = 1,
-		SensorLandscape = 6,
-		SensorPortrait = 7,
-		ReverseLandscape = 8,
-		ReversePortrait = 9,
-	}
-
-	[Flags]
-	public enum ConfigChanges
-	{
-		Keyboard = 16,
-		KeyboardHidden = 32,
-		Orientation = 128,
-		ScreenLayout = 256,
-		UiMode = 512,
-		ScreenSize = 1024,
-	}
-
-	public enum LaunchMode
-	{
-		Multiple = 0,
-		SingleTop = 1,
-		SingleTask = 2,
-		SingleInstance = 3,
 	}
 }

@@ -6,12 +6,8 @@ namespace Android.Text
 	[Flags]
 	public enum InputTypes
 	{
-		Null = 0,
 		ClassText = 1,
-		ClassNumber = 2,
-		ClassPhone = 3,
 		TextVariationPassword = 128,
-		NumberVariationPassword = 16,
 	}
 
 	public interface IEditable : Java.Lang.ICharSequence { }

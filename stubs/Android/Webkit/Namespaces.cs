@@ -5,10 +5,7 @@ using Android.Runtime;
 namespace Android.Webkit
 {
 	[Register ("android/webkit/WebView", DoNotGenerateAcw = true)]
-	public class WebView : Android.Views.View
-	{
-		public WebView (Android.Content.Context context) : base (context) { }
-	}
+	public class WebView : Java.Lang.Object { }
 }
 
 namespace Android.Print
