@@ -20,8 +20,6 @@ namespace Android.Graphics
 		public int Width { get; }
 		public int Height { get; }
 		public Config BitmapConfig { get; }
-		public bool IsRecycled { get; private set; }
-		public int ByteCount => Width * Height * 4;
 
 		public static Bitmap CreateBitmap (int width, int height, Config config)
 		{
@@ -30,14 +28,11 @@ namespace Android.Graphics
 			return new Bitmap (width, height, config);
 		}
 
-		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height) => CreateBitmap (source, x, y, width, height, null, false);
-
 		/// <summary>The part (x, y, width, height) of source drawn through matrix (nearest pixel).</summary>
 		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
 		{
 			if (x < 0 || y < 0 || x + width > source.Width || y + height > source.Height)
 				throw new Java.Lang.IllegalArgumentException ("x + width must be <= bitmap.width() and y + height must be <= bitmap.height()");
-			m ??= new Matrix ();
 			// the mapped bounds of the part give the new size
 			double minX = double.MaxValue, minY = double.MaxValue, maxX = double.MinValue, maxY = double.MinValue;
 			foreach (var (px, py) in new [] { (0d, 0d), (width, 0d), (0d, height), ((double) width, (double) height) }) {
@@ -64,22 +59,6 @@ namespace Android.Graphics
 			return b;
 		}
 
-		public int GetPixel (int x, int y) => pixels [y * Width + x];
-
-		public void SetPixel (int x, int y, int color) => pixels [y * Width + x] = color;
-
-		public void GetPixels (int [] dest, int offset, int stride, int x, int y, int width, int height)
-		{
-			for (int j = 0; j < height; j++)
-				Array.Copy (pixels, (y + j) * Width + x, dest, offset + j * stride, width);
-		}
-
-		public void SetPixels (int [] src, int offset, int stride, int x, int y, int width, int height)
-		{
-			for (int j = 0; j < height; j++)
-				Array.Copy (src, offset + j * stride, pixels, (y + j) * Width + x, width);
-		}
-
 		/// <summary>A bitmap from a luminance plane (a camera frame's Y bytes).</summary>
 		internal static Bitmap FromLuminance (byte [] y, int width, int height)
 		{
@@ -88,8 +67,6 @@ namespace Android.Graphics
 				b.pixels [i] = unchecked ((int) 0xff000000) | y [i] << 16 | y [i] << 8 | y [i];
 			return b;
 		}
-
-		public void Recycle () => IsRecycled = true;
 
 		public bool Compress (CompressFormat format, int quality, Stream stream)
 		{
@@ -110,8 +87,6 @@ namespace Android.Graphics
 			readonly string name;
 			Config (string name) { this.name = name; }
 			public static Config Argb8888 { get; } = new Config ("ARGB_8888");
-			public static Config Rgb565 { get; } = new Config ("RGB_565");
-			public static Config Alpha8 { get; } = new Config ("ALPHA_8");
 			public override string ToString () => name;
 		}
 
@@ -121,13 +96,11 @@ namespace Android.Graphics
 			readonly string name;
 			CompressFormat (string name) { this.name = name; }
 			public static CompressFormat Jpeg { get; } = new CompressFormat ("JPEG");
-			public static CompressFormat Png { get; } = new CompressFormat ("PNG");
-			public static CompressFormat Webp { get; } = new CompressFormat ("WEBP");
 			public override string ToString () => name;
 		}
 	}
 
-	/// <summary>android.graphics.Matrix: a 2-D affine transform (pre/post scale, rotate, translate).</summary>
+	/// <summary>android.graphics.Matrix: a 2-D affine transform (pre-scale).</summary>
 	[Android.Runtime.Register ("android/graphics/Matrix", DoNotGenerateAcw = true)]
 	public class Matrix : Java.Lang.Object
 	{
@@ -156,24 +129,8 @@ namespace Android.Graphics
 		void Set (Matrix m) { a = m.a; b = m.b; c = m.c; d = m.d; e = m.e; f = m.f; }
 
 		static Matrix Scale (double sx, double sy) => new Matrix (sx, 0, 0, 0, sy, 0);
-		static Matrix Translate (double dx, double dy) => new Matrix (1, 0, dx, 0, 1, dy);
-		static Matrix Rotate (double degrees)
-		{
-			var r = degrees * Math.PI / 180;
-			double cos = Math.Round (Math.Cos (r), 12), sin = Math.Round (Math.Sin (r), 12);
-			return new Matrix (cos, -sin, 0, sin, cos, 0);
-		}
 
-		public void Reset () => Set (new Matrix ());
 		public bool PreScale (float sx, float sy) { Set (Mul (this, Scale (sx, sy))); return true; }
-		public bool PostScale (float sx, float sy) { Set (Mul (Scale (sx, sy), this)); return true; }
-		public bool PreRotate (float degrees) { Set (Mul (this, Rotate (degrees))); return true; }
-		public bool PostRotate (float degrees) { Set (Mul (Rotate (degrees), this)); return true; }
-		public bool PostRotate (float degrees, float px, float py) { Set (Mul (Mul (Translate (px, py), Mul (Rotate (degrees), Translate (-px, -py))), this)); return true; }
-		public bool PreTranslate (float dx, float dy) { Set (Mul (this, Translate (dx, dy))); return true; }
-		public bool PostTranslate (float dx, float dy) { Set (Mul (Translate (dx, dy), this)); return true; }
-		public void SetScale (float sx, float sy) => Set (Scale (sx, sy));
-		public void SetRotate (float degrees) => Set (Rotate (degrees));
 	}
 
 	/// <summary>A baseline greyscale JPEG writer (standard luminance tables), for Bitmap.Compress.</summary>

@@ -1,5 +1,5 @@
 // Stand-in for Android.Graphics.Color (an ARGB value with the named colours, ParseColor and HSV conversion),
-// PorterDuff.Mode, ColorFilter, Typeface.
+// PorterDuff.Mode, ColorFilter.
 using System;
 using System.Globalization;
 
@@ -19,23 +19,13 @@ namespace Android.Graphics
 
 		public Color (int r, int g, int b, int a) : this ((byte) r, (byte) g, (byte) b, (byte) a) { }
 
-		public byte A => (byte) (argb >> 24);
 		public byte R => (byte) (argb >> 16);
 		public byte G => (byte) (argb >> 8);
 		public byte B => (byte) argb;
 
-		public int ToArgb () => (int) argb;
-
 		public static implicit operator int (Color c) => (int) c.argb;
 
-		public static Color Argb (int alpha, int red, int green, int blue) => new Color (red, green, blue, alpha);
-
 		public static Color Rgb (int red, int green, int blue) => new Color (red, green, blue);
-
-		public static int GetAlphaComponent (int color) => (int) ((uint) color >> 24);
-		public static int GetRedComponent (int color) => (color >> 16) & 0xff;
-		public static int GetGreenComponent (int color) => (color >> 8) & 0xff;
-		public static int GetBlueComponent (int color) => color & 0xff;
 
 		/// <summary>#RRGGBB, #AARRGGBB or a colour name, as android.graphics.Color.parseColor.</summary>
 		public static Color ParseColor (string colorString)
@@ -115,8 +105,6 @@ namespace Android.Graphics
 		public bool Equals (Color other) => argb == other.argb;
 		public override bool Equals (object obj) => obj is Color c && Equals (c);
 		public override int GetHashCode () => (int) argb;
-		public static bool operator == (Color a, Color b) => a.argb == b.argb;
-		public static bool operator != (Color a, Color b) => a.argb != b.argb;
 		public override string ToString () => "#" + argb.ToString ("X8");
 	}
 
@@ -128,12 +116,7 @@ namespace Android.Graphics
 		{
 			readonly string name;
 			Mode (string name) { this.name = name; }
-			public static Mode Clear { get; } = new Mode ("CLEAR");
 			public static Mode Multiply { get; } = new Mode ("MULTIPLY");
-			public static Mode SrcAtop { get; } = new Mode ("SRC_ATOP");
-			public static Mode SrcIn { get; } = new Mode ("SRC_IN");
-			public static Mode SrcOver { get; } = new Mode ("SRC_OVER");
-			public static Mode Screen { get; } = new Mode ("SCREEN");
 			public override string ToString () => name;
 		}
 	}
@@ -147,24 +130,6 @@ namespace Android.Graphics
 		public PorterDuffColorFilter (Color color, PorterDuff.Mode mode) { Color = color; Mode = mode; }
 		public Color Color { get; }
 		public PorterDuff.Mode Mode { get; }
-	}
-
-	public enum TypefaceStyle
-	{
-		Normal = 0,
-		Bold = 1,
-		Italic = 2,
-		BoldItalic = 3,
-	}
-
-	[Android.Runtime.Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
-	public class Typeface : Java.Lang.Object
-	{
-		Typeface (TypefaceStyle style) { Style = style; }
-		public TypefaceStyle Style { get; }
-		public static Typeface Default { get; } = new Typeface (TypefaceStyle.Normal);
-		public static Typeface DefaultBold { get; } = new Typeface (TypefaceStyle.Bold);
-		public static Typeface Create (Typeface family, TypefaceStyle style) => new Typeface (style);
 	}
 }
 
@@ -181,17 +146,10 @@ namespace Android.Graphics.Drawables
 
 		public Color? Tint { get; private set; }
 		public ColorFilter ColorFilter { get; private set; }
-		public int Alpha { get; set; } = 255;
 
 		public virtual void SetTint (int tintColor) => Tint = new Color (tintColor);
 
 		public virtual void SetColorFilter (Color color, PorterDuff.Mode mode) => ColorFilter = new PorterDuffColorFilter (color, mode);
-
-		public virtual void SetColorFilter (ColorFilter colorFilter) => ColorFilter = colorFilter;
-
-		public virtual void ClearColorFilter () => ColorFilter = null;
-
-		public Drawable Mutate () => this;
 
 		public override string ToString () => Name ?? base.ToString ();
 	}
@@ -201,12 +159,5 @@ namespace Android.Graphics.Drawables
 	{
 		public ColorDrawable (Color color) : base (0, color.ToString ()) { Color = color; }
 		public Color Color { get; set; }
-	}
-
-	[Android.Runtime.Register ("android/graphics/drawable/BitmapDrawable", DoNotGenerateAcw = true)]
-	public class BitmapDrawable : Drawable
-	{
-		public BitmapDrawable (Android.Content.Res.Resources res, Bitmap bitmap) : base (0, "bitmap") { Bitmap = bitmap; }
-		public Bitmap Bitmap { get; }
 	}
 }

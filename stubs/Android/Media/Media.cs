@@ -22,10 +22,7 @@ namespace Android.Media
 	public enum VolumeNotificationFlags
 	{
 		ShowUi = 1,
-		AllowRingerModes = 2,
 		PlaySound = 4,
-		RemoveSoundAndVibrate = 8,
-		Vibrate = 16,
 	}
 
 	public partial class AudioManager
@@ -50,20 +47,6 @@ namespace Android.Media
 			lock (volumes)
 				volumes [streamType] = Math.Max (0, Math.Min (index, GetStreamMaxVolume (streamType)));
 		}
-
-		public bool SpeakerphoneOn { get; set; }
-
-		public bool MicrophoneMute { get; set; }
-
-		public Mode Mode { get; set; }
-	}
-
-	public enum Mode
-	{
-		Normal = 0,
-		Ringtone = 1,
-		InCall = 2,
-		InCommunication = 3,
 	}
 
 	[Android.Runtime.Register ("android/media/MediaPlayer", DoNotGenerateAcw = true)]
@@ -73,8 +56,6 @@ namespace Android.Media
 		public static readonly List<string> Played = new List<string> ();
 
 		readonly string name;
-
-		public MediaPlayer () { }
 
 		MediaPlayer (string name) { this.name = name; }
 
@@ -91,17 +72,7 @@ namespace Android.Media
 
 		public bool Looping { get; set; }
 
-		public int Duration => 0;
-
-		public int CurrentPosition => 0;
-
 		public event EventHandler Completion;
-
-		public void SetVolume (float leftVolume, float rightVolume) { }
-
-		public void SetAudioStreamType (Stream streamtype) { }
-
-		public void Prepare () { }
 
 		public void Start ()
 		{
@@ -119,15 +90,9 @@ namespace Android.Media
 			});
 		}
 
-		public void Pause () => IsPlaying = false;
-
 		public void Stop () => IsPlaying = false;
 
-		public void Reset () => IsPlaying = false;
-
 		public void Release () => IsPlaying = false;
-
-		public void SeekTo (int msec) { }
 	}
 
 	[Android.Runtime.Register ("android/media/MediaRecorder", DoNotGenerateAcw = true)]

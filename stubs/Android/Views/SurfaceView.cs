@@ -11,21 +11,7 @@ namespace Android.Views
 	{
 		public SurfaceView (Context context) : base (context) { }
 
-		public ISurfaceHolder Holder { get; } = new SurfaceHolder ();
-
 		public void SetZOrderMediaOverlay (bool isMediaOverlay) { }
-
-		public void SetZOrderOnTop (bool onTop) { }
-
-		sealed class SurfaceHolder : Java.Lang.Object, ISurfaceHolder
-		{
-			public Surface Surface { get; } = new Surface ();
-		}
-	}
-
-	public interface ISurfaceHolder : Android.Runtime.IJavaObject
-	{
-		Surface Surface { get; }
 	}
 
 	[Android.Runtime.Register ("android/view/Surface", DoNotGenerateAcw = true)]
@@ -36,10 +22,6 @@ namespace Android.Views
 		public Surface (SurfaceTexture surfaceTexture) { Texture = surfaceTexture; }
 
 		internal SurfaceTexture Texture { get; }
-
-		public bool IsValid => true;
-
-		public void Release () { }
 	}
 
 	public partial class TextureView
@@ -47,8 +29,6 @@ namespace Android.Views
 		SurfaceTexture texture;
 
 		public TextureView (Context context) : base (context) { }
-
-		public TextureView (Context context, Android.Util.IAttributeSet attrs) : base (context) { }
 
 		public bool IsAvailable => true;
 
@@ -67,9 +47,6 @@ namespace Android.Views
 			return Bitmap.CreateBitmap (width > 0 ? width : 640, height > 0 ? height : 480, Bitmap.Config.Argb8888);
 		}
 
-		public event EventHandler<SurfaceTextureAvailableEventArgs> SurfaceTextureAvailable;
-		public event EventHandler<SurfaceTextureDestroyedEventArgs> SurfaceTextureDestroyed;
-		public event EventHandler<SurfaceTextureSizeChangedEventArgs> SurfaceTextureSizeChanged;
 		public event EventHandler<SurfaceTextureUpdatedEventArgs> SurfaceTextureUpdated;
 
 		internal void RaiseUpdated ()
@@ -80,33 +57,7 @@ namespace Android.Views
 
 		public interface ISurfaceTextureListener : Android.Runtime.IJavaObject
 		{
-			void OnSurfaceTextureAvailable (SurfaceTexture surface, int width, int height);
-			bool OnSurfaceTextureDestroyed (SurfaceTexture surface);
-			void OnSurfaceTextureSizeChanged (SurfaceTexture surface, int width, int height);
 			void OnSurfaceTextureUpdated (SurfaceTexture surface);
-		}
-
-		public class SurfaceTextureAvailableEventArgs : EventArgs
-		{
-			public SurfaceTextureAvailableEventArgs (SurfaceTexture surface, int width, int height) { Surface = surface; Width = width; Height = height; }
-			public SurfaceTexture Surface { get; }
-			public int Width { get; }
-			public int Height { get; }
-		}
-
-		public class SurfaceTextureDestroyedEventArgs : EventArgs
-		{
-			public SurfaceTextureDestroyedEventArgs (bool handled, SurfaceTexture surface) { Handled = handled; Surface = surface; }
-			public bool Handled { get; set; }
-			public SurfaceTexture Surface { get; }
-		}
-
-		public class SurfaceTextureSizeChangedEventArgs : EventArgs
-		{
-			public SurfaceTextureSizeChangedEventArgs (SurfaceTexture surface, int width, int height) { Surface = surface; Width = width; Height = height; }
-			public SurfaceTexture Surface { get; }
-			public int Width { get; }
-			public int Height { get; }
 		}
 
 		public class SurfaceTextureUpdatedEventArgs : EventArgs
@@ -136,14 +87,10 @@ namespace Android.Graphics
 
 		public void AttachToGLContext (int texName) { }
 
-		public void DetachFromGLContext () { }
-
 		public void SetDefaultBufferSize (int width, int height)
 		{
 			DefaultBufferWidth = width;
 			DefaultBufferHeight = height;
 		}
-
-		public void Release () { }
 	}
 }

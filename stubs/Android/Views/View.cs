@@ -22,10 +22,6 @@ namespace Android.Views
 
 		public View (Context context) { Context = context; }
 
-		public View (Context context, Android.Util.IAttributeSet attrs) : this (context) { }
-
-		public View (Context context, Android.Util.IAttributeSet attrs, int defStyleAttr) : this (context) { }
-
 		public Context Context { get; }
 
 		public virtual int Id { get; set; } = -1;
@@ -43,10 +39,6 @@ namespace Android.Views
 
 		public virtual Java.Lang.Object Tag { get; set; }
 
-		public virtual float Alpha { get; set; } = 1;
-
-		public virtual float Rotation { get; set; }
-
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
 
 		public IViewParent Parent { get; internal set; }
@@ -63,8 +55,6 @@ namespace Android.Views
 
 		public int Width => LayoutParameters?.Width > 0 ? LayoutParameters.Width : 0;
 		public int Height => LayoutParameters?.Height > 0 ? LayoutParameters.Height : 0;
-		public int Left => (LayoutParameters as ViewGroup.MarginLayoutParams)?.LeftMargin ?? 0;
-		public int Top => (LayoutParameters as ViewGroup.MarginLayoutParams)?.TopMargin ?? 0;
 
 		public bool IsFocused { get; private set; }
 
@@ -82,8 +72,6 @@ namespace Android.Views
 
 		public event EventHandler Click;
 
-		public event EventHandler<TouchEventArgs> Touch;
-
 		public event EventHandler<LongClickEventArgs> LongClick;
 
 		public virtual void SetBackgroundColor (Color color)
@@ -91,8 +79,6 @@ namespace Android.Views
 			BackgroundColor = color;
 			Background = new ColorDrawable (color);
 		}
-
-		public virtual void SetBackgroundResource (int resid) => Background = resid == 0 ? null : Context.Resources.GetDrawable (resid);
 
 		[Obsolete]
 		public virtual void SetBackgroundDrawable (Drawable background) => Background = background;
@@ -107,12 +93,6 @@ namespace Android.Views
 			IsFocused = true;
 			return true;
 		}
-
-		public virtual void ClearFocus () => IsFocused = false;
-
-		public virtual void Invalidate () { }
-
-		public virtual void BringToFront () { }
 
 		/// <summary>A tap: Click handlers run if the view is enabled (as Android's performClick).</summary>
 		public virtual bool PerformClick ()
@@ -134,26 +114,11 @@ namespace Android.Views
 			return handler != null;
 		}
 
-		public bool Post (Action action)
-		{
-			AndroidStandIn.Device.Post (action);
-			return true;
-		}
-
-		public bool PostDelayed (Action action, long delayMillis) => new Android.OS.Handler (Android.OS.Looper.MainLooper).PostDelayed (action, delayMillis);
-
 		public virtual View FindViewById (int id) => id == Id && id != -1 ? this : null;
 
 		public T FindViewById<T> (int id) where T : View => (T) FindViewById (id);
 
 		public override string ToString () => GetType ().Name + (Id > 0 ? "#" + (AndroidStandIn.Device.ResourceName (Id) ?? Id.ToString ()) : "");
-
-		public class TouchEventArgs : EventArgs
-		{
-			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
-			public bool Handled { get; set; }
-			public MotionEvent Event { get; }
-		}
 
 		public class LongClickEventArgs : EventArgs
 		{
@@ -170,28 +135,12 @@ namespace Android.Views
 		void RemoveView (View view);
 	}
 
-	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
-	public sealed class MotionEvent : Java.Lang.Object
-	{
-		public MotionEventActions Action { get; set; }
-	}
-
-	public enum MotionEventActions
-	{
-		Down = 0,
-		Up = 1,
-		Move = 2,
-		Cancel = 3,
-	}
-
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	public abstract class ViewGroup : View, IViewParent, IViewManager
+	public abstract class ViewGroup : View, IViewParent
 	{
 		readonly List<View> children = new List<View> ();
 
 		protected ViewGroup (Context context) : base (context) { }
-
-		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		internal IReadOnlyList<View> Children => children;
 
@@ -213,14 +162,6 @@ namespace Android.Views
 			else
 				children.Insert (index, child);
 		}
-
-		public virtual void AddView (View child, LayoutParams @params)
-		{
-			child.LayoutParameters = @params;
-			AddView (child, -1);
-		}
-
-		public virtual void AddView (View child, int width, int height) => AddView (child, GenerateLayoutParams (width, height));
 
 		public virtual void RemoveView (View view)
 		{
@@ -254,7 +195,6 @@ namespace Android.Views
 		public class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int FillParent = -1;
 			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
@@ -292,15 +232,6 @@ namespace Android.Views
 	[Flags]
 	public enum GravityFlags
 	{
-		NoGravity = 0,
-		Left = 3,
-		Right = 5,
 		Top = 48,
-		Bottom = 80,
-		CenterVertical = 16,
-		CenterHorizontal = 1,
-		Center = 17,
-		Start = 8388611,
-		End = 8388613,
 	}
 }

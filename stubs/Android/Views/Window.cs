@@ -10,20 +10,14 @@ namespace Android.Views
 	public enum WindowManagerFlags
 	{
 		KeepScreenOn = 128,
-		Fullscreen = 1024,
 		NotFocusable = 8,
 		NotTouchModal = 32,
-		TurnScreenOn = 2097152,
-		ShowWhenLocked = 524288,
-		DismissKeyguard = 4194304,
-		LayoutNoLimits = 512,
 	}
 
 	public enum WindowManagerTypes
 	{
 		Application = 2,
 		Phone = 2002,
-		SystemAlert = 2003,
 		ApplicationOverlay = 2038,
 	}
 
@@ -36,13 +30,7 @@ namespace Android.Views
 
 		public WindowManagerFlags Flags { get; private set; }
 
-		public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams ();
-
 		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
-
-		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
-
-		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (flags & mask);
 	}
 
 	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
@@ -54,13 +42,9 @@ namespace Android.Views
 
 		public WindowManagerFlags Flags { get; set; }
 
-		public GravityFlags Gravity { get; set; }
-
 		public int X { get; set; }
 
 		public int Y { get; set; }
-
-		public float ScreenBrightness { get; set; } = -1;
 	}
 
 	[Register ("android/view/WindowManager", "", "Android.Views.IWindowManagerInvoker")]
@@ -107,7 +91,6 @@ namespace Android.Views.InputMethods
 	[Flags]
 	public enum ShowFlags
 	{
-		Implicit = 1,
 		Forced = 2,
 	}
 
@@ -116,7 +99,6 @@ namespace Android.Views.InputMethods
 	{
 		None = 0,
 		ImplicitOnly = 1,
-		NotAlways = 2,
 	}
 
 	/// <summary>The soft keyboard: the device has none; whether it would show is kept.</summary>

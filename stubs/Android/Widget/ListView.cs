@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.Runtime;
-using Android.Util;
 using Android.Views;
 
 namespace Android.Widget
@@ -12,7 +11,6 @@ namespace Android.Widget
 	public interface IAdapter : IJavaObject
 	{
 		int Count { get; }
-		Java.Lang.Object GetItem (int position);
 		long GetItemId (int position);
 		View GetView (int position, View convertView, ViewGroup parent);
 	}
@@ -22,16 +20,12 @@ namespace Android.Widget
 	[Register ("android/widget/BaseAdapter", DoNotGenerateAcw = true)]
 	public abstract class BaseAdapter : Java.Lang.Object, IListAdapter
 	{
-		internal event Action Changed;
-
 		protected BaseAdapter () { }
 
 		public abstract int Count { get; }
 		public abstract Java.Lang.Object GetItem (int position);
 		public abstract long GetItemId (int position);
 		public abstract View GetView (int position, View convertView, ViewGroup parent);
-
-		public virtual void NotifyDataSetChanged () => Changed?.Invoke ();
 	}
 
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
@@ -44,8 +38,6 @@ namespace Android.Widget
 		internal abstract View RowAt (int position);
 
 		internal abstract IAdapter RawAdapter { get; }
-
-		public Java.Lang.Object GetItemAtPosition (int position) => RawAdapter?.GetItem (position);
 
 		/// <summary>A tap on row `position`.</summary>
 		public bool PerformItemClick (int position)
@@ -97,16 +89,10 @@ namespace Android.Widget
 
 		public ListView (Context context) : base (context) { }
 
-		public ListView (Context context, IAttributeSet attrs) : base (context) { }
-
 		public IListAdapter Adapter {
 			get => adapter;
 			set {
-				if (adapter is BaseAdapter old)
-					old.Changed -= Refill;
 				adapter = value;
-				if (adapter is BaseAdapter b)
-					b.Changed += Refill;
 				Refill ();
 			}
 		}
