@@ -34,12 +34,6 @@ namespace Android.App
 		protected Service () { }
 		protected Service (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
-
-	[Register ("android/app/Notification", DoNotGenerateAcw = true)]
-	public partial class Notification : Java.Lang.Object
-	{
-		protected Notification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }
 
 namespace Android.OS
@@ -57,10 +51,7 @@ namespace Android.OS
 	}
 
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
-	public sealed partial class Looper : Java.Lang.Object
-	{
-		Looper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
+	public sealed partial class Looper : Java.Lang.Object { }
 }
 
 namespace Android.Views
@@ -141,14 +132,12 @@ namespace Android.App
 	public partial class Activity : Android.Content.ContextWrapper
 	{
 		public Activity () { }
-		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]
 	public partial class Fragment : Java.Lang.Object
 	{
 		public Fragment () { }
-		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -158,14 +147,12 @@ namespace AndroidX.Fragment.App
 	public partial class Fragment : Java.Lang.Object
 	{
 		public Fragment () { }
-		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("androidx/fragment/app/FragmentActivity", DoNotGenerateAcw = true)]
 	public partial class FragmentActivity : Android.App.Activity
 	{
 		public FragmentActivity () { }
-		protected FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
@@ -175,17 +162,13 @@ namespace AndroidX.AppCompat.App
 	public partial class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity
 	{
 		public AppCompatActivity () { }
-		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
 
 namespace Android.Widget
 {
 	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
-	public partial class ImageView : Android.Views.View
-	{
-		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
+	public partial class ImageView : Android.Views.View { }
 }
 
 namespace Android.OS
@@ -199,7 +182,6 @@ namespace Android.OS
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
 	public partial class Binder : Java.Lang.Object, IBinder
 	{
-		public Binder () { }
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

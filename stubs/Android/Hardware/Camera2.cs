@@ -1,5 +1,5 @@
 // Stand-in for Android.Hardware.Camera2 (CameraManager, CameraDevice, CameraCaptureSession, CaptureRequest,
-// CaptureResult, characteristics) and Android.Media.ImageReader/Image: one back camera "0" whose frames are
+// CaptureResult) and Android.Media.ImageReader/Image: one back camera "0" whose frames are
 // the frame the host hands to AndroidStandIn.Camera (blank grey-black otherwise); always focused and exposed.
 using System;
 using System.Collections.Generic;
@@ -7,7 +7,6 @@ using System.Linq;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
-using Android.Util;
 using Android.Views;
 
 namespace AndroidStandIn
@@ -46,28 +45,23 @@ namespace AndroidStandIn
 					return (frame ?? new byte [width * height], width, height);
 			}
 		}
-
-		/// <summary>Frames delivered since start (for the host).</summary>
-		public static int FramesDelivered { get; internal set; }
 	}
 }
 
 namespace Android.Hardware.Camera2
 {
-	public enum LensFacing { Front = 0, Back = 1, External = 2 }
-	public enum CameraTemplate { Preview = 1, StillCapture = 2, Record = 3, VideoSnapshot = 4, ZeroShutterLag = 5, Manual = 6 }
-	public enum CameraError { CameraInUse = 1, MaxCamerasInUse = 2, CameraDisabled = 3, CameraDevice = 4, CameraService = 5 }
-	public enum ControlAFMode { Off = 0, Auto = 1, Macro = 2, ContinuousVideo = 3, ContinuousPicture = 4, Edof = 5 }
-	public enum ControlAFState { Inactive = 0, PassiveScan = 1, PassiveFocused = 2, ActiveScan = 3, FocusedLocked = 4, NotFocusedLocked = 5, PassiveUnfocused = 6 }
-	public enum ControlAFTrigger { Idle = 0, Start = 1, Cancel = 2 }
-	public enum ControlAEMode { Off = 0, On = 1, OnAutoFlash = 2, OnAlwaysFlash = 3, OnAutoFlashRedeye = 4 }
-	public enum ControlAEState { Inactive = 0, Searching = 1, Converged = 2, Locked = 3, FlashRequired = 4, Precapture = 5 }
-	public enum ControlAEPrecaptureTrigger { Idle = 0, Start = 1, Cancel = 2 }
+	public enum CameraTemplate { Preview = 1, StillCapture = 2 }
+	public enum CameraError { }
+	public enum ControlAFMode { ContinuousPicture = 4 }
+	public enum ControlAFState { FocusedLocked = 4, NotFocusedLocked = 5 }
+	public enum ControlAFTrigger { Cancel = 2 }
+	public enum ControlAEMode { On = 1 }
+	public enum ControlAEState { Converged = 2, FlashRequired = 4, Precapture = 5 }
+	public enum ControlAEPrecaptureTrigger { Start = 1 }
 
 	[Register ("android/hardware/camera2/CameraAccessException", DoNotGenerateAcw = true)]
 	public class CameraAccessException : Java.Lang.Exception
 	{
-		public CameraAccessException () { }
 		public CameraAccessException (string message) : base (message) { }
 		public void PrintStackTrace () => Console.Error.WriteLine (this);
 	}
@@ -79,61 +73,19 @@ namespace Android.Hardware.Camera2
 
 		public string [] GetCameraIdList () => new [] { "0" };
 
-		public CameraCharacteristics GetCameraCharacteristics (string cameraId)
-		{
-			if (cameraId != "0")
-				throw new Java.Lang.IllegalArgumentException ("No camera " + cameraId);
-			return new CameraCharacteristics ();
-		}
-
 		/// <summary>Opens camera "0": the callback's OnOpened runs on the handler's thread (the UI thread if none).</summary>
 		public void OpenCamera (string cameraId, CameraDevice.StateCallback callback, Handler handler)
 		{
 			if (cameraId != "0")
 				throw new CameraAccessException ("No camera " + cameraId);
-			var device = new CameraDeviceImpl (cameraId, handler);
+			var device = new CameraDeviceImpl ();
 			(handler ?? new Handler (Looper.MainLooper)).Post (() => callback.OnOpened (device));
-		}
-	}
-
-	[Register ("android/hardware/camera2/CameraMetadata", DoNotGenerateAcw = true)]
-	public abstract class CameraMetadata : Java.Lang.Object { }
-
-	[Register ("android/hardware/camera2/CameraCharacteristics", DoNotGenerateAcw = true)]
-	public sealed class CameraCharacteristics : CameraMetadata
-	{
-		public static Key LensFacing { get; } = new Key ("android.lens.facing");
-		public static Key SensorOrientation { get; } = new Key ("android.sensor.orientation");
-		public static Key ScalerStreamConfigurationMap { get; } = new Key ("android.scaler.streamConfigurationMap");
-		public static Key FlashInfoAvailable { get; } = new Key ("android.flash.info.available");
-		public static Key ControlAeCompensationRange { get; } = new Key ("android.control.aeCompensationRange");
-		public static Key ControlAeCompensationStep { get; } = new Key ("android.control.aeCompensationStep");
-
-		internal CameraCharacteristics () { }
-
-		public Java.Lang.Object Get (Key key)
-		{
-			if (key == LensFacing) return new Java.Lang.Integer ((int) Camera2.LensFacing.Back);
-			if (key == SensorOrientation) return new Java.Lang.Integer (0);
-			if (key == FlashInfoAvailable) return new Java.Lang.Boolean (false);
-			if (key == ScalerStreamConfigurationMap) return new Params.StreamConfigurationMap ();
-			return null;
-		}
-
-		[Register ("android/hardware/camera2/CameraCharacteristics$Key", DoNotGenerateAcw = true)]
-		public sealed class Key : Java.Lang.Object
-		{
-			internal Key (string name) { Name = name; }
-			public string Name { get; }
-			public override string ToString () => Name;
 		}
 	}
 
 	[Register ("android/hardware/camera2/CameraDevice", DoNotGenerateAcw = true)]
 	public abstract class CameraDevice : Java.Lang.Object
 	{
-		public abstract string Id { get; }
-
 		public abstract CaptureRequest.Builder CreateCaptureRequest (CameraTemplate templateType);
 
 		public abstract void CreateCaptureSession (IList<Surface> outputs, CameraCaptureSession.StateCallback callback, Handler handler);
@@ -146,24 +98,18 @@ namespace Android.Hardware.Camera2
 			public abstract void OnOpened (CameraDevice camera);
 			public abstract void OnDisconnected (CameraDevice camera);
 			public abstract void OnError (CameraDevice camera, [GeneratedEnum] CameraError error);
-			public virtual void OnClosed (CameraDevice camera) { }
 		}
 	}
 
 	sealed class CameraDeviceImpl : CameraDevice
 	{
-		readonly string id;
 		internal bool closed;
-
-		public CameraDeviceImpl (string id, Handler handler) { this.id = id; }
-
-		public override string Id => id;
 
 		public override CaptureRequest.Builder CreateCaptureRequest (CameraTemplate templateType)
 		{
 			if (closed)
 				throw new Java.Lang.IllegalStateException ("CameraDevice was already closed");
-			return new CaptureRequest.Builder (templateType);
+			return new CaptureRequest.Builder ();
 		}
 
 		public override void CreateCaptureSession (IList<Surface> outputs, CameraCaptureSession.StateCallback callback, Handler handler)
@@ -180,15 +126,11 @@ namespace Android.Hardware.Camera2
 	[Register ("android/hardware/camera2/CameraCaptureSession", DoNotGenerateAcw = true)]
 	public abstract class CameraCaptureSession : Java.Lang.Object
 	{
-		public abstract CameraDevice Device { get; }
-
 		public abstract int Capture (CaptureRequest request, CaptureCallback listener, Handler handler);
 
 		public abstract int SetRepeatingRequest (CaptureRequest request, CaptureCallback listener, Handler handler);
 
 		public abstract void StopRepeating ();
-
-		public abstract void AbortCaptures ();
 
 		public abstract void Close ();
 
@@ -197,16 +139,13 @@ namespace Android.Hardware.Camera2
 		{
 			public abstract void OnConfigured (CameraCaptureSession session);
 			public abstract void OnConfigureFailed (CameraCaptureSession session);
-			public virtual void OnClosed (CameraCaptureSession session) { }
 		}
 
 		[Register ("android/hardware/camera2/CameraCaptureSession$CaptureCallback", DoNotGenerateAcw = true)]
 		public abstract class CaptureCallback : Java.Lang.Object
 		{
-			public virtual void OnCaptureStarted (CameraCaptureSession session, CaptureRequest request, long timestamp, long frameNumber) { }
 			public virtual void OnCaptureProgressed (CameraCaptureSession session, CaptureRequest request, CaptureResult partialResult) { }
 			public virtual void OnCaptureCompleted (CameraCaptureSession session, CaptureRequest request, TotalCaptureResult result) { }
-			public virtual void OnCaptureFailed (CameraCaptureSession session, CaptureRequest request, CaptureFailure failure) { }
 		}
 	}
 
@@ -219,8 +158,6 @@ namespace Android.Hardware.Camera2
 		bool closed;
 
 		public CameraCaptureSessionImpl (CameraDeviceImpl device, List<Surface> outputs) { this.device = device; this.outputs = outputs; }
-
-		public override CameraDevice Device => device;
 
 		public override int Capture (CaptureRequest request, CaptureCallback listener, Handler handler)
 		{
@@ -251,7 +188,6 @@ namespace Android.Hardware.Camera2
 		void Deliver (CaptureRequest request, CaptureCallback listener)
 		{
 			var (luma, w, h) = AndroidStandIn.Camera.Frame;
-			AndroidStandIn.Camera.FramesDelivered++;
 			foreach (var target in request.Targets) {
 				if (target.Texture?.Owner is TextureView view) {
 					target.Texture.Frame = Bitmap.FromLuminance (luma, w, h);
@@ -260,7 +196,7 @@ namespace Android.Hardware.Camera2
 				}
 				Android.Media.ImageReader.ForSurface (target)?.Deliver (luma, w, h);
 			}
-			var result = new TotalCaptureResult (request);
+			var result = new TotalCaptureResult ();
 			listener?.OnCaptureProgressed (this, request, result);
 			listener?.OnCaptureCompleted (this, request, result);
 		}
@@ -271,8 +207,6 @@ namespace Android.Hardware.Camera2
 			repeating = null;
 		}
 
-		public override void AbortCaptures () { }
-
 		public override void Close ()
 		{
 			StopRepeating ();
@@ -280,50 +214,31 @@ namespace Android.Hardware.Camera2
 		}
 	}
 
-	[Register ("android/hardware/camera2/CaptureFailure", DoNotGenerateAcw = true)]
-	public class CaptureFailure : Java.Lang.Object { }
-
 	[Register ("android/hardware/camera2/CaptureRequest", DoNotGenerateAcw = true)]
-	public sealed class CaptureRequest : CameraMetadata
+	public sealed class CaptureRequest : Java.Lang.Object
 	{
-		public static Key ControlAfMode { get; } = new Key ("android.control.afMode");
-		public static Key ControlAeMode { get; } = new Key ("android.control.aeMode");
-		public static Key ControlAfTrigger { get; } = new Key ("android.control.afTrigger");
-		public static Key ControlAePrecaptureTrigger { get; } = new Key ("android.control.aePrecaptureTrigger");
-		public static Key ControlAeExposureCompensation { get; } = new Key ("android.control.aeExposureCompensation");
-		public static Key JpegOrientation { get; } = new Key ("android.jpeg.orientation");
-		public static Key FlashMode { get; } = new Key ("android.flash.mode");
+		public static Key ControlAfMode { get; } = new Key ();
+		public static Key ControlAeMode { get; } = new Key ();
+		public static Key ControlAfTrigger { get; } = new Key ();
+		public static Key ControlAePrecaptureTrigger { get; } = new Key ();
+		public static Key ControlAeExposureCompensation { get; } = new Key ();
 
-		readonly Dictionary<Key, Java.Lang.Object> values;
+		CaptureRequest (List<Surface> targets) { Targets = targets; }
 
-		CaptureRequest (CameraTemplate template, Dictionary<Key, Java.Lang.Object> values, List<Surface> targets)
-		{
-			Template = template;
-			this.values = values;
-			Targets = targets;
-		}
-
-		internal CameraTemplate Template { get; }
 		internal List<Surface> Targets { get; }
-
-		public Java.Lang.Object Get (Key key) => values.TryGetValue (key, out var v) ? v : null;
 
 		[Register ("android/hardware/camera2/CaptureRequest$Key", DoNotGenerateAcw = true)]
 		public sealed class Key : Java.Lang.Object
 		{
-			internal Key (string name) { Name = name; }
-			public string Name { get; }
-			public override string ToString () => Name;
+			internal Key () { }
 		}
 
 		[Register ("android/hardware/camera2/CaptureRequest$Builder", DoNotGenerateAcw = true)]
 		public sealed class Builder : Java.Lang.Object
 		{
-			readonly CameraTemplate template;
-			readonly Dictionary<Key, Java.Lang.Object> values = new Dictionary<Key, Java.Lang.Object> ();
 			readonly List<Surface> targets = new List<Surface> ();
 
-			internal Builder (CameraTemplate template) { this.template = template; }
+			internal Builder () { }
 
 			public void AddTarget (Surface outputTarget)
 			{
@@ -331,25 +246,20 @@ namespace Android.Hardware.Camera2
 					targets.Add (outputTarget);
 			}
 
-			public void RemoveTarget (Surface outputTarget) => targets.Remove (outputTarget);
+			/// <summary>The camera takes no settings: it is always focused and exposed.</summary>
+			public void Set (Key key, Java.Lang.Object value) { }
 
-			public void Set (Key key, Java.Lang.Object value) => values [key] = value;
-
-			public Java.Lang.Object Get (Key key) => values.TryGetValue (key, out var v) ? v : null;
-
-			public CaptureRequest Build () => new CaptureRequest (template, new Dictionary<Key, Java.Lang.Object> (values), targets.ToList ());
+			public CaptureRequest Build () => new CaptureRequest (targets.ToList ());
 		}
 	}
 
 	[Register ("android/hardware/camera2/CaptureResult", DoNotGenerateAcw = true)]
-	public class CaptureResult : CameraMetadata
+	public class CaptureResult : Java.Lang.Object
 	{
-		public static Key ControlAfState { get; } = new Key ("android.control.afState");
-		public static Key ControlAeState { get; } = new Key ("android.control.aeState");
+		public static Key ControlAfState { get; } = new Key ();
+		public static Key ControlAeState { get; } = new Key ();
 
-		internal CaptureResult (CaptureRequest request) { Request = request; }
-
-		public CaptureRequest Request { get; }
+		internal CaptureResult () { }
 
 		/// <summary>The camera is always focused and exposed: AF FocusedLocked, AE Converged.</summary>
 		public Java.Lang.Object Get (Key key)
@@ -362,34 +272,24 @@ namespace Android.Hardware.Camera2
 		[Register ("android/hardware/camera2/CaptureResult$Key", DoNotGenerateAcw = true)]
 		public sealed class Key : Java.Lang.Object
 		{
-			internal Key (string name) { Name = name; }
-			public string Name { get; }
-			public override string ToString () => Name;
+			internal Key () { }
 		}
 	}
 
 	[Register ("android/hardware/camera2/TotalCaptureResult", DoNotGenerateAcw = true)]
 	public sealed class TotalCaptureResult : CaptureResult
 	{
-		internal TotalCaptureResult (CaptureRequest request) : base (request) { }
+		internal TotalCaptureResult () { }
 	}
 }
 
 namespace Android.Hardware.Camera2.Params
 {
+	// Bare: MainActivity imports this namespace and uses nothing in it.
 	[Register ("android/hardware/camera2/params/StreamConfigurationMap", DoNotGenerateAcw = true)]
 	public sealed class StreamConfigurationMap : Java.Lang.Object
 	{
-		internal StreamConfigurationMap () { }
-
-		Size [] Sizes () {
-			var (_, w, h) = AndroidStandIn.Camera.Frame;
-			return new [] { new Size (w, h) };
-		}
-
-		public Size [] GetOutputSizes (int format) => Sizes ();
-
-		public Size [] GetOutputSizes (Java.Lang.Class klass) => Sizes ();
+		StreamConfigurationMap () { }
 	}
 }
 
@@ -397,18 +297,13 @@ namespace Android.Graphics
 {
 	public enum ImageFormatType
 	{
-		Unknown = 0,
-		Rgb565 = 4,
-		Nv21 = 17,
-		Yuy2 = 20,
-		Yuv420888 = 35,
 		Jpeg = 256,
 	}
 }
 
 namespace Android.Media
 {
-	/// <summary>Receives the camera's frames as Images (JPEG: one plane of JPEG bytes; YUV: Y, U, V planes).</summary>
+	/// <summary>Receives the camera's frames as JPEG Images (one plane of JPEG bytes).</summary>
 	[Register ("android/media/ImageReader", DoNotGenerateAcw = true)]
 	public class ImageReader : Java.Lang.Object
 	{
@@ -418,15 +313,15 @@ namespace Android.Media
 		IOnImageAvailableListener listener;
 		Handler handler;
 
-		ImageReader (int width, int height, ImageFormatType format, int maxImages)
+		ImageReader (int maxImages)
 		{
-			Width = width; Height = height; ImageFormat = format; MaxImages = maxImages;
+			MaxImages = maxImages;
 			Surface = new Surface ();
 			lock (bySurface)
 				bySurface [Surface] = this;
 		}
 
-		public static ImageReader NewInstance (int width, int height, ImageFormatType format, int maxImages) => new ImageReader (width, height, format, maxImages);
+		public static ImageReader NewInstance (int width, int height, ImageFormatType format, int maxImages) => new ImageReader (maxImages);
 
 		internal static ImageReader ForSurface (Surface s)
 		{
@@ -434,9 +329,6 @@ namespace Android.Media
 				return bySurface.TryGetValue (s, out var r) ? r : null;
 		}
 
-		public int Width { get; }
-		public int Height { get; }
-		public ImageFormatType ImageFormat { get; }
 		public int MaxImages { get; }
 		public Surface Surface { get; }
 
@@ -451,29 +343,17 @@ namespace Android.Media
 			lock (images) {
 				if (images.Count >= MaxImages)
 					return; // the reader is full until the app closes images
-				images.Enqueue (new Image (this, ImageFormat, luma, w, h));
+				images.Enqueue (new Image (luma, w, h));
 			}
 			var l = listener;
 			if (l != null)
 				(handler ?? new Handler (Looper.MainLooper)).Post (() => l.OnImageAvailable (this));
 		}
 
-		internal void Closed (Image image) { }
-
 		public Image AcquireNextImage ()
 		{
 			lock (images)
 				return images.Count == 0 ? null : images.Dequeue ();
-		}
-
-		public Image AcquireLatestImage ()
-		{
-			lock (images) {
-				Image last = null;
-				while (images.Count > 0)
-					last = images.Dequeue ();
-				return last;
-			}
 		}
 
 		public void Close ()
@@ -492,50 +372,25 @@ namespace Android.Media
 	[Register ("android/media/Image", DoNotGenerateAcw = true)]
 	public class Image : Java.Lang.Object
 	{
-		readonly ImageReader reader;
 		readonly Plane [] planes;
 
-		internal Image (ImageReader reader, ImageFormatType format, byte [] luma, int w, int h)
+		internal Image (byte [] luma, int w, int h)
 		{
-			this.reader = reader;
-			Format = format;
-			Width = w;
-			Height = h;
-			Timestamp = DateTime.UtcNow.Ticks * 100;
-			if (format == ImageFormatType.Jpeg) {
-				using var ms = new System.IO.MemoryStream ();
-				Bitmap.FromLuminance (luma, w, h).Compress (Bitmap.CompressFormat.Jpeg, 90, ms);
-				planes = new [] { new Plane (ms.ToArray (), 0, 0) };
-			} else {
-				var y = new byte [w * h];
-				Array.Copy (luma, y, Math.Min (luma.Length, y.Length));
-				var c = Enumerable.Repeat ((byte) 128, (w / 2) * (h / 2)).ToArray ();
-				planes = new [] { new Plane (y, w, 1), new Plane (c, w / 2, 1), new Plane ((byte []) c.Clone (), w / 2, 1) };
-			}
+			using var ms = new System.IO.MemoryStream ();
+			Bitmap.FromLuminance (luma, w, h).Compress (Bitmap.CompressFormat.Jpeg, 90, ms);
+			planes = new [] { new Plane (ms.ToArray ()) };
 		}
-
-		public ImageFormatType Format { get; }
-		public int Width { get; }
-		public int Height { get; }
-		public long Timestamp { get; }
 
 		public Plane [] GetPlanes () => planes;
 
-		public void Close () => reader.Closed (this);
+		public void Close () { }
 
 		[Register ("android/media/Image$Plane", DoNotGenerateAcw = true)]
 		public class Plane : Java.Lang.Object
 		{
-			internal Plane (byte [] data, int rowStride, int pixelStride)
-			{
-				Buffer = Java.Nio.ByteBuffer.Wrap (data);
-				RowStride = rowStride;
-				PixelStride = pixelStride;
-			}
+			internal Plane (byte [] data) { Buffer = Java.Nio.ByteBuffer.Wrap (data); }
 
 			public Java.Nio.ByteBuffer Buffer { get; }
-			public int RowStride { get; }
-			public int PixelStride { get; }
 		}
 	}
 }

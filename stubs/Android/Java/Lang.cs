@@ -44,9 +44,6 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) Jvm.Wrap (handle, typeof (T));
 
-		public static Object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
-			=> (Object) Jvm.Wrap (handle, type ?? typeof (Object));
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -56,9 +53,6 @@ namespace Java.Lang
 		protected virtual void Dispose (bool disposing) { }
 
 		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static implicit operator Object (string value) => value == null ? null : new String (value);
 
 		public static explicit operator int (Object value) => ((Integer) value).IntValue ();
 	}
@@ -83,22 +77,7 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
-	public sealed class Long : Object
-	{
-		public Long (long value) { Value = value; }
-		public long Value { get; }
-		public long LongValue () => Value;
-		public override string ToString () => Value.ToString ();
-	}
-
-	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
-	public sealed class Boolean : Object
-	{
-		public Boolean (bool value) { Value = value; }
-		public bool Value { get; }
-		public bool BooleanValue () => Value;
-		public override string ToString () => Value ? "true" : "false";
-	}
+	public sealed class Long : Object { }
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
@@ -110,7 +89,6 @@ namespace Java.Lang
 	public sealed class Class : Object
 	{
 		Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string Name => JNIEnv.GetClassNameFromInstance (Handle);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]

@@ -13,14 +13,12 @@ namespace Java.Lang
 	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
 	public class IllegalStateException : RuntimeException
 	{
-		public IllegalStateException () { }
 		public IllegalStateException (string message) : base (message) { }
 	}
 
 	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
 	public class IllegalArgumentException : RuntimeException
 	{
-		public IllegalArgumentException () { }
 		public IllegalArgumentException (string message) : base (message) { }
 	}
 
@@ -28,20 +26,14 @@ namespace Java.Lang
 	public class NullPointerException : RuntimeException
 	{
 		public NullPointerException () { }
-		public NullPointerException (string message) : base (message) { }
 	}
 
 	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
 	public class IndexOutOfBoundsException : RuntimeException
 	{
-		public IndexOutOfBoundsException () { }
 		public IndexOutOfBoundsException (string message) : base (message) { }
 	}
 
 	[Register ("java/lang/InterruptedException", DoNotGenerateAcw = true)]
-	public class InterruptedException : Exception
-	{
-		public InterruptedException () { }
-		public InterruptedException (string message) : base (message) { }
-	}
+	public class InterruptedException : Exception { }
 }

@@ -8,24 +8,17 @@ namespace Java.Lang
 {
 	public partial class Thread
 	{
-		readonly IRunnable target;
 		System.Threading.Thread thread;
 
 		public Thread () { }
 
-		public Thread (IRunnable runnable) { target = runnable; }
-
-		public Thread (Action action) { target = new Android.Runtime.RunnableAction (action); }
-
 		public virtual void Start ()
 		{
-			thread = new System.Threading.Thread (() => { if (target != null) target.Run (); else Run (); }) { IsBackground = true };
+			thread = new System.Threading.Thread (Run) { IsBackground = true };
 			thread.Start ();
 		}
 
 		public void Join () => thread?.Join ();
-
-		public static void Sleep (long millis) => System.Threading.Thread.Sleep ((int) millis);
 	}
 
 	[Register ("java/lang/ProcessBuilder", DoNotGenerateAcw = true)]
@@ -48,28 +41,9 @@ namespace Java.Lang
 	}
 
 	[Register ("java/lang/Process", DoNotGenerateAcw = true)]
-	public class Process : Object
-	{
-		public virtual int WaitFor () => 0;
-	}
+	public class Process : Object { }
 
+	// Bare: MainActivity only names it (using Byte = Java.Lang.Byte).
 	[Register ("java/lang/Byte", DoNotGenerateAcw = true)]
-	public sealed class Byte : Object
-	{
-		public Byte (sbyte value) { Value = value; }
-		public sbyte Value { get; }
-		public sbyte ByteValue () => Value;
-		public override string ToString () => Value.ToString ();
-	}
-}
-
-namespace Android.Runtime
-{
-	/// <summary>A java.lang.Runnable made of a delegate (as Xamarin's Java.Lang.Runnable).</summary>
-	sealed class RunnableAction : Java.Lang.Object, Java.Lang.IRunnable
-	{
-		readonly Action action;
-		public RunnableAction (Action action) { this.action = action; }
-		public void Run () => action ();
-	}
+	public sealed class Byte : Object { }
 }

@@ -14,8 +14,6 @@ namespace Java.Net
 
 		public string Name { get; }
 
-		public string DisplayName => Name;
-
 		public static NetworkInterface GetByName (string name) => name == "eth0" ? new NetworkInterface ("eth0") : null;
 
 		public static Java.Util.IEnumeration NetworkInterfaces => new Java.Util.Enumeration (new object [] { new NetworkInterface ("eth0") });
@@ -24,10 +22,6 @@ namespace Java.Net
 
 		public IList<InterfaceAddress> InterfaceAddresses
 			=> new List<InterfaceAddress> { new InterfaceAddress (InetAddress.GetByName (Device.IpAddress), InetAddress.GetByName (Device.BroadcastAddress)) };
-
-		public bool IsUp => true;
-
-		public bool IsLoopback => false;
 	}
 
 	[Register ("java/net/InterfaceAddress", DoNotGenerateAcw = true)]
@@ -38,8 +32,6 @@ namespace Java.Net
 		public InetAddress Address { get; }
 
 		public InetAddress Broadcast { get; }
-
-		public short NetworkPrefixLength => 8;
 	}
 
 	[Register ("java/net/InetAddress", DoNotGenerateAcw = true)]
@@ -50,7 +42,5 @@ namespace Java.Net
 		public string HostAddress { get; }
 
 		public static InetAddress GetByName (string host) => new InetAddress (host);
-
-		public override string ToString () => "/" + HostAddress;
 	}
 }

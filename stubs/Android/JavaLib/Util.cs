@@ -40,13 +40,7 @@ namespace Java.Util.Concurrent
 {
 	public enum TimeUnit
 	{
-		Nanoseconds,
-		Microseconds,
 		Milliseconds,
-		Seconds,
-		Minutes,
-		Hours,
-		Days,
 	}
 
 	[Register ("java/util/concurrent/Semaphore", DoNotGenerateAcw = true)]
@@ -58,24 +52,9 @@ namespace Java.Util.Concurrent
 
 		public void Acquire () => slim.Wait ();
 
-		public bool TryAcquire () => slim.Wait (0);
-
-		public bool TryAcquire (long timeout, TimeUnit unit)
-		{
-			var ms = unit switch {
-				TimeUnit.Nanoseconds => timeout / 1000000,
-				TimeUnit.Microseconds => timeout / 1000,
-				TimeUnit.Milliseconds => timeout,
-				TimeUnit.Seconds => timeout * 1000,
-				TimeUnit.Minutes => timeout * 60000,
-				_ => timeout * 3600000,
-			};
-			return slim.Wait (TimeSpan.FromMilliseconds (ms));
-		}
+		public bool TryAcquire (long timeout, TimeUnit unit) => slim.Wait (TimeSpan.FromMilliseconds (timeout));
 
 		public void Release () => slim.Release ();
-
-		public int AvailablePermits () => slim.CurrentCount;
 	}
 
 }
@@ -87,9 +66,7 @@ namespace Java.Nio
 	{
 		public int Position { get; protected set; }
 		public int Limit { get; protected set; }
-		public int Capacity { get; protected set; }
 		public int Remaining () => Limit - Position;
-		public bool HasRemaining => Position < Limit;
 	}
 
 	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
@@ -97,11 +74,9 @@ namespace Java.Nio
 	{
 		readonly byte [] data;
 
-		ByteBuffer (byte [] data) { this.data = data; Capacity = Limit = data.Length; }
+		ByteBuffer (byte [] data) { this.data = data; Limit = data.Length; }
 
 		public static ByteBuffer Wrap (byte [] array) => new ByteBuffer (array);
-
-		public static ByteBuffer Allocate (int capacity) => new ByteBuffer (new byte [capacity]);
 
 		public ByteBuffer Get (byte [] dst) => Get (dst, 0, dst.Length);
 
@@ -113,21 +88,6 @@ namespace Java.Nio
 			Position += length;
 			return this;
 		}
-
-		public sbyte Get () => Position < Limit ? (sbyte) data [Position++] : throw new BufferUnderflowException ();
-
-		public ByteBuffer Put (byte [] src)
-		{
-			Array.Copy (src, 0, data, Position, src.Length);
-			Position += src.Length;
-			return this;
-		}
-
-		public ByteBuffer Rewind () { Position = 0; return this; }
-
-		public bool HasArray => true;
-
-		public byte [] ToArray () => data;
 	}
 
 	[Register ("java/nio/BufferUnderflowException", DoNotGenerateAcw = true)]
@@ -137,11 +97,7 @@ namespace Java.Nio
 namespace Java.Text
 {
 	[Register ("java/text/SimpleDateFormat", DoNotGenerateAcw = true)]
-	public class SimpleDateFormat : Java.Lang.Object
-	{
-		public SimpleDateFormat (string pattern) { Pattern = pattern; }
-		public string Pattern { get; }
-	}
+	public class SimpleDateFormat : Java.Lang.Object { }
 }
 
 namespace Java.Security

@@ -10,7 +10,6 @@ namespace Android.OS
 	{
 		static Looper main;
 		static readonly object mainGate = new object ();
-		[ThreadStatic] static Looper current;
 
 		readonly BlockingCollection<Action> queue = new BlockingCollection<Action> ();
 		readonly System.Threading.Thread thread;
@@ -31,8 +30,6 @@ namespace Android.OS
 			}
 		}
 
-		public static Looper MyLooper () => current;
-
 		internal bool IsCurrentThread => System.Threading.Thread.CurrentThread == thread;
 
 		internal bool IsIdle => Volatile.Read (ref pending) == 0;
@@ -49,11 +46,8 @@ namespace Android.OS
 
 		public void Quit () => queue.CompleteAdding ();
 
-		public void QuitSafely () => queue.CompleteAdding ();
-
 		void Loop ()
 		{
-			current = this;
 			SynchronizationContext.SetSynchronizationContext (new LooperContext (this));
 			foreach (var action in queue.GetConsumingEnumerable ()) {
 				try {
@@ -89,14 +83,10 @@ namespace Android.OS
 	{
 		readonly Looper looper;
 
-		public Handler () : this (Looper.MyLooper () ?? Looper.MainLooper) { }
-
 		public Handler (Looper looper)
 		{
 			this.looper = looper;
 		}
-
-		public Looper Looper => looper;
 
 		public bool Post (Action action)
 		{
@@ -114,8 +104,6 @@ namespace Android.OS
 			timer = new System.Threading.Timer (_ => { timer.Dispose (); looper.Enqueue (action); }, null, delayMillis, Timeout.Infinite);
 			return true;
 		}
-
-		public bool PostDelayed (Java.Lang.IRunnable r, long delayMillis) => PostDelayed (() => r.Run (), delayMillis);
 	}
 
 	[Android.Runtime.Register ("android/os/HandlerThread", DoNotGenerateAcw = true)]
@@ -125,8 +113,6 @@ namespace Android.OS
 		Looper looper;
 
 		public HandlerThread (string name) { this.name = name; }
-
-		public HandlerThread (string name, int priority) { this.name = name; }
 
 		public virtual Looper Looper => looper;
 
