@@ -1,8 +1,9 @@
 // Stand-in for the Agora RTC SDK binding (DT.Xamarin.Agora, DT.Xamarin.Agora.Video): the engine, its
 // config and event handler, and the video types that the app's call screen calls. There is no
-// network or media here. The engine keeps what it is given (channel joined, audio and video on or
-// off, volume, encoder, encryption, proxy, preview, renderers) and tells its handlers what the far end
-// does when the host says so, through the static host API at the end of RtcEngine.
+// network or media here. The engine keeps the channel it joined, whether video is on and the
+// encoder's size (for the first local frame); its other settings succeed and change nothing. It tells
+// its handlers what the far end does when the host says so, through the static host API at the end
+// of RtcEngine.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -55,30 +56,13 @@ namespace DT.Xamarin.Agora
 
 		RtcEngine (RtcEngineConfig config)
 		{
-			AppId = config.MAppId;
-			AreaCode = config.MAreaCode;
 			if (config.MEventHandler != null)
 				handlers.Add (config.MEventHandler);
 		}
 
-		// State, read by the host.
-		public string AppId { get; }
-		public int AreaCode { get; }
-		public int CloudProxy { get; private set; }
-		public bool AudioEnabled { get; private set; } = true;
 		public bool VideoEnabled { get; private set; }
-		public int PlaybackSignalVolume { get; private set; } = 100;
 		public VideoEncoderConfiguration EncoderConfiguration { get; private set; }
-		public string EncryptionMode { get; private set; }
-		public string EncryptionSecret { get; private set; }
-		public bool Previewing { get; private set; }
-		public bool FrontCamera { get; private set; } = true;
-		public BeautyOptions BeautyOptions { get; private set; }
-		public VideoCanvas LocalVideo { get; private set; }
-		public Dictionary<int, VideoCanvas> RemoteVideos { get; } = new Dictionary<int, VideoCanvas> ();
 		public string Channel { get; private set; }
-		public int LocalUid { get; private set; }
-		public bool Destroyed { get; private set; }
 
 		public static RtcEngine Create (RtcEngineConfig config)
 		{
@@ -91,11 +75,8 @@ namespace DT.Xamarin.Agora
 
 		public static void Destroy ()
 		{
-			lock (sync) {
-				if (current != null)
-					current.Destroyed = true;
+			lock (sync)
 				current = null;
-			}
 		}
 
 		public static SurfaceView CreateRendererView (Context context)
@@ -103,29 +84,18 @@ namespace DT.Xamarin.Agora
 			return new SurfaceView (context);
 		}
 
-		public int SetCloudProxy (int proxyType)
-		{
-			CloudProxy = proxyType;
-			return 0;
-		}
-
-		public int EnableAudio ()
-		{
-			AudioEnabled = true;
-			return 0;
-		}
-
-		public int DisableAudio ()
-		{
-			AudioEnabled = false;
-			return 0;
-		}
-
-		public int AdjustPlaybackSignalVolume (int volume)
-		{
-			PlaybackSignalVolume = volume;
-			return 0;
-		}
+		// No network, audio or camera behind the engine: these succeed and change nothing.
+		public int SetCloudProxy (int proxyType) => 0;
+		public int EnableAudio () => 0;
+		public int DisableAudio () => 0;
+		public int AdjustPlaybackSignalVolume (int volume) => 0;
+		public int SetupLocalVideo (VideoCanvas local) => 0;
+		public int SetupRemoteVideo (VideoCanvas remote) => 0;
+		public int SetEncryptionMode (string encryptionMode) => 0;
+		public int SetEncryptionSecret (string secret) => 0;
+		public int StopPreview () => 0;
+		public int SwitchCamera () => 0;
+		public int SetBeautyEffectOptions (bool enabled, BeautyOptions options) => 0;
 
 		public int EnableVideo ()
 		{
@@ -139,53 +109,16 @@ namespace DT.Xamarin.Agora
 			return 0;
 		}
 
-		public int SetupLocalVideo (VideoCanvas local)
-		{
-			LocalVideo = local;
-			return 0;
-		}
-
-		public int SetupRemoteVideo (VideoCanvas remote)
-		{
-			RemoteVideos [remote.Uid] = remote;
-			return 0;
-		}
-
-		public int SetEncryptionMode (string encryptionMode)
-		{
-			EncryptionMode = encryptionMode;
-			return 0;
-		}
-
-		public int SetEncryptionSecret (string secret)
-		{
-			EncryptionSecret = secret;
-			return 0;
-		}
-
 		/// <summary>Starts the local preview. With video on, the handlers get the first local frame,
 		/// sized as the encoder is set.</summary>
 		public int StartPreview ()
 		{
-			Previewing = true;
 			if (VideoEnabled) {
 				int width = EncoderConfiguration?.Dimensions.Width ?? 0;
 				int height = EncoderConfiguration?.Dimensions.Height ?? 0;
 				foreach (IRtcEngineEventHandler h in Handlers ())
 					h.OnFirstLocalVideoFrame (width, height, 0);
 			}
-			return 0;
-		}
-
-		public int StopPreview ()
-		{
-			Previewing = false;
-			return 0;
-		}
-
-		public int SwitchCamera ()
-		{
-			FrontCamera = !FrontCamera;
 			return 0;
 		}
 
@@ -204,12 +137,6 @@ namespace DT.Xamarin.Agora
 			return enabled ? -4 : 0;
 		}
 
-		public int SetBeautyEffectOptions (bool enabled, BeautyOptions options)
-		{
-			BeautyOptions = enabled ? options : null;
-			return 0;
-		}
-
 		/// <summary>Takes an external frame while in a channel; nothing is sent anywhere.</summary>
 		public bool PushExternalVideoFrame (AgoraVideoFrame frame)
 		{
@@ -225,14 +152,14 @@ namespace DT.Xamarin.Agora
 			if (Channel != null)
 				return -17;	// ERR_JOIN_CHANNEL_REJECTED: already in a channel
 			Channel = channelName;
-			LocalUid = optionalUid != 0 ? optionalUid : 1;
+			int uid = optionalUid != 0 ? optionalUid : 1;
 			joinedAt = DateTime.UtcNow;
 			remoteVideoStarted.Clear ();
 			remoteAudioStarted.Clear ();
 			foreach (IRtcEngineEventHandler h in Handlers ()) {
 				h.OnConnectionStateChanged (ConnectionStateConnecting, ConnectionChangedConnecting);
 				h.OnConnectionStateChanged (ConnectionStateConnected, ConnectionChangedJoinSuccess);
-				h.OnJoinChannelSuccess (channelName, LocalUid, 0);
+				h.OnJoinChannelSuccess (channelName, uid, 0);
 			}
 			return 0;
 		}
@@ -242,7 +169,6 @@ namespace DT.Xamarin.Agora
 			if (Channel == null)
 				return 0;
 			Channel = null;
-			RemoteVideos.Clear ();
 			foreach (IRtcEngineEventHandler h in Handlers ())
 				h.OnConnectionStateChanged (ConnectionStateDisconnected, ConnectionChangedLeaveChannel);
 			return 0;
@@ -319,7 +245,6 @@ namespace DT.Xamarin.Agora
 				return false;
 			engine.remoteVideoStarted.Remove (uid);
 			engine.remoteAudioStarted.Remove (uid);
-			engine.RemoteVideos.Remove (uid);
 			foreach (IRtcEngineEventHandler h in engine.Handlers ())
 				h.OnUserOffline (uid, reason);
 			return true;
@@ -337,15 +262,9 @@ namespace DT.Xamarin.Agora.Video
 		public VideoEncoderConfiguration (VideoDimensions dimensions, FRAME_RATE frameRate, int bitrate, ORIENTATION_MODE orientationMode)
 		{
 			Dimensions = dimensions;
-			FrameRate = frameRate.Value;
-			Bitrate = bitrate;
-			OrientationMode = orientationMode;
 		}
 
-		public VideoDimensions Dimensions { get; set; }
-		public int FrameRate { get; set; }
-		public int Bitrate { get; set; }
-		public ORIENTATION_MODE OrientationMode { get; set; }
+		public VideoDimensions Dimensions { get; }
 
 		[Register ("io/agora/rtc/video/VideoEncoderConfiguration$VideoDimensions", DoNotGenerateAcw = true)]
 		public class VideoDimensions : Java.Lang.Object
@@ -356,28 +275,24 @@ namespace DT.Xamarin.Agora.Video
 				Height = height;
 			}
 
-			public int Width { get; set; }
-			public int Height { get; set; }
+			public int Width { get; }
+			public int Height { get; }
 		}
 
 		[Register ("io/agora/rtc/video/VideoEncoderConfiguration$FRAME_RATE", DoNotGenerateAcw = true)]
 		public sealed class FRAME_RATE : Java.Lang.Object
 		{
-			public static FRAME_RATE FrameRateFps15 { get; } = new FRAME_RATE (15);
+			public static FRAME_RATE FrameRateFps15 { get; } = new FRAME_RATE ();
 
-			FRAME_RATE (int value) { Value = value; }
-
-			public int Value { get; }
+			FRAME_RATE () { }
 		}
 
 		[Register ("io/agora/rtc/video/VideoEncoderConfiguration$ORIENTATION_MODE", DoNotGenerateAcw = true)]
 		public sealed class ORIENTATION_MODE : Java.Lang.Object
 		{
-			public static ORIENTATION_MODE OrientationModeFixedLandscape { get; } = new ORIENTATION_MODE (1);
+			public static ORIENTATION_MODE OrientationModeFixedLandscape { get; } = new ORIENTATION_MODE ();
 
-			ORIENTATION_MODE (int value) { Value = value; }
-
-			public int Value { get; }
+			ORIENTATION_MODE () { }
 		}
 	}
 
@@ -387,16 +302,7 @@ namespace DT.Xamarin.Agora.Video
 		public const int RenderModeHidden = 1;
 		public const int RenderModeAdaptive = 3;
 
-		public VideoCanvas (View view, int renderMode, int uid)
-		{
-			View = view;
-			RenderMode = renderMode;
-			Uid = uid;
-		}
-
-		public View View { get; set; }
-		public int RenderMode { get; set; }
-		public int Uid { get; set; }
+		public VideoCanvas (View view, int renderMode, int uid) { }
 	}
 
 	[Register ("io/agora/rtc/video/BeautyOptions", DoNotGenerateAcw = true)]

@@ -23,7 +23,6 @@ namespace IntercomServer
     /// </summary>
     public sealed class Request
     {
-        public DateTime Time { get; init; }
         public string Path { get; init; }
         public Dictionary<string, string> Fields { get; init; }
 
@@ -103,7 +102,7 @@ namespace IntercomServer
 
         void Record(string path, Dictionary<string, string> fields)
         {
-            var r = new Request { Time = DateTime.Now, Path = path, Fields = fields };
+            var r = new Request { Path = path, Fields = fields };
             lock (gate) received.Add(r);
             Console.WriteLine("[IntercomServer] " + r);
         }

@@ -1,10 +1,7 @@
 // Stand-in for the Lottie for Android binding (Com.Airbnb.Lottie): the LottieAnimationView calls
-// that the app's call screen makes. Nothing is drawn: the view keeps the animation it was given,
-// whether it loops and whether it is playing, for the host to read.
-using System;
+// that the app's call screen makes. Nothing is drawn or played: the calls change nothing.
 using Android.Content;
 using Android.Runtime;
-using Android.Util;
 using Android.Widget;
 
 namespace Com.Airbnb.Lottie
@@ -14,34 +11,12 @@ namespace Com.Airbnb.Lottie
 	{
 		public LottieAnimationView (Context context) : base (context) { }
 
-		public LottieAnimationView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public void SetAnimationFromJson (string jsonString) { }
 
-		/// <summary>The animation's JSON as last set, or null.</summary>
-		public string AnimationJson { get; private set; }
+		public void Loop (bool loop) { }
 
-		/// <summary>-1 (LottieDrawable.INFINITE) after Loop(true), 0 after Loop(false).</summary>
-		public int RepeatCount { get; private set; }
+		public void PlayAnimation () { }
 
-		public bool IsAnimating { get; private set; }
-
-		public void SetAnimationFromJson (string jsonString)
-		{
-			AnimationJson = jsonString;
-		}
-
-		public void Loop (bool loop)
-		{
-			RepeatCount = loop ? -1 : 0;
-		}
-
-		public void PlayAnimation ()
-		{
-			IsAnimating = true;
-		}
-
-		public void CancelAnimation ()
-		{
-			IsAnimating = false;
-		}
+		public void CancelAnimation () { }
 	}
 }

@@ -19,7 +19,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
 
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }
@@ -35,7 +34,6 @@ namespace Android.Runtime
 
 	public static unsafe class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
 
 		// ---- classes, ids ----
 		public static IntPtr FindClass (string classname) => Jvm.FindClass (classname);
@@ -45,7 +43,6 @@ namespace Android.Runtime
 				cachedJniClassHandle = Jvm.FindClass (classname);
 			return cachedJniClassHandle;
 		}
-		public static IntPtr FindClass (Type type) => Jvm.FindClass (GetJniName (type));
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.MemberId (kls, name, signature, false);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Jvm.MemberId (kls, name, signature, true);
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => Jvm.MemberId (kls, name, signature, false);
@@ -66,7 +63,6 @@ namespace Android.Runtime
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) => Jvm.DeleteLocal (jobject);
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// ---- strings ----
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : Jvm.NewLocal (text);
@@ -83,7 +79,6 @@ namespace Android.Runtime
 
 		// ---- arrays ----
 		public static IntPtr NewArray<T> (T [] array) => array == null ? IntPtr.Zero : Jvm.NewLocal (array.Clone ());
-		public static IntPtr NewArray (Array array, Type elementType) => array == null ? IntPtr.Zero : Jvm.NewLocal (array.Clone ());
 		public static void CopyArray<T> (IntPtr src, T [] dest)
 		{
 			if (src == IntPtr.Zero || dest == null)
@@ -112,9 +107,7 @@ namespace Android.Runtime
 				Jvm.DeleteLocal (array_ptr);
 			return r;
 		}
-		public static T [] GetArray<T> (IntPtr array_ptr) => (T []) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
 		public static T [] GetArray<T> (IntPtr array_ptr, JniHandleOwnership transfer) => (T []) GetArray (array_ptr, transfer, typeof (T));
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) Jvm.Resolve (array_ptr)).Length;
 
 		static object ConvertElement (object v, Type t)
 		{
@@ -151,11 +144,6 @@ namespace Android.Runtime
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => StartCreateInstance (type, jniCtorSignature, (JValue*) null);
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters)
 			=> Jvm.NewObject (jniClassName, jniCtorSignature, Jvm.Args (constructorParameters, jniCtorSignature));
-		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
-		{
-			fixed (JValue* p = constructorParameters)
-				return StartCreateInstance (jniClassName, jniCtorSignature, p);
-		}
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature) => StartCreateInstance (jniClassName, jniCtorSignature, (JValue*) null);
 		// The instance was made whole by StartCreateInstance; finishing has nothing left to do.
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
@@ -189,56 +177,40 @@ namespace Android.Runtime
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).z;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Call (jobject, jmethod, p).z; }
 		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null).c;
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).c;
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Call (jobject, jmethod, p).c; }
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null).s;
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).s;
-		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Call (jobject, jmethod, p).s; }
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null).i;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).i;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Call (jobject, jmethod, p).i; }
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null).j;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).j;
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Call (jobject, jmethod, p).j; }
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null).f;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).f;
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Call (jobject, jmethod, p).f; }
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null).d;
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).d;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null).l;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms).l;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Call (jobject, jmethod, p).l; }
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms);
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) CallNonvirtual (jobject, jclass, jmethod, p); }
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null).z;
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms).z;
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtual (jobject, jclass, jmethod, p).z; }
 		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null).c;
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms).c;
 		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null).s;
-		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms).s;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null).i;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms).i;
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtual (jobject, jclass, jmethod, p).i; }
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null).j;
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms).j;
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtual (jobject, jclass, jmethod, p).j; }
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null).f;
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms).f;
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual (jobject, jclass, jmethod, null).l;
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual (jobject, jclass, jmethod, parms).l;
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtual (jobject, jclass, jmethod, p).l; }
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) CallStatic (jclass, jmethod, p); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).z;
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms).z;
-		public static char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).c;
 		public static char CallStaticCharMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms).c;
-		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).s;
 		public static short CallStaticShortMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms).s;
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).i;
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms).i;
@@ -246,7 +218,6 @@ namespace Android.Runtime
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).j;
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms).j;
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallStatic (jclass, jmethod, p).j; }
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).f;
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms).f;
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jclass, jmethod, null).l;
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms).l;
@@ -267,24 +238,12 @@ namespace Android.Runtime
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => Get (jobject, jfieldID).z;
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => Get (jobject, jfieldID).i;
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => Get (jobject, jfieldID).j;
-		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => Get (jobject, jfieldID).f;
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID) => Get (jobject, jfieldID).s;
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => Get (IntPtr.Zero, jfieldID).l;
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => Get (IntPtr.Zero, jfieldID).i;
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => Get (IntPtr.Zero, jfieldID).j;
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => Get (IntPtr.Zero, jfieldID).z;
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => Set (jobject, jfieldID, new JValue (val));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) => Set (jobject, jfieldID, new JValue (val));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, char val) => Set (jobject, jfieldID, new JValue (val));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val) => Set (jobject, jfieldID, new JValue (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => Set (jobject, jfieldID, new JValue (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) => Set (jobject, jfieldID, new JValue (val));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) => Set (jobject, jfieldID, new JValue (val));
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) => Set (jobject, jfieldID, new JValue (val));
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => Set (jobject, jfieldID, new JValue (val));
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => Set (IntPtr.Zero, jfieldID, new JValue (val));
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => Set (IntPtr.Zero, jfieldID, new JValue (val));
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) => Set (IntPtr.Zero, jfieldID, new JValue (val));
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) => Set (IntPtr.Zero, jfieldID, new JValue (val));
 	}
 }

@@ -11,7 +11,6 @@ namespace Java.Interop
 	{
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -19,16 +18,9 @@ namespace Java.Interop
 	{
 		[FieldOffset (0)] JValue value;
 
-		public JniArgumentValue (bool value) : this () { this.value = new JValue (value); }
-		public JniArgumentValue (sbyte value) : this () { this.value = new JValue (value); }
-		public JniArgumentValue (char value) : this () { this.value = new JValue (value); }
-		public JniArgumentValue (short value) : this () { this.value = new JValue (value); }
 		public JniArgumentValue (int value) : this () { this.value = new JValue (value); }
 		public JniArgumentValue (long value) : this () { this.value = new JValue (value); }
-		public JniArgumentValue (float value) : this () { this.value = new JValue (value); }
-		public JniArgumentValue (double value) : this () { this.value = new JValue (value); }
 		public JniArgumentValue (IntPtr value) : this () { this.value = new JValue (value); }
-		public JniArgumentValue (JniObjectReference value) : this () { this.value = new JValue (value.Handle); }
 
 		internal static unsafe JValue [] ToArgs (JniArgumentValue* args, string sig)
 		{
@@ -44,8 +36,7 @@ namespace Java.Interop
 
 	public sealed class JniType
 	{
-		internal JniType (string name) { Name = name; PeerReference = new JniObjectReference (Jvm.FindClass (name)); }
-		public string Name { get; }
+		internal JniType (string name) { PeerReference = new JniObjectReference (Jvm.FindClass (name)); }
 		public JniObjectReference PeerReference { get; }
 	}
 
@@ -93,13 +84,9 @@ namespace Java.Interop
 			}
 
 			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
-			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters).z;
 			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters).i;
-			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters).j;
 			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> new JniObjectReference (Invoke (encodedMember, self, parameters).l);
-			public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters);
-			public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Invoke (encodedMember, self, parameters).i;
 		}
 
 		public sealed unsafe class JniStaticMethods
@@ -113,10 +100,7 @@ namespace Java.Interop
 				return Jvm.CallStatic (members.JniPeerTypeName, name, sig, JniArgumentValue.ToArgs (parameters, sig));
 			}
 
-			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters);
-			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters).z;
 			public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters).i;
-			public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters).j;
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
 				=> new JniObjectReference (Invoke (encodedMember, parameters).l);
 		}
@@ -131,17 +115,7 @@ namespace Java.Interop
 				var (name, sig) = Split (encodedMember);
 				return Jvm.GetField (self.PeerReference.Handle, members.JniPeerTypeName, name, sig).i;
 			}
-			public bool GetBooleanValue (string encodedMember, IJavaPeerable self)
-			{
-				var (name, sig) = Split (encodedMember);
-				return Jvm.GetField (self.PeerReference.Handle, members.JniPeerTypeName, name, sig).z;
-			}
 			public void SetValue (string encodedMember, IJavaPeerable self, int value)
-			{
-				var (name, sig) = Split (encodedMember);
-				Jvm.SetField (self.PeerReference.Handle, members.JniPeerTypeName, name, sig, new JValue (value));
-			}
-			public void SetValue (string encodedMember, IJavaPeerable self, bool value)
 			{
 				var (name, sig) = Split (encodedMember);
 				Jvm.SetField (self.PeerReference.Handle, members.JniPeerTypeName, name, sig, new JValue (value));
@@ -160,8 +134,6 @@ namespace Java.Interop
 			}
 			public int GetInt32Value (string encodedMember) => Get (encodedMember).i;
 			public bool GetBooleanValue (string encodedMember) => Get (encodedMember).z;
-			public long GetInt64Value (string encodedMember) => Get (encodedMember).j;
-			public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Get (encodedMember).l);
 		}
 	}
 

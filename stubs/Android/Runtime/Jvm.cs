@@ -126,12 +126,6 @@ namespace JniStandIn
 			}
 		}
 
-		internal static void SetLocal (IntPtr handle, object value)
-		{
-			lock (gate)
-				table [handle] = new LocalValue (value);
-		}
-
 		internal static void RegisterPeer (IntPtr handle, Java.Lang.Object peer)
 		{
 			lock (gate) {

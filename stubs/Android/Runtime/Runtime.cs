@@ -12,8 +12,6 @@ namespace Android.Runtime
 	{
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 16,
 	}
 
 	/// <summary>Binds a managed type or member to its Java name and signature. Several on the pieces of one partial class are allowed.</summary>
@@ -26,18 +24,10 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
 	public sealed class GeneratedEnumAttribute : Attribute { }
-
-	[AttributeUsage (AttributeTargets.All, AllowMultiple = true)]
-	public sealed class PreserveAttribute : Attribute
-	{
-		public bool AllMembers { get; set; }
-		public bool Conditional { get; set; }
-	}
 
 	public interface IJavaObject : IDisposable
 	{
@@ -79,7 +69,6 @@ namespace Android.Runtime
 	public class XAPeerMembers : Java.Interop.JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : base (jniPeerTypeName, managedPeerType) { }
 	}
 
 	static class JavaConvert
@@ -96,44 +85,9 @@ namespace Android.Runtime
 		public static object ToJava (object o) => o is Java.Lang.String s ? s.ToString () : o;
 	}
 
-	public class JavaList : Java.Lang.Object, IList
+	public static class JavaList<T>
 	{
-		protected readonly List<object> items;
-		public JavaList () { items = new List<object> (); }
-		public JavaList (IEnumerable items) { this.items = items.Cast<object> ().Select (JavaConvert.ToJava).ToList (); }
-
-		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var list = (List<object>) Jvm.Resolve (handle);
-			return new List<object> (list);
-		}
-		public static IntPtr ToLocalJniHandle (IList items) => items == null ? IntPtr.Zero : Jvm.NewLocal (items.Cast<object> ().Select (JavaConvert.ToJava).ToList ());
-
-		public int Count => items.Count;
-		public bool IsSynchronized => false;
-		public object SyncRoot => items;
-		public bool IsFixedSize => false;
-		public bool IsReadOnly => false;
-		public object this [int index] { get => items [index]; set => items [index] = value; }
-		public int Add (object value) { items.Add (value); return items.Count - 1; }
-		public void Clear () => items.Clear ();
-		public bool Contains (object value) => items.Contains (value);
-		public int IndexOf (object value) => items.IndexOf (value);
-		public void Insert (int index, object value) => items.Insert (index, value);
-		public void Remove (object value) => items.Remove (value);
-		public void RemoveAt (int index) => items.RemoveAt (index);
-		public void CopyTo (Array array, int index) => ((ICollection) items).CopyTo (array, index);
-		public IEnumerator GetEnumerator () => items.GetEnumerator ();
-	}
-
-	public class JavaList<T> : JavaList, IList<T>
-	{
-		public JavaList () { }
-		public JavaList (IEnumerable<T> items) : base (items) { }
-
-		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
@@ -141,15 +95,6 @@ namespace Android.Runtime
 			return list.Cast<object> ().Select (o => (T) JavaConvert.FromJava (o, typeof (T))).ToList ();
 		}
 		public static IntPtr ToLocalJniHandle (IList<T> items) => items == null ? IntPtr.Zero : Jvm.NewLocal (items.Cast<object> ().Select (JavaConvert.ToJava).ToList ());
-
-		public new T this [int index] { get => (T) items [index]; set => items [index] = value; }
-		public void Add (T item) => items.Add (item);
-		public bool Contains (T item) => items.Contains (item);
-		public void CopyTo (T [] array, int arrayIndex) => items.Cast<T> ().ToList ().CopyTo (array, arrayIndex);
-		public int IndexOf (T item) => items.IndexOf (item);
-		public void Insert (int index, T item) => items.Insert (index, item);
-		public bool Remove (T item) => items.Remove (item);
-		IEnumerator<T> IEnumerable<T>.GetEnumerator () => items.Cast<T> ().GetEnumerator ();
 	}
 
 	public static class JavaArray<T>
@@ -161,7 +106,6 @@ namespace Android.Runtime
 
 	public static class CharSequence
 	{
-		public static IntPtr ToLocalJniHandle (string value) => JNIEnv.NewString (value);
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : JNIEnv.NewString (value.ToString ());
 	}
 }

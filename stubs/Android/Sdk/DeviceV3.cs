@@ -19,8 +19,6 @@ namespace JavaSide.Beldaza
 		readonly BlockingCollection<long> cards = new BlockingCollection<long> ();
 		readonly List<string> switched = new List<string> ();
 		readonly List<string> wiegandSent = new List<string> ();
-		int ldr;
-		int irLed;
 
 		[JavaMember ("getInstance", "()Lcom/beldaza/r29/sdk/DeviceV3;")]
 		static DeviceV3 GetInstance () => Device;
@@ -63,15 +61,12 @@ namespace JavaSide.Beldaza
 			return card.Length;
 		}
 
+		/// <summary>The light sensor always reads 0; switching the IR LED succeeds and changes nothing.</summary>
 		[JavaMember ("getIRSensorLDR", "()I")]
-		int GetIRSensorLDR () => ldr;
+		int GetIRSensorLDR () => 0;
 
 		[JavaMember ("setIRSensorLed", "(I)I")]
-		int SetIRSensorLed (int on)
-		{
-			irLed = on;
-			return 0;
-		}
+		int SetIRSensorLed (int on) => 0;
 
 		/// <summary>
 		/// Waits up to <paramref name="timeoutMs"/> for a card on the reader and writes its number into
@@ -107,10 +102,6 @@ namespace JavaSide.Beldaza
 			lock (inputs)
 				inputs [input] = level;
 		}
-
-		/// <summary>The light sensor's reading; the IR LED as the app last set it.</summary>
-		public int LightLevel { get => ldr; set => ldr = value; }
-		public int IRLed => irLed;
 
 		/// <summary>The cards sent out on the Wiegand port since the last call, as hex bytes.</summary>
 		public List<string> TakeWiegandSent ()

@@ -52,19 +52,14 @@ namespace JavaSide.Meltedex
 		object initializeListener, registrationListener, incomingCallListener;
 		object callConnectedListener, callDisconnectedListener, remoteAlertingListener, toneReceivedListener;
 
-		public object Context { get; }
 		public RalvotraPhoneCfg Config { get; } = new RalvotraPhoneCfg ();
 		public bool Initialized { get; private set; }
 		/// <summary>The registered account, -1 while none is.</summary>
 		public long RegisteredAccountId { get; private set; } = -1;
-		public bool MicrophoneMute { get; private set; }
-		public float SpeakerLevel { get; private set; } = 1.0f;
-		public float MicrophoneLevel { get; private set; } = 1.0f;
 
 		[JavaMember ("<init>", "(Landroid/content/Context;)V")]
 		public RalvotraPhone (object context)
 		{
-			Context = context;
 			Current = this;
 		}
 
@@ -167,14 +162,15 @@ namespace JavaSide.Meltedex
 			}
 		}
 
+		// No audio runs here: muting and the levels change nothing.
 		[JavaMember ("setMicrophoneMute", "(Z)V")]
-		void SetMicrophoneMute (bool mute) { lock (gate) MicrophoneMute = mute; }
+		void SetMicrophoneMute (bool mute) { }
 
 		[JavaMember ("setSpeakerLevel", "(F)V")]
-		void SetSpeakerLevel (float level) { lock (gate) SpeakerLevel = level; }
+		void SetSpeakerLevel (float level) { }
 
 		[JavaMember ("setMicrophoneLevel", "(F)V")]
-		void SetMicrophoneLevel (float level) { lock (gate) MicrophoneLevel = level; }
+		void SetMicrophoneLevel (float level) { }
 
 		/// <summary>Ends the call from this side; the call's disconnected listener hears of it as of any other end.</summary>
 		[JavaMember ("hangUp", "(I)V")]
