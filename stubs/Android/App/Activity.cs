@@ -23,7 +23,7 @@ namespace Android.App
 
 		public Application Application => Application.Instance;
 
-		public Window Window => window ??= new Window (this);
+		public Window Window => window ??= new Window ();
 
 		public virtual LayoutInflater LayoutInflater => new LayoutInflater (this);
 

@@ -130,8 +130,7 @@ namespace AndroidStandIn
 		public static string IpAddress { get; set; } = "127.0.0.1";
 		public static string BroadcastAddress { get; set; } = "127.255.255.255";
 
-		/// <summary>android.os.Build.MODEL and VERSION.</summary>
-		public static string Model { get; set; } = "AndroidStandIn";
+		/// <summary>android.os.Build.VERSION.</summary>
 		public static int SdkInt { get; set; } = 28;
 		public static string Release { get; set; } = "9";
 

@@ -24,7 +24,7 @@ namespace Android.Content.Res
 			lock (drawables) {
 				// one drawable per resource: its tint and colour filter are shared, as its constant state is on Android
 				if (!drawables.TryGetValue (id, out var d))
-					drawables [id] = d = new Drawable (id, e.Value.name);
+					drawables [id] = d = new Drawable (e.Value.name);
 				return d;
 			}
 		}

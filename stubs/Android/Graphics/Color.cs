@@ -135,13 +135,12 @@ namespace Android.Graphics
 
 namespace Android.Graphics.Drawables
 {
-	/// <summary>A drawable of the app's resources (by id and name) or a plain colour; tint and colour filter are kept.</summary>
+	/// <summary>A drawable of the app's resources (by name) or a plain colour; tint and colour filter are kept.</summary>
 	[Android.Runtime.Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
 	public class Drawable : Java.Lang.Object
 	{
-		internal Drawable (int resourceId, string name) { ResourceId = resourceId; Name = name; }
+		internal Drawable (string name) { Name = name; }
 
-		internal int ResourceId { get; }
 		internal string Name { get; }
 
 		public Color? Tint { get; private set; }
@@ -157,7 +156,7 @@ namespace Android.Graphics.Drawables
 	[Android.Runtime.Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]
 	public class ColorDrawable : Drawable
 	{
-		public ColorDrawable (Color color) : base (0, color.ToString ()) { Color = color; }
+		public ColorDrawable (Color color) : base (color.ToString ()) { Color = color; }
 		public Color Color { get; set; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Util: Log (printed to stdout with level and tag), ComplexUnitType, IAttributeSet, Size.
+// Stand-in for Android.Util: Log (printed to stdout with level and tag), ComplexUnitType, IAttributeSet.
 using System;
 
 namespace Android.Util
@@ -21,13 +21,4 @@ namespace Android.Util
 	}
 
 	public interface IAttributeSet : Android.Runtime.IJavaObject { }
-
-	[Android.Runtime.Register ("android/util/Size", DoNotGenerateAcw = true)]
-	public sealed class Size : Java.Lang.Object
-	{
-		public Size (int width, int height) { Width = width; Height = height; }
-		public int Width { get; }
-		public int Height { get; }
-		public override string ToString () => Width + "x" + Height;
-	}
 }

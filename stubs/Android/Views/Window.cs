@@ -24,10 +24,6 @@ namespace Android.Views
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
 	public class Window : Java.Lang.Object
 	{
-		internal Window (Context context) { Context = context; }
-
-		public Context Context { get; }
-
 		public WindowManagerFlags Flags { get; private set; }
 
 		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;

@@ -21,10 +21,9 @@ namespace Android.Widget
 		public virtual string Text {
 			get => text;
 			set {
-				var before = text ?? "";
 				text = value ?? "";
-				TextChanged?.Invoke (this, new TextChangedEventArgs (text, 0, before.Length, text.Length));
-				AfterTextChanged?.Invoke (this, new AfterTextChangedEventArgs (null));
+				TextChanged?.Invoke (this, new TextChangedEventArgs ());
+				AfterTextChanged?.Invoke (this, new AfterTextChangedEventArgs ());
 			}
 		}
 
