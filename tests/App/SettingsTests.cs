@@ -1,7 +1,6 @@
 using System.IO;
 using System.Linq;
 using System.Text.Json.Nodes;
-using System.Threading;
 using AndroidStandIn;
 using Xunit;
 
@@ -28,8 +27,8 @@ namespace Tests.App
 				Device.Tap ("cmdPinOK");
 				app.Settle ();
 				Assert.True (AppFixture.WaitFor (() => AppFixture.Door.Relay (0) == 1, 8000));
-				// The code is logged off the UI thread: it is queued once the pool has run it.
-				AppFixture.WaitFor (() => ThreadPool.PendingWorkItemCount == 0);
+				// The code is logged off the UI thread: wait until the pool has queued it.
+				AppFixture.WaitFor (() => ElveLor.GlobalClass.logEvent_Queue.Count > 0);
 				app.Settle ();
 
 				app.Server.Listen ();
