@@ -1008,8 +1008,12 @@ namespace ElveLor
             {
                 GlobalClass.WriteLine("TestConnection - back online");
                 GetEntryData_Check();
+            }
 
-                // The events queued while offline are sent again with the time they happened.
+            // The events queued while offline, or whose post failed, are sent again with the time
+            // they happened.
+            if (GlobalClass.online && GlobalClass.logEvent_Queue.Count > 0)
+            {
                 var queued = GlobalClass.logEvent_Queue;
                 GlobalClass.logEvent_Queue = new List<LogEvent_Queue>();
                 foreach (var q in queued)

@@ -19,7 +19,8 @@ namespace Tests.App
 			app.Server.Stop ();
 			bool down = true;
 			try {
-				// The keypad's button tests the connection: the panel is offline when the code is logged.
+				// The keypad's button tests the connection: the panel is offline when the code is logged,
+				// or, while it has not yet seen its stream close, the code's post fails. Either way it is queued.
 				Device.Tap ("cmd_access_code");
 				app.Settle ();
 				foreach (var digit in "1234")
