@@ -467,6 +467,7 @@ catch { }
 
                 for (int f = 0; f <= field.Length-1; f++)
                 {
+                    if (f > 0) sb.Append("&");
                     sb.Append(field[f] + "=" + Uri.EscapeDataString(fieldData[f]));
                 }
 
