@@ -255,9 +255,10 @@ namespace ElveLor
 
             if (!GlobalClass.online)
             {
-                // The queued time is local now, shifted by the clock offset and time-zone
-                // difference, so a later resend carries the time the event happened.
-                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, DateTime.Now.Add(GlobalClass.timeOffset).AddHours(GlobalClass.cTimeZoneDifference).ToString()));
+                // A new event is queued with local now, shifted by the clock offset and time-zone
+                // difference, and a resent one keeps its own, so a later resend carries the time
+                // the event happened.
+                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, dateTime != "" ? dateTime : DateTime.Now.Add(GlobalClass.timeOffset).AddHours(GlobalClass.cTimeZoneDifference).ToString()));
                 return;
             }
 
@@ -286,7 +287,7 @@ namespace ElveLor
 
             if (addToQueue)
             {
-                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, DateTime.Now.Add(GlobalClass.timeOffset).AddHours(GlobalClass.cTimeZoneDifference).ToString()));
+                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, dateTime != "" ? dateTime : DateTime.Now.Add(GlobalClass.timeOffset).AddHours(GlobalClass.cTimeZoneDifference).ToString()));
             }
         }
     }
