@@ -1442,7 +1442,7 @@ namespace ElveLor
                 }
                 response = null;
             }
-            catch (Java.IO.IOException e)
+            catch (Exception e)
             {
                 GlobalClass.WriteLine("GetEntryDataT 6 - Error: " + e.Message);
                 tmrGetEntryData.Enabled = true;
