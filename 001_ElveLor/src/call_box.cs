@@ -1453,7 +1453,7 @@ namespace ElveLor
 				if (GlobalClass.IsValidJson(result)) {
 					var content = JsonConvert.DeserializeObject<JSON.Status>(result);
 					if (content.notificationsSent != null && content.notificationsSent.HasValue) {
-						notificationsSent += Convert.ToInt32(content.notificationsSent);
+						Interlocked.Add(ref notificationsSent, Convert.ToInt32(content.notificationsSent));
 					}
 				}
 			} catch (Exception e) {
@@ -1461,11 +1461,11 @@ namespace ElveLor
 			}
 			// Decremented even when the request threw, so a failed push still counts as done and
 			// the last worker always reaches the decision below.
-			pushNotificationsLeftToSend--;
+			int left = Interlocked.Decrement(ref pushNotificationsLeftToSend);
 			
 			// Runs once all push requests are done. If the call already ended, nothing more is
 			// started.
-			if (pushNotificationsLeftToSend <= 0) {
+			if (left <= 0) {
 				if (callEnded) {
 					return;
 				}
@@ -2631,7 +2631,7 @@ namespace ElveLor
 				if (GlobalClass.IsValidJson(result)) {
 					var content = JsonConvert.DeserializeObject<JSON.Status>(result);
 					if (content.notificationsSent != null && content.notificationsSent.HasValue) {
-						notificationsSent += Convert.ToInt32(content.notificationsSent);
+						Interlocked.Add(ref notificationsSent, Convert.ToInt32(content.notificationsSent));
 					}
 				}
 				
