@@ -685,7 +685,7 @@ namespace ElveLor
 			{
 				if (e.Cancelled)
 				{
-					GlobalClass.KillFile(GlobalClass.dlPath + apk_filename);
+					GlobalClass.KillFile(System.IO.Path.Combine(GlobalClass.sdCardPath, apk_filename));
 				}
 				else if (e.Error != null)
 				{
@@ -693,12 +693,13 @@ namespace ElveLor
 					{
 						GlobalClass.ToastMsg(this, "wClient_DownloadFileCompleted Error - " + e.Error.Message);
 					});
-					GlobalClass.KillFile(GlobalClass.dlPath + apk_filename);
+					GlobalClass.KillFile(System.IO.Path.Combine(GlobalClass.sdCardPath, apk_filename));
 				}
 				else
 				{
 					string sdPath = System.IO.Path.Combine(GlobalClass.sdCardPath, apk_filename);
-					File.Copy(GlobalClass.dlPath + apk_filename, sdPath, true);
+					if (File.Exists(GlobalClass.dlPath + apk_filename))
+						File.Copy(GlobalClass.dlPath + apk_filename, sdPath, true);
 
 					this.RunOnUiThread(() =>
 					{
@@ -781,7 +782,7 @@ namespace ElveLor
 			{
 				if (e.Cancelled)
 				{
-					GlobalClass.KillFile(GlobalClass.dlPath + apk_startup_filename);
+					GlobalClass.KillFile(System.IO.Path.Combine(GlobalClass.sdCardPath, apk_startup_filename));
 				}
 				else if (e.Error != null)
 				{
@@ -789,12 +790,13 @@ namespace ElveLor
 					{
 						GlobalClass.ToastMsg(this, "wClient_StartupDownloadFileCompleted Error - " + e.Error.Message);
 					});
-					GlobalClass.KillFile(GlobalClass.dlPath + apk_startup_filename);
+					GlobalClass.KillFile(System.IO.Path.Combine(GlobalClass.sdCardPath, apk_startup_filename));
 				}
 				else
 				{
 					string sdPath = System.IO.Path.Combine(GlobalClass.sdCardPath, apk_startup_filename);
-					File.Copy(GlobalClass.dlPath + apk_startup_filename, sdPath, true);
+					if (File.Exists(GlobalClass.dlPath + apk_startup_filename))
+						File.Copy(GlobalClass.dlPath + apk_startup_filename, sdPath, true);
 
 					this.RunOnUiThread(() =>
 					{
@@ -862,6 +864,13 @@ namespace ElveLor
 			tmrLogo.Elapsed += new ElapsedEventHandler(TimerLogo);
 			tmrLogo.Interval = 2000;
 			tmrLogo.Enabled = true;
+		}
+
+		protected override void OnDestroy()
+		{
+			tmrLogo.Stop();
+			tmrLogo.Dispose();
+			base.OnDestroy();
 		}
 
 		private void TimerLogo(Object source, ElapsedEventArgs e)

@@ -1,3 +1,6 @@
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
 using AndroidStandIn;
 using Xunit;
 
@@ -25,6 +28,30 @@ namespace Tests.App
 
 			AskWith ("tech2468");
 			Assert.IsType<ElveLor.info> (Device.Top);
+		}
+
+		[Fact]
+		public void FailedUpdateDownloadLeavesNoPackageToInstallNextTime ()
+		{
+			var data = JsonNode.Parse (File.ReadAllText (IntercomServer.CloudServer.DefaultDataFile));
+			data ["device_info"] ["latest_software_version"] = "9.0.0";
+			data ["device_info"] ["apk_url"] = app.Server.ApiUrl + "updates/elvelor-9.0.0.zip";   // the server has no such file
+			var newer = Path.Combine (Device.StorageRoot, "installation-update.json");
+			File.WriteAllText (newer, data.ToJsonString ());
+			var package = Path.Combine (ElveLor.GlobalClass.sdCardPath, "elvelor-9.0.0.zip");
+			try {
+				app.Server.LoadData (newer);
+				app.Server.Push ("SYNC", "");
+				Assert.True (AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "device_connect.php")));
+				app.Settle ();
+				AskWith ("tech2468");
+				Device.Tap ("cmdUpdateDevice");
+				Assert.True (AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "elvelor-9.0.0.zip") && !File.Exists (package)));
+			} finally {
+				app.Server.LoadData (IntercomServer.CloudServer.DefaultDataFile);
+				app.Server.Push ("SYNC", "");
+				AppFixture.WaitFor (() => app.Requests.Count (r => r.Path == "device_connect.php") > 1);
+			}
 		}
 	}
 }

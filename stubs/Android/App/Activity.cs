@@ -74,6 +74,7 @@ namespace Android.App
 		protected virtual void OnResume () { }
 		protected virtual void OnPause () { }
 		protected virtual void OnStop () { }
+		protected virtual void OnDestroy () { }
 
 		// driven by AndroidStandIn.Device, on the UI thread
 		internal void PerformCreate (Bundle b)
@@ -132,6 +133,7 @@ namespace Android.App
 				return;
 			platformFragments?.MoveTo (FragmentHost.Gone);
 			state = State.Destroyed;
+			OnDestroy ();
 		}
 
 		internal int FragmentTarget => state switch {
