@@ -124,6 +124,19 @@ namespace ElveLor
 		}
 
 
+		protected override void OnDestroy()
+		{
+			if ( tmrLogo != null )
+			{
+				tmrLogo.Enabled = false;
+				tmrLogo.Elapsed -= TimerLogo;
+				tmrLogo.Dispose();
+			}
+
+			base.OnDestroy();
+		}
+
+
 		private void DatabaseSetup()
 		{
 			try
