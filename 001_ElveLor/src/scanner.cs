@@ -517,6 +517,14 @@ namespace ElveLor
             base.OnPause();
         }
 
+        protected override void OnDestroy()
+        {
+            tmrLogo?.Stop();
+            tmrLogo?.Dispose();
+
+            base.OnDestroy();
+        }
+
         private async Task<qr_access_codes> IsQRCodeValid(String hash, String contact_id)
         {
             // This returns null both when no row matches and when the query fails, and callers
