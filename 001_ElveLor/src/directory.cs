@@ -1140,6 +1140,13 @@ namespace ElveLor
             tmrLogo.Enabled = true;
         }
 
+        protected override void OnDestroy()
+        {
+            tmrLogo.Stop();
+            tmrLogo.Dispose();
+            base.OnDestroy();
+        }
+
         /// <summary>
         /// Checked every 2 seconds, and the logo is only redrawn when the shared value has changed.
         /// </summary>
