@@ -586,7 +586,7 @@ namespace ElveLor
         private System.Net.Sockets.TcpClient streamClient;
 
         /// <summary>
-        /// Named only by the using alias at the top of MainActivity.2.cs; nothing uses a member of it.
+        /// Named only by the using alias at the top of MainActivity.EntryData.cs; nothing uses a member of it.
         /// </summary>
         public class RESTART
         {
