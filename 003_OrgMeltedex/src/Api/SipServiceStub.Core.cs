@@ -1,4 +1,4 @@
-// Core of the binding of org.meltedex.api.ISipService$Stub (the pieces SipServiceStub.cs to .5 lacked), written
+// Core of the binding of org.meltedex.api.ISipService$Stub (the other SipServiceStub pieces lacked), written
 // as SipConfigurationStub, its full sibling, has them: class_ref, constructors, getDefaultImpl/setDefaultImpl,
 // asBinder, asInterface, onTransact, and the abstract ISipService members with the cb_ fields and the one
 // handler (n_SendNotify) that the handlers of those pieces use.
