@@ -1,4 +1,4 @@
-// Part of the binding of org.meltedex.sdk.RalvotraPhone of the SIP phone SDK that the pieces RalvotraPhone.cs to .7
+// Part of the binding of org.meltedex.sdk.RalvotraPhone of the SIP phone SDK that the other RalvotraPhone pieces
 // lacked and that they or the app call: the constructor, getExecutor, the microphone and speaker levels,
 // initialize(), hangUp(int), and the nested enums PlayFileWay and Rotation (written as the generator writes them).
 using System;
