@@ -1,5 +1,5 @@
 // Stand-ins for android.preference.PreferenceManager and org.json.JSONObject. The SIP phone binding (003)
-// imports their namespaces (Utils/Ringer.cs: Android.Preferences, Utils/Contacts/ContactsWrapper.cs: Org.Json)
+// imports their namespaces (Utils/Ringer.cs: Android.Preferences, Utils/Contacts/ContactsWrapperInvoker.cs: Org.Json)
 // and uses nothing in them, so a bare binding type in each is all that is needed for those imports to resolve.
 using System;
 using Android.Runtime;
