@@ -1,5 +1,5 @@
 // Binding of the abstract Java class org.meltedex.utils.contacts.ContactsWrapper of the SIP phone SDK and its
-// nested Phone (the base of ContactsUtils3 and ContactsUtils5; ContactsWrapper.cs holds its Invoker).
+// nested Phone (the base of ContactsUtils3 and ContactsUtils5; ContactsWrapperInvoker.cs holds its Invoker).
 using System;
 using Android.Runtime;
 
