@@ -321,9 +321,9 @@ namespace ElveLor
 
             // A true result means permissions still have to be requested. Scanning starts here
             // only when none are needed. The returned task is not awaited.
-            bool permissionGranted = PermissionsHandler.NeedsPermissionRequest(this);
+            bool needsPermissionRequest = PermissionsHandler.NeedsPermissionRequest(this);
 
-            if (permissionGranted)
+            if (needsPermissionRequest)
             {
                 var task = PermissionsHandler.RequestPermissionsAsync(this);
             }
@@ -336,7 +336,7 @@ namespace ElveLor
                 SupportFragmentManager.BeginTransaction().Replace(Resource.Id.scanView, scanFragment).Commit();
             }
 
-            if (permissionGranted == false)
+            if (needsPermissionRequest == false)
             {
                 scan();
             }
