@@ -210,10 +210,10 @@ namespace ElveLor
             try
             {
                 //set the db name and path
-                string folder = System.IO.Path.Combine(GlobalClass.dataDir, GlobalClass.dbName);
+                string dbPath = System.IO.Path.Combine(GlobalClass.dataDir, GlobalClass.dbName);
                 // Dates are stored as ticks on this connection. If the connection cannot be
                 // opened, conn stays null and every later query fails inside its own catch.
-                conn = new SQLiteAsyncConnection(folder, storeDateTimeAsTicks: true);
+                conn = new SQLiteAsyncConnection(dbPath, storeDateTimeAsTicks: true);
             }
             catch (SQLiteException ex)
             {
