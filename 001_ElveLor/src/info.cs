@@ -617,8 +617,8 @@ namespace ElveLor
 
 		private void cmdBrowser_Click(object sender, EventArgs e)
 		{
-			Android.Net.Uri cmdBrowser = Android.Net.Uri.Parse("https://www.google.com");
-			Intent cmdBrowserIntent = new Intent(Intent.ActionView, cmdBrowser);
+			Android.Net.Uri browserUri = Android.Net.Uri.Parse("https://www.google.com");
+			Intent cmdBrowserIntent = new Intent(Intent.ActionView, browserUri);
 			this.StartActivity(cmdBrowserIntent);
 
 		}
