@@ -388,11 +388,11 @@ namespace ElveLor
 			LoadAnimation("animation_calling.json");
 		}
 
-		public void LoadAnimation(string animation_calling)
+		public void LoadAnimation(string animation_file)
 		{
 			try {
 				var sdCardPath = GlobalClass.sdCardPath;
-				var filename = Path.Combine(sdCardPath, animation_calling);
+				var filename = Path.Combine(sdCardPath, animation_file);
 				if (File.Exists(filename)) {
 					layer_anim = FindViewById<LinearLayout> (Resource.Id.layer_anim);
 					animationView = FindViewById<LottieAnimationView>(Resource.Id.animation_view);
