@@ -507,8 +507,7 @@ catch { }
             }
             catch (Exception ex) 
             {
-                string error_code = ex.Message;
-                WriteLine("GlobalClass.PostDataRequest Error: " + error_code + " - url = " + (url));
+                WriteLine("GlobalClass.PostDataRequest Error: " + ex.Message + " - url = " + (url));
             }
 
             return result;
