@@ -391,8 +391,7 @@ namespace ElveLor
 		public void LoadAnimation(string animation_file)
 		{
 			try {
-				var sdCardPath = GlobalClass.sdCardPath;
-				var filename = Path.Combine(sdCardPath, animation_file);
+				var filename = Path.Combine(GlobalClass.sdCardPath, animation_file);
 				if (File.Exists(filename)) {
 					layer_anim = FindViewById<LinearLayout> (Resource.Id.layer_anim);
 					animationView = FindViewById<LottieAnimationView>(Resource.Id.animation_view);
@@ -763,8 +762,7 @@ namespace ElveLor
 			if (apartment_count > 1) {
 				#pragma warning disable CA1305 // Specify IFormatProvider
 
-				string strApartments = apartment_ids;
-				string[] arrApartments = strApartments.Split(",");
+				string[] arrApartments = apartment_ids.Split(",");
 				foreach (string getvalue in arrApartments) {
 					// Each entry must be an integer, or Convert throws on the worker thread.
 					int c_apartment_id = Convert.ToInt32(getvalue);
@@ -957,8 +955,7 @@ namespace ElveLor
 				
 				AgoraEngine.StartPreview();
 				
-				String model = GlobalClass.model;
-				if (model == "AT700BST" || GlobalClass.MACAddress() == "0C11050CDF1A") {
+				if (GlobalClass.model == "AT700BST" || GlobalClass.MACAddress() == "0C11050CDF1A") {
 					AgoraEngine.SwitchCamera();
 				}
 			} catch (Exception e) {
