@@ -94,9 +94,9 @@ namespace ElveLor
             // A recycled row is reused as is, so every colour and visibility below must be set on
             // each call to clear the previous entry's state.
             View directoryItemView = (convertView ?? context.LayoutInflater.Inflate(Resource.Layout.DirectoryListRow, parent, false)) as LinearLayout;
-            TextView resident_label = (TextView)directoryItemView.FindViewById(Resource.Id.resident_label) as TextView;
-            TextView apartment_label = (TextView)directoryItemView.FindViewById(Resource.Id.apartment_label) as TextView;
-            TextView company_label = (TextView)directoryItemView.FindViewById(Resource.Id.company_label) as TextView;
+            TextView resident_label = (TextView)directoryItemView.FindViewById(Resource.Id.resident_label);
+            TextView apartment_label = (TextView)directoryItemView.FindViewById(Resource.Id.apartment_label);
+            TextView company_label = (TextView)directoryItemView.FindViewById(Resource.Id.company_label);
 
 
             //load dynamic column widths
