@@ -210,10 +210,10 @@ namespace ElveLor
             try
             {
                 //set the db name and path
-                string folder = System.IO.Path.Combine(GlobalClass.dataDir, GlobalClass.dbName);
+                string dbPath = System.IO.Path.Combine(GlobalClass.dataDir, GlobalClass.dbName);
                 // Dates are stored as ticks on this connection. If the connection cannot be
                 // opened, conn stays null and every later query fails inside its own catch.
-                conn = new SQLiteAsyncConnection(folder, storeDateTimeAsTicks: true);
+                conn = new SQLiteAsyncConnection(dbPath, storeDateTimeAsTicks: true);
             }
             catch (SQLiteException ex)
             {
@@ -321,9 +321,9 @@ namespace ElveLor
 
             // A true result means permissions still have to be requested. Scanning starts here
             // only when none are needed. The returned task is not awaited.
-            bool permissionGranted = PermissionsHandler.NeedsPermissionRequest(this);
+            bool needsPermissionRequest = PermissionsHandler.NeedsPermissionRequest(this);
 
-            if (permissionGranted)
+            if (needsPermissionRequest)
             {
                 var task = PermissionsHandler.RequestPermissionsAsync(this);
             }
@@ -336,7 +336,7 @@ namespace ElveLor
                 SupportFragmentManager.BeginTransaction().Replace(Resource.Id.scanView, scanFragment).Commit();
             }
 
-            if (permissionGranted == false)
+            if (needsPermissionRequest == false)
             {
                 scan();
             }
