@@ -465,7 +465,7 @@ namespace AndroidStandIn
 				var list = new List<ViewInfo> ();
 				foreach (var root in Roots ())
 					Collect (root, 0, list);
-				return (IReadOnlyList<ViewInfo>) list;
+				return list;
 			});
 		}
 

@@ -35,7 +35,7 @@ namespace Android.Graphics
 				throw new Java.Lang.IllegalArgumentException ("x + width must be <= bitmap.width() and y + height must be <= bitmap.height()");
 			// the mapped bounds of the part give the new size
 			double minX = double.MaxValue, minY = double.MaxValue, maxX = double.MinValue, maxY = double.MinValue;
-			foreach (var (px, py) in new [] { (0d, 0d), (width, 0d), (0d, height), ((double) width, (double) height) }) {
+			foreach (var (px, py) in new [] { (0d, 0d), (width, 0d), (0d, height), (width, height) }) {
 				var (mx, my) = m.Map (px, py);
 				minX = Math.Min (minX, mx); maxX = Math.Max (maxX, mx); minY = Math.Min (minY, my); maxY = Math.Max (maxY, my);
 			}
