@@ -367,8 +367,7 @@ namespace AndroidHost
 			if (!Device.Idle (100, 5000))
 				Print ("(the UI thread is busy)");
 			else {
-				var dump = Device.Dump ();
-				var lines = dump.Split ('\n');
+				var lines = Device.Dump ().Split ('\n');
 				Print (lines [0].TrimEnd ());
 				foreach (var l in lines.Where (l => l.StartsWith ("[dialog]")))
 					Print ("  " + l.TrimEnd ());
