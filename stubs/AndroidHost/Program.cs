@@ -456,7 +456,7 @@ namespace AndroidHost
 			foreach (var f in r.Fields) {
 				if (f.Key == "stored")
 					continue;
-				var v = f.Value.Replace ('\0', '|').Replace ("\n", "\\n");
+				var v = f.Value.Replace (IntercomServer.CloudServer.SepChar, '|').Replace ("\n", "\\n");
 				if (v.Length > 48)
 					v = v.Substring (0, 45) + "...(" + v.Length + " chars)";
 				sb.Append (' ').Append (f.Key).Append ('=').Append (v);

@@ -27,7 +27,7 @@ namespace IntercomServer
         public Dictionary<string, string> Fields { get; init; }
 
         public override string ToString() =>
-            Path + " " + string.Join(" ", Fields.Select(f => f.Key + "=" + f.Value.Replace('\0', '|')));
+            Path + " " + string.Join(" ", Fields.Select(f => f.Key + "=" + f.Value.Replace(CloudServer.SepChar, '|')));
     }
 
     public sealed class CloudServer
