@@ -367,8 +367,7 @@ namespace AndroidHost
 			if (!Device.Idle (100, 5000))
 				Print ("(the UI thread is busy)");
 			else {
-				var dump = Device.Dump ();
-				var lines = dump.Split ('\n');
+				var lines = Device.Dump ().Split ('\n');
 				Print (lines [0].TrimEnd ());
 				foreach (var l in lines.Where (l => l.StartsWith ("[dialog]")))
 					Print ("  " + l.TrimEnd ());
@@ -457,7 +456,7 @@ namespace AndroidHost
 			foreach (var f in r.Fields) {
 				if (f.Key == "stored")
 					continue;
-				var v = f.Value.Replace ('\0', '|').Replace ("\n", "\\n");
+				var v = f.Value.Replace (IntercomServer.CloudServer.SepChar, '|').Replace ("\n", "\\n");
 				if (v.Length > 48)
 					v = v.Substring (0, 45) + "...(" + v.Length + " chars)";
 				sb.Append (' ').Append (f.Key).Append ('=').Append (v);
