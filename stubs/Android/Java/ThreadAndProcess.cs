@@ -1,4 +1,4 @@
-// Stand-in for the java.lang members the app calls beyond the lead's core: Thread's start/join, ProcessBuilder
+// Stand-in for the java.lang members the app calls beyond the core in Lang.cs: Thread's start/join, ProcessBuilder
 // (records the command; nothing is run on the host), Byte.
 using System;
 using System.Collections.Generic;
