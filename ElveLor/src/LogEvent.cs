@@ -22,6 +22,11 @@ namespace ElveLor
         bool dontSendLog = false;
         string dateTime = "";
 
+        // A new event is queued with local now, shifted by the clock offset and time-zone
+        // difference, and a resent one keeps its own, so a later resend carries the time the
+        // event happened.
+        string QueuedDateTime => dateTime != "" ? dateTime : DateTime.Now.Add(GlobalClass.timeOffset).AddHours(GlobalClass.cTimeZoneDifference).ToString();
+
         WebClient webClient;
 
         /// <summary>
@@ -255,10 +260,7 @@ namespace ElveLor
 
             if (!GlobalClass.online)
             {
-                // A new event is queued with local now, shifted by the clock offset and time-zone
-                // difference, and a resent one keeps its own, so a later resend carries the time
-                // the event happened.
-                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, dateTime != "" ? dateTime : DateTime.Now.Add(GlobalClass.timeOffset).AddHours(GlobalClass.cTimeZoneDifference).ToString()));
+                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, QueuedDateTime));
                 return;
             }
 
@@ -287,7 +289,7 @@ namespace ElveLor
 
             if (addToQueue)
             {
-                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, dateTime != "" ? dateTime : DateTime.Now.Add(GlobalClass.timeOffset).AddHours(GlobalClass.cTimeZoneDifference).ToString()));
+                GlobalClass.logEvent_Queue.Add(new LogEvent_Queue(event_type, event_description, entity_id, apartment_id, email_id, fileHash, filePath, QueuedDateTime));
             }
         }
     }
