@@ -808,7 +808,7 @@ catch { }
 
             try
             {
-                StreamWriter sr = new StreamWriter(Path.Combine(GlobalClass.publicDirPath, GlobalClass.conFile));
+                StreamWriter sr = new StreamWriter(Path.Combine(GlobalClass.dataDir, GlobalClass.conFile));
                 sr.Write(new_pwd);
                 sr.Close();
             }

@@ -625,7 +625,7 @@ namespace ElveLor
             // The panel password is kept in the file that GlobalClass.SetPanelPassword writes.
             try
             {
-                string conPath = System.IO.Path.Combine(GlobalClass.publicDirPath, GlobalClass.conFile);
+                string conPath = System.IO.Path.Combine(GlobalClass.dataDir, GlobalClass.conFile);
                 if (System.IO.File.Exists(conPath))
                     GlobalClass.pwd = System.IO.File.ReadAllText(conPath);
             }

@@ -142,13 +142,6 @@ namespace AndroidHost
 		public static IntercomServer.CloudServer Boot (int apiPort, int streamPort, string dataFile, string panelPassword)
 		{
 			output ??= TextWriter.Null;
-			// The panel's password, as the device was provisioned with it (the app reads it at its start).
-			if (panelPassword != null) {
-				var pictures = Android.OS.Environment.GetExternalStoragePublicDirectory (Android.OS.Environment.DirectoryPictures).ToString ();
-				Directory.CreateDirectory (pictures);
-				File.WriteAllText (Path.Combine (pictures, "conatconf.dat"), panelPassword);
-			}
-
 			server = new IntercomServer.CloudServer ();
 			server.Start (apiPort > 0 ? apiPort : FreePort (), streamPort > 0 ? streamPort : FreePort (), dataFile,
 				Path.Combine (Device.StorageRoot, "server-uploads"));
@@ -158,6 +151,13 @@ namespace AndroidHost
 
 			var app = typeof (ElveLor.MainActivity).Assembly;
 			Device.AppAssembly = app;
+			// The panel's password, as the device was provisioned with it, in the app's own files folder
+			// (the app reads it at its start).
+			if (panelPassword != null) {
+				var files = Path.Combine (Device.StorageRoot, "data", "data", Device.PackageName, "files");
+				Directory.CreateDirectory (files);
+				File.WriteAllText (Path.Combine (files, "conatconf.dat"), panelPassword);
+			}
 			var launcher = Device.LauncherActivity (app);
 			Print ("start " + launcher.Name);
 			Device.Start (launcher);

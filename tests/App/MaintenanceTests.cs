@@ -31,6 +31,18 @@ namespace Tests.App
 		}
 
 		[Fact]
+		public void NewPanelPasswordIsKeptInTheAppsOwnFolderNotInPublicStorage ()
+		{
+			AskWith ("tech2468");
+			Device.Tap ("cmdUpdatePassword");
+			Device.Type ("dialog", "panel701pass");   // the same password: the other tests go on with it
+			Device.Tap ("Ok");
+			app.Settle ();
+			Assert.False (File.Exists (Path.Combine (ElveLor.GlobalClass.publicDirPath, ElveLor.GlobalClass.conFile)));
+			Assert.Equal ("panel701pass", File.ReadAllText (Path.Combine (ElveLor.GlobalClass.dataDir, ElveLor.GlobalClass.conFile)));
+		}
+
+		[Fact]
 		public void FailedUpdateDownloadLeavesNoPackageToInstallNextTime ()
 		{
 			var data = JsonNode.Parse (File.ReadAllText (IntercomServer.CloudServer.DefaultDataFile));
