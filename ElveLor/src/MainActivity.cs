@@ -342,16 +342,16 @@ namespace ElveLor
 
                                             }
 
-                                            //Resident Monitors
-                                            string ids = await ResidentMonitorIds(Convert.ToInt32(id));
-
-                                            if (ids != "")
-                                            {
-                                                monitors_ids += (monitors_ids != "" ? "," : "") + ids;
-                                            }
-
                                         }
 
+                                    }
+
+                                    //Resident Monitors
+                                    string ids = await ResidentMonitorIds(Convert.ToInt32(id));
+
+                                    if (ids != "")
+                                    {
+                                        monitors_ids += (monitors_ids != "" ? "," : "") + ids;
                                     }
                                     query.Clear();
                                 }

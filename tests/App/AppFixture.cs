@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Json.Nodes;
 using System.Threading;
 using AndroidStandIn;
 using Xunit;
@@ -44,6 +45,17 @@ namespace Tests.App
 		}
 
 		public void Settle () => AndroidHost.Program.Settle (500, 15000);
+
+		/// <summary>Serves the installation file as <paramref name="edit"/> changes it (as it is, without one) and has the panel sync.</summary>
+		public void Serve (Action<JsonNode> edit)
+		{
+			var data = JsonNode.Parse (File.ReadAllText (IntercomServer.CloudServer.DefaultDataFile));
+			edit?.Invoke (data);
+			var file = Path.Combine (Device.StorageRoot, "installation-edited.json");
+			File.WriteAllText (file, data.ToJsonString ());
+			Server.LoadData (file);
+			Server.Push ("SYNC", "");
+		}
 
 		public static bool WaitFor (Func<bool> condition, int millis = 10000)
 		{

@@ -40,6 +40,27 @@ namespace Tests.App
 		}
 
 		[Fact]
+		public void ResidentWithOnlyMonitorsIsCalledOnThem ()
+		{
+			app.Serve (data => {
+				data ["device_info"] ["button_3_residents"] = "203";   // Chloe: apartment 102, with monitor 502
+				data ["device_info"] ["button_3_caption_translations"] ["EN"] = "Chloe Dubois";
+				data ["buildings"] [0] ["apartments"] [1] ["residents"] [0] ["email_id"] = "0";
+			});
+			try {
+				Assert.True (AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Chloe Dubois")));
+				Device.Tap ("Chloe Dubois");
+				app.Settle ();
+				Assert.IsType<ElveLor.call_box> (Device.Top);
+				Assert.DoesNotContain ("api01", app.Sounds);
+			} finally {
+				app.Home ();
+				app.Serve (null);
+				AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Alice Martin"));
+			}
+		}
+
+		[Fact]
 		public void CancelEndsTheCall ()
 		{
 			var call = CallApartment101 ();
