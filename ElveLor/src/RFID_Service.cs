@@ -37,10 +37,11 @@ namespace ElveLor {
 			GlobalClass.WriteLine( "RFID_Service.RFID_Thread" );
 			GlobalClass.RFID_reader_running = true;
 
+			int fd = -1;
 			try {
 				DateTime lastCheck = System.DateTime.Now;
 				short[] sCardSn = new short[ 20 ];
-				int fd = DeviceV3.Instance.OpenIDCard( );
+				fd = DeviceV3.Instance.OpenIDCard( );
 				if ( fd < 0 ) {
 					GlobalClass.WriteLine("RFID_Service.RFID_Thread - open ID Card Error");
 					// Returning here skips resetting RFID_reader_running, so it stays true after a
@@ -102,6 +103,9 @@ namespace ElveLor {
 				StopSelf( );
 			} catch ( Exception e ) {
 				GlobalClass.WriteLine("RFID_Service.RFID_Thread - Error: " + e.Message);
+			} finally {
+				if ( fd >= 0 )
+					DeviceV3.Instance.CloseIDCard( fd );
 			}
 
 			GlobalClass.RFID_reader_running = false;

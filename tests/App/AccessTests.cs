@@ -80,5 +80,21 @@ namespace Tests.App
 			Assert.True (AppFixture.WaitFor (() => app.Sounds.Contains ("scan_denied")));
 			Assert.DoesNotContain ("relay 0 on", AppFixture.Door.TakeSwitched ());
 		}
+
+		[Fact]
+		public void CardReaderIsClosedWhenProximityIsTurnedOff ()
+		{
+			app.Serve (data => data ["device_info"] ["proximity_enabled"] = "0");
+			try {
+				Assert.True (AppFixture.WaitFor (() => !ElveLor.GlobalClass.RFID_reader_running));
+				Assert.Equal (0, AppFixture.Door.OpenIdCards);
+			} finally {
+				app.Serve (null);
+				AppFixture.WaitFor (() => ElveLor.GlobalClass.proximity_enabled == 1);
+				var main = ElveLor.GlobalClass.mainActivity;
+				Device.RunOnUi (() => main.StartService (new Android.Content.Intent (main, typeof (ElveLor.RFID_Service))));
+				AppFixture.WaitFor (() => AppFixture.Door.OpenIdCards == 1);
+			}
+		}
 	}
 }

@@ -10,8 +10,6 @@ namespace JavaSide.Beldaza
 	[JavaClass ("com/beldaza/r29/sdk/DeviceV3")]
 	public class DeviceV3
 	{
-		const int IdCardFd = 3;
-
 		public static readonly DeviceV3 Device = new DeviceV3 ();
 
 		readonly int [] relays = new int [3];
@@ -19,6 +17,8 @@ namespace JavaSide.Beldaza
 		readonly BlockingCollection<long> cards = new BlockingCollection<long> ();
 		readonly List<string> switched = new List<string> ();
 		readonly List<string> wiegandSent = new List<string> ();
+		readonly HashSet<int> openIdCards = new HashSet<int> ();
+		int nextFd = 3;
 
 		[JavaMember ("getInstance", "()Lcom/beldaza/r29/sdk/DeviceV3;")]
 		static DeviceV3 GetInstance () => Device;
@@ -39,22 +39,42 @@ namespace JavaSide.Beldaza
 				return inputs [input];
 		}
 
+		/// <summary>Each open gives the reader a new handle, until that handle is closed.</summary>
 		[JavaMember ("openIDCard", "()I")]
-		int OpenIDCard () => IdCardFd;
+		int OpenIDCard ()
+		{
+			lock (openIdCards) {
+				openIdCards.Add (nextFd);
+				return nextFd++;
+			}
+		}
+
+		[JavaMember ("closeIDCard", "(I)V")]
+		void CloseIDCard (int fd)
+		{
+			lock (openIdCards)
+				openIdCards.Remove (fd);
+		}
+
+		bool IsOpen (int fd)
+		{
+			lock (openIdCards)
+				return openIdCards.Contains (fd);
+		}
 
 		[JavaMember ("setWiegand26", "(I)I")]
-		int SetWiegand26 (int fd) => fd == IdCardFd ? 0 : -1;
+		int SetWiegand26 (int fd) => IsOpen (fd) ? 0 : -1;
 
 		[JavaMember ("setWiegandRecv", "(I)I")]
-		int SetWiegandRecv (int fd) => fd == IdCardFd ? 0 : -1;
+		int SetWiegandRecv (int fd) => IsOpen (fd) ? 0 : -1;
 
 		[JavaMember ("setWiegandSend", "(I)I")]
-		int SetWiegandSend (int fd) => fd == IdCardFd ? 0 : -1;
+		int SetWiegandSend (int fd) => IsOpen (fd) ? 0 : -1;
 
 		[JavaMember ("sendWiegandCard", "(I[S)I")]
 		int SendWiegandCard (int fd, short [] card)
 		{
-			if (fd != IdCardFd)
+			if (!IsOpen (fd))
 				return -1;
 			lock (wiegandSent)
 				wiegandSent.Add (string.Join (" ", Array.ConvertAll (card, b => b.ToString ("X2"))));
@@ -76,7 +96,7 @@ namespace JavaSide.Beldaza
 		[JavaMember ("readIDCard", "(I[SII)I")]
 		int ReadIDCard (int fd, short [] buffer, int length, int timeoutMs)
 		{
-			if (fd != IdCardFd)
+			if (!IsOpen (fd))
 				return -1;
 			if (!cards.TryTake (out var number, Math.Max (0, timeoutMs)))
 				return 0;
@@ -90,6 +110,14 @@ namespace JavaSide.Beldaza
 
 		/// <summary>Puts a card with this number on the reader.</summary>
 		public void PutCard (long number) => cards.Add (number);
+
+		/// <summary>The reader's handles that are open now.</summary>
+		public int OpenIdCards {
+			get {
+				lock (openIdCards)
+					return openIdCards.Count;
+			}
+		}
 
 		public int Relay (int relay)
 		{
