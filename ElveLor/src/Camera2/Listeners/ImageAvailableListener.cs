@@ -46,9 +46,9 @@ namespace ElveLor.Camera2.Listeners
                 var buffer = mImage.GetPlanes()[0].Buffer;
                 var bytes = new byte[buffer.Remaining()];
                 buffer.Get(bytes);
-                using var output = new FileOutputStream(mFile);
                 try
                 {
+                    using var output = new FileOutputStream(mFile);
                     output.Write(bytes);
                 }
                 catch (IOException ex)
@@ -57,8 +57,8 @@ namespace ElveLor.Camera2.Listeners
                 }
                 finally
                 {
-                    // Closed in finally so the reader's image slot is returned even when the write
-                    // fails.
+                    // Closed in finally so the reader's image slot is returned even when the file
+                    // can't be opened or the write fails.
                     mImage.Close();
                 }
             }
