@@ -153,11 +153,8 @@ namespace AndroidHost
 			Device.AppAssembly = app;
 			// The panel's password, as the device was provisioned with it, in the app's own files folder
 			// (the app reads it at its start).
-			if (panelPassword != null) {
-				var files = Path.Combine (Device.StorageRoot, "data", "data", Device.PackageName, "files");
-				Directory.CreateDirectory (files);
-				File.WriteAllText (Path.Combine (files, "conatconf.dat"), panelPassword);
-			}
+			if (panelPassword != null)
+				File.WriteAllText (Path.Combine (Android.App.Application.Context.FilesDir.AbsolutePath, "conatconf.dat"), panelPassword);
 			var launcher = Device.LauncherActivity (app);
 			Print ("start " + launcher.Name);
 			Device.Start (launcher);
