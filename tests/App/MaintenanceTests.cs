@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Text.Json.Nodes;
 using AndroidStandIn;
 using Xunit;
 
@@ -45,23 +44,19 @@ namespace Tests.App
 		[Fact]
 		public void FailedUpdateDownloadLeavesNoPackageToInstallNextTime ()
 		{
-			var data = JsonNode.Parse (File.ReadAllText (IntercomServer.CloudServer.DefaultDataFile));
-			data ["device_info"] ["latest_software_version"] = "9.0.0";
-			data ["device_info"] ["apk_url"] = app.Server.ApiUrl + "updates/elvelor-9.0.0.zip";   // the server has no such file
-			var newer = Path.Combine (Device.StorageRoot, "installation-update.json");
-			File.WriteAllText (newer, data.ToJsonString ());
 			var package = Path.Combine (ElveLor.GlobalClass.sdCardPath, "elvelor-9.0.0.zip");
+			app.Serve (data => {
+				data ["device_info"] ["latest_software_version"] = "9.0.0";
+				data ["device_info"] ["apk_url"] = app.Server.ApiUrl + "updates/elvelor-9.0.0.zip";   // the server has no such file
+			});
 			try {
-				app.Server.LoadData (newer);
-				app.Server.Push ("SYNC", "");
 				Assert.True (AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "device_connect.php")));
 				app.Settle ();
 				AskWith ("tech2468");
 				Device.Tap ("cmdUpdateDevice");
 				Assert.True (AppFixture.WaitFor (() => app.Requests.Any (r => r.Path == "elvelor-9.0.0.zip") && !File.Exists (package)));
 			} finally {
-				app.Server.LoadData (IntercomServer.CloudServer.DefaultDataFile);
-				app.Server.Push ("SYNC", "");
+				app.Serve (null);
 				AppFixture.WaitFor (() => app.Requests.Count (r => r.Path == "device_connect.php") > 1);
 			}
 		}

@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Text.Json.Nodes;
 using AndroidStandIn;
 using Xunit;
 
@@ -53,17 +51,11 @@ namespace Tests.App
 		[Fact]
 		public void ButtonShowsItsFrenchCaptionWithFrenchAsTheInstallationsLanguage ()
 		{
-			var data = JsonNode.Parse (File.ReadAllText (IntercomServer.CloudServer.DefaultDataFile));
-			data ["device_info"] ["default_language"] = "fr";
-			var french = Path.Combine (Device.StorageRoot, "installation-fr.json");
-			File.WriteAllText (french, data.ToJsonString ());
+			app.Serve (data => data ["device_info"] ["default_language"] = "fr");
 			try {
-				app.Server.LoadData (french);
-				app.Server.Push ("SYNC", "");
 				Assert.True (AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Accueil")));
 			} finally {
-				app.Server.LoadData (IntercomServer.CloudServer.DefaultDataFile);
-				app.Server.Push ("SYNC", "");
+				app.Serve (null);
 				AppFixture.WaitFor (() => AppFixture.Texts ().Contains ("Front Desk"));
 			}
 		}
